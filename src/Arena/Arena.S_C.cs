@@ -594,3 +594,187 @@ namespace Arena
 		}
 	}
 }
+
+namespace Arena
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_S_C_Arena_Answer_Rank")]
+	public partial class Msg_S_C_Arena_Answer_Rank : global::ProtoBuf.IExtensible
+	{
+		private int _nCurRank = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"nCurRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nCurRank
+		{
+			get { return _nCurRank; }
+			set { _nCurRank = value; }
+		}
+		private global::System.Collections.Generic.List<global::Arena.sArenaPlayerInfo> _rankList = new global::System.Collections.Generic.List<global::Arena.sArenaPlayerInfo>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"rankList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::Arena.sArenaPlayerInfo> rankList
+		{
+			get { return _rankList; }
+			set { _rankList = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_S_C_Arena_Answer_History")]
+	public partial class Msg_S_C_Arena_Answer_History : global::ProtoBuf.IExtensible
+	{
+		private global::System.Collections.Generic.List<global::Arena.sArenaHisInfo> _hisList = new global::System.Collections.Generic.List<global::Arena.sArenaHisInfo>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"hisList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::Arena.sArenaHisInfo> hisList
+		{
+			get { return _hisList; }
+			set { _hisList = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_S_C_Arena_Answer_Enter_Count")]
+	public partial class Msg_S_C_Arena_Answer_Enter_Count : global::ProtoBuf.IExtensible
+	{
+		private int _nCurCount = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"nCurCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nCurCount
+		{
+			get { return _nCurCount; }
+			set { _nCurCount = value; }
+		}
+		private int _nBuyCount = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"nBuyCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nBuyCount
+		{
+			get { return _nBuyCount; }
+			set { _nBuyCount = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_S_C_Arena_Update_Award_Info")]
+	public partial class Msg_S_C_Arena_Update_Award_Info : global::ProtoBuf.IExtensible
+	{
+		private int _nAwardState = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"nAwardState", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nAwardState
+		{
+			get { return _nAwardState; }
+			set { _nAwardState = value; }
+		}
+		private global::System.Collections.Generic.List<global::Arena.sArenaAwardInfo> _awardList = new global::System.Collections.Generic.List<global::Arena.sArenaAwardInfo>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"awardList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::Arena.sArenaAwardInfo> awardList
+		{
+			get { return _awardList; }
+			set { _awardList = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_S_C_Arena_Update_RedPoint_Info")]
+	public partial class Msg_S_C_Arena_Update_RedPoint_Info : global::ProtoBuf.IExtensible
+	{
+		private bool _bHisPoint = default(bool);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"bHisPoint", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public bool bHisPoint
+		{
+			get { return _bHisPoint; }
+			set { _bHisPoint = value; }
+		}
+		private bool _bAwardPoint = default(bool);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"bAwardPoint", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public bool bAwardPoint
+		{
+			get { return _bAwardPoint; }
+			set { _bAwardPoint = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_S_C_Arena_Answer_Battle_Info")]
+	public partial class Msg_S_C_Arena_Answer_Battle_Info : global::ProtoBuf.IExtensible
+	{
+		private string _strTargetName = "";
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"strTargetName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string strTargetName
+		{
+			get { return _strTargetName; }
+			set { _strTargetName = value; }
+		}
+		private int _nJob = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"nJob", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nJob
+		{
+			get { return _nJob; }
+			set { _nJob = value; }
+		}
+		private int _nGender = default(int);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"nGender", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nGender
+		{
+			get { return _nGender; }
+			set { _nGender = value; }
+		}
+		private int _nMaxHp = default(int);
+		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"nMaxHp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nMaxHp
+		{
+			get { return _nMaxHp; }
+			set { _nMaxHp = value; }
+		}
+		private int _nMaxMp = default(int);
+		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"nMaxMp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nMaxMp
+		{
+			get { return _nMaxMp; }
+			set { _nMaxMp = value; }
+		}
+		private int _nID = default(int);
+		[global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"nID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nID
+		{
+			get { return _nID; }
+			set { _nID = value; }
+		}
+		private int _nRemainTime = default(int);
+		[global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"nRemainTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nRemainTime
+		{
+			get { return _nRemainTime; }
+			set { _nRemainTime = value; }
+		}
+		private int _nAllce = default(int);
+		[global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"nAllce", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nAllce
+		{
+			get { return _nAllce; }
+			set { _nAllce = value; }
+		}
+		private int _nHeadBackground = default(int);
+		[global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"nHeadBackground", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nHeadBackground
+		{
+			get { return _nHeadBackground; }
+			set { _nHeadBackground = value; }
+		}
+		private int _nHeadIcon = default(int);
+		[global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"nHeadIcon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nHeadIcon
+		{
+			get { return _nHeadIcon; }
+			set { _nHeadIcon = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -136,9 +136,9 @@ namespace Bosswindow{
   /// </summary>
   [global::ProtoBuf.ProtoContract()]
   public sealed class S_C_Private_Boss_List : IExtensible {
-          private readonly List<Bosswindow.BossCopyInfo> _list = new List<Bosswindow.BossCopyInfo>();
+          private readonly List<global::Bosswindow.BossCopyInfo> _list = new List<global::Bosswindow.BossCopyInfo>();
           [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"list", DataFormat = global::ProtoBuf.DataFormat.Default)]
-          public List<Bosswindow.BossCopyInfo> list {
+          public List<global::Bosswindow.BossCopyInfo> list {
             get { return _list; }
           }
           private string _sweepLimit;
@@ -186,4 +186,251 @@ namespace Bosswindow{
           private IExtension extensionObject;
           IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
+}
+
+namespace Bosswindow
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Bosswindow")]
+	public partial class Bosswindow : global::ProtoBuf.IExtensible
+	{
+		private global::System.Collections.Generic.List<int> _windowparam = new global::System.Collections.Generic.List<int>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"windowparam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public global::System.Collections.Generic.List<int> windowparam
+		{
+			get { return _windowparam; }
+			set { _windowparam = value; }
+		}
+		private global::Bosswindow.Killer _name = null;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::Bosswindow.Killer name
+		{
+			get { return _name; }
+			set { _name = value; }
+		}
+		private global::Bosswindow.BossIndex _nBossId = null;
+		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"nBossId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::Bosswindow.BossIndex nBossId
+		{
+			get { return _nBossId; }
+			set { _nBossId = value; }
+		}
+		private string _nWearyValue = "";
+		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"nWearyValue", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string nWearyValue
+		{
+			get { return _nWearyValue; }
+			set { _nWearyValue = value; }
+		}
+		private string _strCountDown = "";
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"strCountDown", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strCountDown
+		{
+			get { return _strCountDown; }
+			set { _strCountDown = value; }
+		}
+		private bool _strCountDownSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strCountDownSpecified
+		{
+			get { return _strCountDownSpecified; }
+			set { _strCountDownSpecified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"BossIndex")]
+	public partial class BossIndex : global::ProtoBuf.IExtensible
+	{
+		private global::System.Collections.Generic.List<int> _bossId = new global::System.Collections.Generic.List<int>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"bossId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public global::System.Collections.Generic.List<int> bossId
+		{
+			get { return _bossId; }
+			set { _bossId = value; }
+		}
+		private global::System.Collections.Generic.List<bool> _bPass = new global::System.Collections.Generic.List<bool>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"bPass", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<bool> bPass
+		{
+			get { return _bPass; }
+			set { _bPass = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Killer")]
+	public partial class Killer : global::ProtoBuf.IExtensible
+	{
+		private global::System.Collections.Generic.List<string> _strKiller = new global::System.Collections.Generic.List<string>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"strKiller", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<string> strKiller
+		{
+			get { return _strKiller; }
+			set { _strKiller = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"JiXian")]
+	public partial class JiXian : global::ProtoBuf.IExtensible
+	{
+		private int _level = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int level
+		{
+			get { return _level; }
+			set { _level = value; }
+		}
+		private bool _levelSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool levelSpecified
+		{
+			get { return _levelSpecified; }
+			set { _levelSpecified = value; }
+		}
+		private int _nRemainEnterNum = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"nRemainEnterNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nRemainEnterNum
+		{
+			get { return _nRemainEnterNum; }
+			set { _nRemainEnterNum = value; }
+		}
+		private bool _nRemainEnterNumSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nRemainEnterNumSpecified
+		{
+			get { return _nRemainEnterNumSpecified; }
+			set { _nRemainEnterNumSpecified = value; }
+		}
+		private int _nRemainAssistNum = default(int);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"nRemainAssistNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nRemainAssistNum
+		{
+			get { return _nRemainAssistNum; }
+			set { _nRemainAssistNum = value; }
+		}
+		private bool _nRemainAssistNumSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nRemainAssistNumSpecified
+		{
+			get { return _nRemainAssistNumSpecified; }
+			set { _nRemainAssistNumSpecified = value; }
+		}
+		private global::Bosswindow.Killer _name = null;
+		[global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::Bosswindow.Killer name
+		{
+			get { return _name; }
+			set { _name = value; }
+		}
+		private global::Bosswindow.BossIndex _nBossId = null;
+		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"nBossId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::Bosswindow.BossIndex nBossId
+		{
+			get { return _nBossId; }
+			set { _nBossId = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"VipBossInfo")]
+	public partial class VipBossInfo : global::ProtoBuf.IExtensible
+	{
+		private int _nBossID = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"nBossID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nBossID
+		{
+			get { return _nBossID; }
+			set { _nBossID = value; }
+		}
+		private int _nCount = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"nCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nCount
+		{
+			get { return _nCount; }
+			set { _nCount = value; }
+		}
+		private bool _bNeedCost = default(bool);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"bNeedCost", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(default(bool))]
+		public bool bNeedCost
+		{
+			get { return _bNeedCost; }
+			set { _bNeedCost = value; }
+		}
+		private bool _bNeedCostSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool bNeedCostSpecified
+		{
+			get { return _bNeedCostSpecified; }
+			set { _bNeedCostSpecified = value; }
+		}
+		private int _nRedPoint = default(int);
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"nRedPoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nRedPoint
+		{
+			get { return _nRedPoint; }
+			set { _nRedPoint = value; }
+		}
+		private bool _nRedPointSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nRedPointSpecified
+		{
+			get { return _nRedPointSpecified; }
+			set { _nRedPointSpecified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S_C_VipBoss_List")]
+	public partial class S_C_VipBoss_List : global::ProtoBuf.IExtensible
+	{
+		private global::System.Collections.Generic.List<global::Bosswindow.VipBossInfo> _list = new global::System.Collections.Generic.List<global::Bosswindow.VipBossInfo>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::Bosswindow.VipBossInfo> list
+		{
+			get { return _list; }
+			set { _list = value; }
+		}
+		private int _nCount = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"nCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nCount
+		{
+			get { return _nCount; }
+			set { _nCount = value; }
+		}
+		private bool _nCountSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nCountSpecified
+		{
+			get { return _nCountSpecified; }
+			set { _nCountSpecified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
 }

@@ -577,3 +577,1035 @@ namespace FuBenDisplayInfo
   }
     
 }
+
+namespace FuBenDisplayInfo
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DisPlay")]
+	public partial class DisPlay : global::ProtoBuf.IExtensible
+	{
+		private global::System.Collections.Generic.List<int> _mAwards = new global::System.Collections.Generic.List<int>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"mAwards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public global::System.Collections.Generic.List<int> mAwards
+		{
+			get { return _mAwards; }
+			set { _mAwards = value; }
+		}
+		private int _mPass = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"mPass", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int mPass
+		{
+			get { return _mPass; }
+			set { _mPass = value; }
+		}
+		private bool _mPassSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool mPassSpecified
+		{
+			get { return _mPassSpecified; }
+			set { _mPassSpecified = value; }
+		}
+		private int _mCountDown = default(int);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"mCountDown", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int mCountDown
+		{
+			get { return _mCountDown; }
+			set { _mCountDown = value; }
+		}
+		private bool _mCountDownSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool mCountDownSpecified
+		{
+			get { return _mCountDownSpecified; }
+			set { _mCountDownSpecified = value; }
+		}
+		private int _passTime = default(int);
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"passTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int passTime
+		{
+			get { return _passTime; }
+			set { _passTime = value; }
+		}
+		private bool _passTimeSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool passTimeSpecified
+		{
+			get { return _passTimeSpecified; }
+			set { _passTimeSpecified = value; }
+		}
+		private string _strDesp = "";
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"strDesp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strDesp
+		{
+			get { return _strDesp; }
+			set { _strDesp = value; }
+		}
+		private bool _strDespSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strDespSpecified
+		{
+			get { return _strDespSpecified; }
+			set { _strDespSpecified = value; }
+		}
+		private int _nCopyTypeID = default(int);
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"nCopyTypeID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nCopyTypeID
+		{
+			get { return _nCopyTypeID; }
+			set { _nCopyTypeID = value; }
+		}
+		private bool _nCopyTypeIDSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nCopyTypeIDSpecified
+		{
+			get { return _nCopyTypeIDSpecified; }
+			set { _nCopyTypeIDSpecified = value; }
+		}
+		private int _nCopyID = default(int);
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"nCopyID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nCopyID
+		{
+			get { return _nCopyID; }
+			set { _nCopyID = value; }
+		}
+		private bool _nCopyIDSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nCopyIDSpecified
+		{
+			get { return _nCopyIDSpecified; }
+			set { _nCopyIDSpecified = value; }
+		}
+		private int _nParam1 = default(int);
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"nParam1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nParam1
+		{
+			get { return _nParam1; }
+			set { _nParam1 = value; }
+		}
+		private bool _nParam1Specified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nParam1Specified
+		{
+			get { return _nParam1Specified; }
+			set { _nParam1Specified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PassFlag")]
+	public partial class PassFlag : global::ProtoBuf.IExtensible
+	{
+		private int _mPass = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"mPass", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int mPass
+		{
+			get { return _mPass; }
+			set { _mPass = value; }
+		}
+		private bool _mPassSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool mPassSpecified
+		{
+			get { return _mPassSpecified; }
+			set { _mPassSpecified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LeftDisInfo")]
+	public partial class LeftDisInfo : global::ProtoBuf.IExtensible
+	{
+		private global::System.Collections.Generic.List<string> _mSchedule = new global::System.Collections.Generic.List<string>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"mSchedule", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<string> mSchedule
+		{
+			get { return _mSchedule; }
+			set { _mSchedule = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MonRound")]
+	public partial class MonRound : global::ProtoBuf.IExtensible
+	{
+		private int _mRound = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"mRound", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int mRound
+		{
+			get { return _mRound; }
+			set { _mRound = value; }
+		}
+		private bool _mRoundSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool mRoundSpecified
+		{
+			get { return _mRoundSpecified; }
+			set { _mRoundSpecified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MonFlag")]
+	public partial class MonFlag : global::ProtoBuf.IExtensible
+	{
+		private int _mMon = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"mMon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int mMon
+		{
+			get { return _mMon; }
+			set { _mMon = value; }
+		}
+		private bool _mMonSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool mMonSpecified
+		{
+			get { return _mMonSpecified; }
+			set { _mMonSpecified = value; }
+		}
+		private int _mBoss = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"mBoss", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int mBoss
+		{
+			get { return _mBoss; }
+			set { _mBoss = value; }
+		}
+		private bool _mBossSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool mBossSpecified
+		{
+			get { return _mBossSpecified; }
+			set { _mBossSpecified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"WindowTip_1")]
+	public partial class WindowTip_1 : global::ProtoBuf.IExtensible
+	{
+		private string _strTitle = "";
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"strTitle", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strTitle
+		{
+			get { return _strTitle; }
+			set { _strTitle = value; }
+		}
+		private bool _strTitleSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strTitleSpecified
+		{
+			get { return _strTitleSpecified; }
+			set { _strTitleSpecified = value; }
+		}
+		private string _strLabel = "";
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"strLabel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strLabel
+		{
+			get { return _strLabel; }
+			set { _strLabel = value; }
+		}
+		private bool _strLabelSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strLabelSpecified
+		{
+			get { return _strLabelSpecified; }
+			set { _strLabelSpecified = value; }
+		}
+		private string _strButtonParam = "";
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"strButtonParam", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strButtonParam
+		{
+			get { return _strButtonParam; }
+			set { _strButtonParam = value; }
+		}
+		private bool _strButtonParamSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strButtonParamSpecified
+		{
+			get { return _strButtonParamSpecified; }
+			set { _strButtonParamSpecified = value; }
+		}
+		private int _nCountDown = default(int);
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"nCountDown", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nCountDown
+		{
+			get { return _nCountDown; }
+			set { _nCountDown = value; }
+		}
+		private bool _nCountDownSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nCountDownSpecified
+		{
+			get { return _nCountDownSpecified; }
+			set { _nCountDownSpecified = value; }
+		}
+		private string _strButton = "";
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"strButton", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strButton
+		{
+			get { return _strButton; }
+			set { _strButton = value; }
+		}
+		private bool _strButtonSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strButtonSpecified
+		{
+			get { return _strButtonSpecified; }
+			set { _strButtonSpecified = value; }
+		}
+		private int _nCancel = default(int);
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"nCancel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nCancel
+		{
+			get { return _nCancel; }
+			set { _nCancel = value; }
+		}
+		private bool _nCancelSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nCancelSpecified
+		{
+			get { return _nCancelSpecified; }
+			set { _nCancelSpecified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TopTipsType")]
+	public partial class TopTipsType : global::ProtoBuf.IExtensible
+	{
+		private int _nType = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"nType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nType
+		{
+			get { return _nType; }
+			set { _nType = value; }
+		}
+		private bool _nTypeSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nTypeSpecified
+		{
+			get { return _nTypeSpecified; }
+			set { _nTypeSpecified = value; }
+		}
+		private int _nTime = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"nTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nTime
+		{
+			get { return _nTime; }
+			set { _nTime = value; }
+		}
+		private bool _nTimeSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nTimeSpecified
+		{
+			get { return _nTimeSpecified; }
+			set { _nTimeSpecified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"HelpInfo")]
+	public partial class HelpInfo : global::ProtoBuf.IExtensible
+	{
+		private int _nIndex = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"nIndex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nIndex
+		{
+			get { return _nIndex; }
+			set { _nIndex = value; }
+		}
+		private bool _nIndexSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nIndexSpecified
+		{
+			get { return _nIndexSpecified; }
+			set { _nIndexSpecified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Msg_S2C_Guide_Line_Display")]
+	public partial class Msg_S2C_Guide_Line_Display : global::ProtoBuf.IExtensible
+	{
+		private bool _bDisplay = default(bool);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"bDisplay", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public bool bDisplay
+		{
+			get { return _bDisplay; }
+			set { _bDisplay = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RankInfos")]
+	public partial class RankInfos : global::ProtoBuf.IExtensible
+	{
+		private string _mType = "";
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"mType", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string mType
+		{
+			get { return _mType; }
+			set { _mType = value; }
+		}
+		private global::FuBenDisplayInfo.InfoList _mRankInfo = null;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"mRankInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::FuBenDisplayInfo.InfoList mRankInfo
+		{
+			get { return _mRankInfo; }
+			set { _mRankInfo = value; }
+		}
+		private global::System.Collections.Generic.List<global::FuBenDisplayInfo.otherReward> _mRewardInfo = new global::System.Collections.Generic.List<global::FuBenDisplayInfo.otherReward>();
+		[global::ProtoBuf.ProtoMember(3, Name=@"mRewardInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::FuBenDisplayInfo.otherReward> mRewardInfo
+		{
+			get { return _mRewardInfo; }
+			set { _mRewardInfo = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"InfoList")]
+	public partial class InfoList : global::ProtoBuf.IExtensible
+	{
+		private string _stringDesp = "";
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"stringDesp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string stringDesp
+		{
+			get { return _stringDesp; }
+			set { _stringDesp = value; }
+		}
+		private bool _stringDespSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool stringDespSpecified
+		{
+			get { return _stringDespSpecified; }
+			set { _stringDespSpecified = value; }
+		}
+		private int _buttonType = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"buttonType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int buttonType
+		{
+			get { return _buttonType; }
+			set { _buttonType = value; }
+		}
+		private bool _buttonTypeSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool buttonTypeSpecified
+		{
+			get { return _buttonTypeSpecified; }
+			set { _buttonTypeSpecified = value; }
+		}
+		private string _buttonFont = "";
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"buttonFont", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string buttonFont
+		{
+			get { return _buttonFont; }
+			set { _buttonFont = value; }
+		}
+		private bool _buttonFontSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool buttonFontSpecified
+		{
+			get { return _buttonFontSpecified; }
+			set { _buttonFontSpecified = value; }
+		}
+		private int _UID = default(int);
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"UID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int UID
+		{
+			get { return _UID; }
+			set { _UID = value; }
+		}
+		private bool _UIDSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool UIDSpecified
+		{
+			get { return _UIDSpecified; }
+			set { _UIDSpecified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"otherReward")]
+	public partial class otherReward : global::ProtoBuf.IExtensible
+	{
+		private int _mIndex = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"mIndex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int mIndex
+		{
+			get { return _mIndex; }
+			set { _mIndex = value; }
+		}
+		private string _strAwardDes = "";
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"strAwardDes", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public string strAwardDes
+		{
+			get { return _strAwardDes; }
+			set { _strAwardDes = value; }
+		}
+		private global::System.Collections.Generic.List<global::CommonSpace.AwardItemNode> _itemList = new global::System.Collections.Generic.List<global::CommonSpace.AwardItemNode>();
+		[global::ProtoBuf.ProtoMember(3, Name=@"itemList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::CommonSpace.AwardItemNode> itemList
+		{
+			get { return _itemList; }
+			set { _itemList = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"VecLeftTipsInfo")]
+	public partial class VecLeftTipsInfo : global::ProtoBuf.IExtensible
+	{
+		private int _nActivity = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"nActivity", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nActivity
+		{
+			get { return _nActivity; }
+			set { _nActivity = value; }
+		}
+		private global::System.Collections.Generic.List<global::FuBenDisplayInfo.sLeftTipsInfo> _VecInfo = new global::System.Collections.Generic.List<global::FuBenDisplayInfo.sLeftTipsInfo>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"VecInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::FuBenDisplayInfo.sLeftTipsInfo> VecInfo
+		{
+			get { return _VecInfo; }
+			set { _VecInfo = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"sLeftTipsInfo")]
+	public partial class sLeftTipsInfo : global::ProtoBuf.IExtensible
+	{
+		private int _nKey = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"nKey", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nKey
+		{
+			get { return _nKey; }
+			set { _nKey = value; }
+		}
+		private int _nFlag = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"nFlag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int nFlag
+		{
+			get { return _nFlag; }
+			set { _nFlag = value; }
+		}
+		private bool _bFinger = default(bool);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"bFinger", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(default(bool))]
+		public bool bFinger
+		{
+			get { return _bFinger; }
+			set { _bFinger = value; }
+		}
+		private bool _bFingerSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool bFingerSpecified
+		{
+			get { return _bFingerSpecified; }
+			set { _bFingerSpecified = value; }
+		}
+		private string _strParam1 = "";
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"strParam1", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strParam1
+		{
+			get { return _strParam1; }
+			set { _strParam1 = value; }
+		}
+		private bool _strParam1Specified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strParam1Specified
+		{
+			get { return _strParam1Specified; }
+			set { _strParam1Specified = value; }
+		}
+		private string _strParam2 = "";
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"strParam2", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strParam2
+		{
+			get { return _strParam2; }
+			set { _strParam2 = value; }
+		}
+		private bool _strParam2Specified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strParam2Specified
+		{
+			get { return _strParam2Specified; }
+			set { _strParam2Specified = value; }
+		}
+		private string _strParam3 = "";
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"strParam3", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strParam3
+		{
+			get { return _strParam3; }
+			set { _strParam3 = value; }
+		}
+		private bool _strParam3Specified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strParam3Specified
+		{
+			get { return _strParam3Specified; }
+			set { _strParam3Specified = value; }
+		}
+		private string _strParam4 = "";
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"strParam4", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strParam4
+		{
+			get { return _strParam4; }
+			set { _strParam4 = value; }
+		}
+		private bool _strParam4Specified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strParam4Specified
+		{
+			get { return _strParam4Specified; }
+			set { _strParam4Specified = value; }
+		}
+		private string _strParam5 = "";
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"strParam5", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strParam5
+		{
+			get { return _strParam5; }
+			set { _strParam5 = value; }
+		}
+		private bool _strParam5Specified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strParam5Specified
+		{
+			get { return _strParam5Specified; }
+			set { _strParam5Specified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DisPlayRank")]
+	public partial class DisPlayRank : global::ProtoBuf.IExtensible
+	{
+		private string _strTitle = "";
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"strTitle", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strTitle
+		{
+			get { return _strTitle; }
+			set { _strTitle = value; }
+		}
+		private bool _strTitleSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strTitleSpecified
+		{
+			get { return _strTitleSpecified; }
+			set { _strTitleSpecified = value; }
+		}
+		private string _strSubTitle = "";
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"strSubTitle", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strSubTitle
+		{
+			get { return _strSubTitle; }
+			set { _strSubTitle = value; }
+		}
+		private bool _strSubTitleSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strSubTitleSpecified
+		{
+			get { return _strSubTitleSpecified; }
+			set { _strSubTitleSpecified = value; }
+		}
+		private global::System.Collections.Generic.List<int> _mAwards = new global::System.Collections.Generic.List<int>();
+		[global::ProtoBuf.ProtoMember(3, Name=@"mAwards", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public global::System.Collections.Generic.List<int> mAwards
+		{
+			get { return _mAwards; }
+			set { _mAwards = value; }
+		}
+		private int _mCountDown = default(int);
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"mCountDown", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int mCountDown
+		{
+			get { return _mCountDown; }
+			set { _mCountDown = value; }
+		}
+		private bool _mCountDownSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool mCountDownSpecified
+		{
+			get { return _mCountDownSpecified; }
+			set { _mCountDownSpecified = value; }
+		}
+		private int _passTime = default(int);
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"passTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int passTime
+		{
+			get { return _passTime; }
+			set { _passTime = value; }
+		}
+		private bool _passTimeSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool passTimeSpecified
+		{
+			get { return _passTimeSpecified; }
+			set { _passTimeSpecified = value; }
+		}
+		private string _strDesp = "";
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"strDesp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strDesp
+		{
+			get { return _strDesp; }
+			set { _strDesp = value; }
+		}
+		private bool _strDespSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strDespSpecified
+		{
+			get { return _strDespSpecified; }
+			set { _strDespSpecified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DisPlayPicTips")]
+	public partial class DisPlayPicTips : global::ProtoBuf.IExtensible
+	{
+		private global::System.Collections.Generic.List<string> _tabPicName = new global::System.Collections.Generic.List<string>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"tabPicName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<string> tabPicName
+		{
+			get { return _tabPicName; }
+			set { _tabPicName = value; }
+		}
+		private string _strParam1 = "";
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"strParam1", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strParam1
+		{
+			get { return _strParam1; }
+			set { _strParam1 = value; }
+		}
+		private bool _strParam1Specified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strParam1Specified
+		{
+			get { return _strParam1Specified; }
+			set { _strParam1Specified = value; }
+		}
+		private string _strParam2 = "";
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"strParam2", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strParam2
+		{
+			get { return _strParam2; }
+			set { _strParam2 = value; }
+		}
+		private bool _strParam2Specified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strParam2Specified
+		{
+			get { return _strParam2Specified; }
+			set { _strParam2Specified = value; }
+		}
+		private string _strParam3 = "";
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"strParam3", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strParam3
+		{
+			get { return _strParam3; }
+			set { _strParam3 = value; }
+		}
+		private bool _strParam3Specified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strParam3Specified
+		{
+			get { return _strParam3Specified; }
+			set { _strParam3Specified = value; }
+		}
+		private string _strParam4 = "";
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"strParam4", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strParam4
+		{
+			get { return _strParam4; }
+			set { _strParam4 = value; }
+		}
+		private bool _strParam4Specified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strParam4Specified
+		{
+			get { return _strParam4Specified; }
+			set { _strParam4Specified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TopScoreInfo")]
+	public partial class TopScoreInfo : global::ProtoBuf.IExtensible
+	{
+		private int _nKill = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"nKill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nKill
+		{
+			get { return _nKill; }
+			set { _nKill = value; }
+		}
+		private bool _nKillSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nKillSpecified
+		{
+			get { return _nKillSpecified; }
+			set { _nKillSpecified = value; }
+		}
+		private int _nAssisant = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"nAssisant", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nAssisant
+		{
+			get { return _nAssisant; }
+			set { _nAssisant = value; }
+		}
+		private bool _nAssisantSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nAssisantSpecified
+		{
+			get { return _nAssisantSpecified; }
+			set { _nAssisantSpecified = value; }
+		}
+		private int _nSum = default(int);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"nSum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nSum
+		{
+			get { return _nSum; }
+			set { _nSum = value; }
+		}
+		private bool _nSumSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nSumSpecified
+		{
+			get { return _nSumSpecified; }
+			set { _nSumSpecified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TopScoreAwardInfo")]
+	public partial class TopScoreAwardInfo : global::ProtoBuf.IExtensible
+	{
+		private global::System.Collections.Generic.List<global::FuBenDisplayInfo.DisAwardPanel> _lisPanel = new global::System.Collections.Generic.List<global::FuBenDisplayInfo.DisAwardPanel>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"lisPanel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::FuBenDisplayInfo.DisAwardPanel> lisPanel
+		{
+			get { return _lisPanel; }
+			set { _lisPanel = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DisAwardPanel")]
+	public partial class DisAwardPanel : global::ProtoBuf.IExtensible
+	{
+		private string _strDisLable = "";
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"strDisLable", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string strDisLable
+		{
+			get { return _strDisLable; }
+			set { _strDisLable = value; }
+		}
+		private bool _strDisLableSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool strDisLableSpecified
+		{
+			get { return _strDisLableSpecified; }
+			set { _strDisLableSpecified = value; }
+		}
+		private global::System.Collections.Generic.List<global::FuBenDisplayInfo.DisAward> _listAwardItem = new global::System.Collections.Generic.List<global::FuBenDisplayInfo.DisAward>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"listAwardItem", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::FuBenDisplayInfo.DisAward> listAwardItem
+		{
+			get { return _listAwardItem; }
+			set { _listAwardItem = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DisAward")]
+	public partial class DisAward : global::ProtoBuf.IExtensible
+	{
+		private int _nItemId = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"nItemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nItemId
+		{
+			get { return _nItemId; }
+			set { _nItemId = value; }
+		}
+		private bool _nItemIdSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nItemIdSpecified
+		{
+			get { return _nItemIdSpecified; }
+			set { _nItemIdSpecified = value; }
+		}
+		private int _nCount = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"nCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int nCount
+		{
+			get { return _nCount; }
+			set { _nCount = value; }
+		}
+		private bool _nCountSpecified;
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool nCountSpecified
+		{
+			get { return _nCountSpecified; }
+			set { _nCountSpecified = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"KingPanel")]
+	public partial class KingPanel : global::ProtoBuf.IExtensible
+	{
+		private global::System.Collections.Generic.List<global::FuBenDisplayInfo.KingInfo> _listInfo = new global::System.Collections.Generic.List<global::FuBenDisplayInfo.KingInfo>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"listInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::FuBenDisplayInfo.KingInfo> listInfo
+		{
+			get { return _listInfo; }
+			set { _listInfo = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S_C_CopyLeftDisplayCommon")]
+	public partial class S_C_CopyLeftDisplayCommon : global::ProtoBuf.IExtensible
+	{
+		private global::System.Collections.Generic.List<global::FuBenDisplayInfo.ShowInfo> _infoList = new global::System.Collections.Generic.List<global::FuBenDisplayInfo.ShowInfo>();
+		[global::ProtoBuf.ProtoMember(1, Name=@"infoList", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<global::FuBenDisplayInfo.ShowInfo> infoList
+		{
+			get { return _infoList; }
+			set { _infoList = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -37,3 +37,28 @@ namespace amulet
 		}
 	}
 }
+
+namespace amulet
+{
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S_C_Amuletpreview")]
+	public partial class S_C_Amuletpreview : global::ProtoBuf.IExtensible
+	{
+		private int _achAmuletLvl = default(int);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"achAmuletLvl", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int achAmuletLvl
+		{
+			get { return _achAmuletLvl; }
+			set { _achAmuletLvl = value; }
+		}
+		private int _ownedAchPoint = default(int);
+		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"ownedAchPoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int ownedAchPoint
+		{
+			get { return _ownedAchPoint; }
+			set { _ownedAchPoint = value; }
+		}
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}
