@@ -261,7 +261,7 @@ public sealed partial class ModelSerializer : TypeModel
 				{
 					System.Collections.Generic.List<GameActivity.RecordInfo> list2 = list;
 					token = ProtoReader.StartSubItem(source);
-					GameActivity.RecordInfo item = Read(null, source);
+					GameActivity.RecordInfo item = Read((GameActivity.RecordInfo)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list2.Add(item);
 				}
@@ -286,7 +286,7 @@ public sealed partial class ModelSerializer : TypeModel
 				{
 					System.Collections.Generic.List<GameActivity.SendRewardInfo> list4 = list3;
 					token = ProtoReader.StartSubItem(source);
-					GameActivity.SendRewardInfo item2 = Read(null, source);
+					GameActivity.SendRewardInfo item2 = Read((GameActivity.SendRewardInfo)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list4.Add(item2);
 				}
@@ -655,7 +655,7 @@ public sealed partial class ModelSerializer : TypeModel
 				{
 					System.Collections.Generic.List<GameActivity.RecordInfo> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					GameActivity.RecordInfo item = Read(null, source);
+					GameActivity.RecordInfo item = Read((GameActivity.RecordInfo)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list2.Add(item);
 				}
@@ -870,7 +870,7 @@ public sealed partial class ModelSerializer : TypeModel
 				{
 					System.Collections.Generic.List<GameActivity.DonateItem> list2 = list;
 					token = ProtoReader.StartSubItem(source);
-					GameActivity.DonateItem item = Read(null, source);
+					GameActivity.DonateItem item = Read((GameActivity.DonateItem)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list2.Add(item);
 				}
@@ -895,7 +895,7 @@ public sealed partial class ModelSerializer : TypeModel
 				{
 					System.Collections.Generic.List<GameActivity.DonateItem> list4 = list3;
 					token = ProtoReader.StartSubItem(source);
-					GameActivity.DonateItem item2 = Read(null, source);
+					GameActivity.DonateItem item2 = Read((GameActivity.DonateItem)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list4.Add(item2);
 				}

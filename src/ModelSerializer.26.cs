@@ -275,7 +275,7 @@ public sealed partial class ModelSerializer : TypeModel
                         {
                             // Each element is read starting from null, so a fresh ScoreText is
                             // built per entry and bounded by its own sub-item length.
-                            SubItemToken token = ProtoReader.StartSubItem(source); FuBenDisplayInfo.ScoreText tmp = Read(null, source);
+                            SubItemToken token = ProtoReader.StartSubItem(source); FuBenDisplayInfo.ScoreText tmp = Read((FuBenDisplayInfo.ScoreText)null, source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(tmp);
                         } while (source.TryReadFieldHeader(fieldNumber));
@@ -570,7 +570,7 @@ public sealed partial class ModelSerializer : TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            SubItemToken token = ProtoReader.StartSubItem(source); FuBenDisplayInfo.AwardDes tmp = Read(null, source);
+                            SubItemToken token = ProtoReader.StartSubItem(source); FuBenDisplayInfo.AwardDes tmp = Read((FuBenDisplayInfo.AwardDes)null, source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(tmp);
                         } while (source.TryReadFieldHeader(fieldNumber));

@@ -833,4 +833,280 @@ public sealed partial class ModelSerializer : TypeModel
         
         ProtoWriter.AppendExtensionData(instance, dest);
     }
+
+    private static void Write(guildpack.C_S_Depot_Auto_Destroy_Set_Req instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(guildpack.C_S_Depot_Auto_Destroy_Set_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(guildpack.C_S_Depot_Auto_Destroy_Set_Req), instance.GetType());
+        if (instance.info != null)
+        {
+            foreach (var item in instance.info)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static void Write(guildpack.S_C_Dial_Attribute_Res instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(guildpack.S_C_Dial_Attribute_Res)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(guildpack.S_C_Dial_Attribute_Res), instance.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static guildpack.S_C_Dial_Attribute_Res Read(guildpack.S_C_Dial_Attribute_Res instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                instance = new guildpack.S_C_Dial_Attribute_Res();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new guildpack.S_C_Dial_Attribute_Res();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    private static void Write(guildpack.C_S_Depot_Deposit_Item_Req instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(guildpack.C_S_Depot_Deposit_Item_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(guildpack.C_S_Depot_Deposit_Item_Req), instance.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static guildpack.C_S_Depot_Deposit_Item_Req Read(guildpack.C_S_Depot_Deposit_Item_Req instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                instance = new guildpack.C_S_Depot_Deposit_Item_Req();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new guildpack.C_S_Depot_Deposit_Item_Req();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    private static void Write(guildpack.S_C_Depot_Deposit_Item_Res instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(guildpack.S_C_Depot_Deposit_Item_Res)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(guildpack.S_C_Depot_Deposit_Item_Res), instance.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static guildpack.S_C_Depot_Deposit_Item_Res Read(guildpack.S_C_Depot_Deposit_Item_Res instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                instance = new guildpack.S_C_Depot_Deposit_Item_Res();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new guildpack.S_C_Depot_Deposit_Item_Res();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    private static void Write(guildpack.C_S_Depot_Extract_Item_Req instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(guildpack.C_S_Depot_Extract_Item_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(guildpack.C_S_Depot_Extract_Item_Req), instance.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static guildpack.C_S_Depot_Extract_Item_Req Read(guildpack.C_S_Depot_Extract_Item_Req instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                instance = new guildpack.C_S_Depot_Extract_Item_Req();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new guildpack.C_S_Depot_Extract_Item_Req();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    private static void Write(guildpack.S_C_Depot_Extract_Item_Res instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(guildpack.S_C_Depot_Extract_Item_Res)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(guildpack.S_C_Depot_Extract_Item_Res), instance.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static guildpack.S_C_Depot_Extract_Item_Res Read(guildpack.S_C_Depot_Extract_Item_Res instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                instance = new guildpack.S_C_Depot_Extract_Item_Res();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new guildpack.S_C_Depot_Extract_Item_Res();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    private static void Write(guildpack.C_S_Depot_Destroy_Item_Req instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(guildpack.C_S_Depot_Destroy_Item_Req)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(guildpack.C_S_Depot_Destroy_Item_Req), instance.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static guildpack.C_S_Depot_Destroy_Item_Req Read(guildpack.C_S_Depot_Destroy_Item_Req instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                instance = new guildpack.C_S_Depot_Destroy_Item_Req();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new guildpack.C_S_Depot_Destroy_Item_Req();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    private static void Write(guildpack.S_C_Depot_Destroy_Item_Res instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(guildpack.S_C_Depot_Destroy_Item_Res)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(guildpack.S_C_Depot_Destroy_Item_Res), instance.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static guildpack.S_C_Depot_Destroy_Item_Res Read(guildpack.S_C_Depot_Destroy_Item_Res instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                instance = new guildpack.S_C_Depot_Destroy_Item_Res();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new guildpack.S_C_Depot_Destroy_Item_Res();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    private static void Write(guildpack.S_C_Depot_Integral_Res instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(guildpack.S_C_Depot_Integral_Res)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(guildpack.S_C_Depot_Integral_Res), instance.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static guildpack.S_C_Depot_Integral_Res Read(guildpack.S_C_Depot_Integral_Res instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                instance = new guildpack.S_C_Depot_Integral_Res();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new guildpack.S_C_Depot_Integral_Res();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    private static void Write(guildpack.ItemSet instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(guildpack.ItemSet)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(guildpack.ItemSet), instance.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static guildpack.ItemSet Read(guildpack.ItemSet instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                instance = new guildpack.ItemSet();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new guildpack.ItemSet();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    private static void Write(guildpack.S_C_Depot_Auto_Destroy_Set_Res instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(guildpack.S_C_Depot_Auto_Destroy_Set_Res)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(guildpack.S_C_Depot_Auto_Destroy_Set_Res), instance.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static guildpack.S_C_Depot_Auto_Destroy_Set_Res Read(guildpack.S_C_Depot_Auto_Destroy_Set_Res instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null)
+            {
+                instance = new guildpack.S_C_Depot_Auto_Destroy_Set_Res();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new guildpack.S_C_Depot_Auto_Destroy_Set_Res();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
 }

@@ -78,7 +78,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken value = ProtoBuf.ProtoReader.StartSubItem(b);
                     // Passing null makes the element reader build a fresh instance for each entry
                     // instead of reusing one.
-                    GuildWar.sGuildWarScoreInfo item = ModelSerializer.Read(null, b);
+                    GuildWar.sGuildWarScoreInfo item = ModelSerializer.Read((GuildWar.sGuildWarScoreInfo)null, b);
                     ProtoBuf.ProtoReader.EndSubItem(value, b);
                     target.Add(item);
                 }
@@ -168,7 +168,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         {
                             System.Collections.Generic.List<GuildWar.sGuildWarItemInfo> target = list;
                             ProtoBuf.SubItemToken value = ProtoBuf.ProtoReader.StartSubItem(b);
-                            GuildWar.sGuildWarItemInfo item = ModelSerializer.Read(null, b);
+                            GuildWar.sGuildWarItemInfo item = ModelSerializer.Read((GuildWar.sGuildWarItemInfo)null, b);
                             ProtoBuf.ProtoReader.EndSubItem(value, b);
                             target.Add(item);
                         }
@@ -285,7 +285,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                             {
                                 System.Collections.Generic.List<GuildWar.sGuildWarColumnPosInfo> target = list;
                                 ProtoBuf.SubItemToken value = ProtoBuf.ProtoReader.StartSubItem(b);
-                                GuildWar.sGuildWarColumnPosInfo item = ModelSerializer.Read(null, b);
+                                GuildWar.sGuildWarColumnPosInfo item = ModelSerializer.Read((GuildWar.sGuildWarColumnPosInfo)null, b);
                                 ProtoBuf.ProtoReader.EndSubItem(value, b);
                                 target.Add(item);
                             }

@@ -10,7 +10,7 @@ using Realm;
 /// the peer's schema on both sides. Write calls GetType on obj, so obj must be non-null. Read
 /// merges into the object it is given, or creates one when given null.
 /// </summary>
-public sealed class ModelSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads a TomorrowInfo in which field 1 is nDay. A non-null obj is updated in place instead of

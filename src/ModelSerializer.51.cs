@@ -229,7 +229,7 @@ public sealed partial class ModelSerializer : TypeModel
                         // Passing null makes every element a fresh object rather than merging into
                         // a shared one. An entry whose sub-message is empty still comes back as a
                         // default object, so the entry is never null.
-                        sRedPacketPlayerInfo value6 = Read(null, source);
+                        sRedPacketPlayerInfo value6 = Read((sRedPacketPlayerInfo)null, source);
                         ProtoReader.EndSubItem(value19, source);
                         value18.Add(value6);
                     } while (source.TryReadFieldHeader(num38));
@@ -302,7 +302,7 @@ public sealed partial class ModelSerializer : TypeModel
                         var value24 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)value23;
 
                         SubItemToken value25 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        sRedPacketPlayerInfo value6 = Read(null, source);
+                        sRedPacketPlayerInfo value6 = Read((sRedPacketPlayerInfo)null, source);
                         ProtoReader.EndSubItem(value25, source);
                         value24.Add(value6);
                     } while (source.TryReadFieldHeader(num28));
@@ -386,7 +386,7 @@ public sealed partial class ModelSerializer : TypeModel
                         var value31 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)value30;
 
                         SubItemToken value32 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        sRedPacketPlayerInfo value6 = Read(null, source);
+                        sRedPacketPlayerInfo value6 = Read((sRedPacketPlayerInfo)null, source);
                         ProtoReader.EndSubItem(value32, source);
                         value31.Add(value6);
                     } while (source.TryReadFieldHeader(num25));
@@ -497,7 +497,7 @@ public sealed partial class ModelSerializer : TypeModel
                         var value40 = (global::System.Collections.Generic.List<sRedPacketMainInfo>)value39;
 
                         SubItemToken value41 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        sRedPacketMainInfo value10 = Read(null, source);
+                        sRedPacketMainInfo value10 = Read((sRedPacketMainInfo)null, source);
                         ProtoReader.EndSubItem(value41, source);
                         value40.Add(value10);
                     } while (source.TryReadFieldHeader(num36));
@@ -569,7 +569,7 @@ public sealed partial class ModelSerializer : TypeModel
                         var value45 = (global::System.Collections.Generic.List<sRedPacketRankInfo>)value44;
 
                         SubItemToken value46 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        sRedPacketRankInfo value9 = Read(null, source);
+                        sRedPacketRankInfo value9 = Read((sRedPacketRankInfo)null, source);
                         ProtoReader.EndSubItem(value46, source);
                         value45.Add(value9);
                     } while (source.TryReadFieldHeader(num33));

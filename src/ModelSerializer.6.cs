@@ -889,4 +889,32 @@ public sealed partial class ModelSerializer : TypeModel
         ProtoWriter.WriteInt32((global::System.Int32)obj.achAmuletLvl, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
+
+    private static amulet.S_C_SendAmuletLevel Read(amulet.S_C_SendAmuletLevel obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new amulet.S_C_SendAmuletLevel();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
+            }
+            switch (num)
+            {
+                case 1:
+                    obj.achAmuletLvl = reader.ReadInt32();
+                    continue;
+                default:
+                    reader.AppendExtensionData(obj);
+                    continue;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new amulet.S_C_SendAmuletLevel();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
 }

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// set per type, not shared between types: nTaskDefId is field 2 in Cross_AidOthers but field 4 in
 /// Cross_RecvAidOthersResult, so each pair must be kept in step with its own numbering.
 /// </summary>
-public sealed class ModelSerializer: ProtoBuf.Meta.TypeModel {
+public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Merges fields from the stream into obj. obj may be null, for example when called for a
 	/// nested element, and the result is never null. Fields absent from the stream keep whatever

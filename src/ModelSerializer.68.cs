@@ -633,4 +633,422 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)), writer);
   }
 
+  private static global::Zdfb.Teamfuben Read(global::Zdfb.Teamfuben message, ProtoBuf.ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      if (message == null)
+      {
+        message = new global::Zdfb.Teamfuben();
+        ProtoBuf.ProtoReader.NoteObject(message, reader);
+      }
+      switch (num)
+      {
+        case 1:
+        {
+          System.Collections.Generic.List<int> list = message.windowparam;
+          if (reader.WireType == ProtoBuf.WireType.String)
+          {
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+          }
+          else
+          {
+            int field = reader.FieldNumber;
+            do list.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(field));
+          }
+          continue;
+        }
+        case 2:
+        {
+          System.Collections.Generic.List<int> list = message.mFree;
+          if (reader.WireType == ProtoBuf.WireType.String)
+          {
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+          }
+          else
+          {
+            int field = reader.FieldNumber;
+            do list.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(field));
+          }
+          continue;
+        }
+        case 3:
+        {
+          System.Collections.Generic.List<int> list = message.mBuy;
+          if (reader.WireType == ProtoBuf.WireType.String)
+          {
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+          }
+          else
+          {
+            int field = reader.FieldNumber;
+            do list.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(field));
+          }
+          continue;
+        }
+        case 4:
+        {
+          System.Collections.Generic.List<int> list = message.state;
+          if (reader.WireType == ProtoBuf.WireType.String)
+          {
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+          }
+          else
+          {
+            int field = reader.FieldNumber;
+            do list.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(field));
+          }
+          continue;
+        }
+        case 5:
+        {
+          System.Collections.Generic.List<int> list = message.mPrice;
+          if (reader.WireType == ProtoBuf.WireType.String)
+          {
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+          }
+          else
+          {
+            int field = reader.FieldNumber;
+            do list.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(field));
+          }
+          continue;
+        }
+        case 6:
+        {
+          System.Collections.Generic.List<bool> list = message.bPass;
+          if (reader.WireType == ProtoBuf.WireType.String)
+          {
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadBoolean());
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+          }
+          else
+          {
+            int field = reader.FieldNumber;
+            do list.Add(reader.ReadBoolean()); while (reader.TryReadFieldHeader(field));
+          }
+          continue;
+        }
+        default:
+          reader.AppendExtensionData(message);
+          continue;
+      }
+    }
+    if (message == null)
+    {
+      message = new global::Zdfb.Teamfuben();
+      ProtoBuf.ProtoReader.NoteObject(message, reader);
+    }
+    return message;
+  }
+
+  private static void Write(global::Zdfb.Flag message, ProtoBuf.ProtoWriter writer)
+  {
+    if (message.GetType() != typeof(global::Zdfb.Flag)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Zdfb.Flag), message.GetType());
+    if (message.mFlagSpecified)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(message.mFlag, writer);
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+  }
+
+  private static global::Zdfb.Flag Read(global::Zdfb.Flag message, ProtoBuf.ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      if (message == null)
+      {
+        message = new global::Zdfb.Flag();
+        ProtoBuf.ProtoReader.NoteObject(message, reader);
+      }
+      switch (num)
+      {
+        case 1:
+          message.mFlag = reader.ReadInt32();
+          message.mFlagSpecified = true;
+          continue;
+        default:
+          reader.AppendExtensionData(message);
+          continue;
+      }
+    }
+    if (message == null)
+    {
+      message = new global::Zdfb.Flag();
+      ProtoBuf.ProtoReader.NoteObject(message, reader);
+    }
+    return message;
+  }
+
+  private static void Write(global::Zdfb.NoGroupFlag message, ProtoBuf.ProtoWriter writer)
+  {
+    if (message.GetType() != typeof(global::Zdfb.NoGroupFlag)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Zdfb.NoGroupFlag), message.GetType());
+    if (message.mNoGroupFlagSpecified)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(message.mNoGroupFlag, writer);
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+  }
+
+  private static global::Zdfb.NoGroupFlag Read(global::Zdfb.NoGroupFlag message, ProtoBuf.ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      if (message == null)
+      {
+        message = new global::Zdfb.NoGroupFlag();
+        ProtoBuf.ProtoReader.NoteObject(message, reader);
+      }
+      switch (num)
+      {
+        case 1:
+          message.mNoGroupFlag = reader.ReadInt32();
+          message.mNoGroupFlagSpecified = true;
+          continue;
+        default:
+          reader.AppendExtensionData(message);
+          continue;
+      }
+    }
+    if (message == null)
+    {
+      message = new global::Zdfb.NoGroupFlag();
+      ProtoBuf.ProtoReader.NoteObject(message, reader);
+    }
+    return message;
+  }
+
+  private static void Write(global::Zdfb.S2CLeaderWantEnter message, ProtoBuf.ProtoWriter writer)
+  {
+    if (message.GetType() != typeof(global::Zdfb.S2CLeaderWantEnter)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Zdfb.S2CLeaderWantEnter), message.GetType());
+    if (message.strLeaderName != null)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+      ProtoBuf.ProtoWriter.WriteString(message.strLeaderName, writer);
+    }
+    if (message.strCopyName != null)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+      ProtoBuf.ProtoWriter.WriteString(message.strCopyName, writer);
+    }
+    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+    ProtoBuf.ProtoWriter.WriteInt32(message.nLeftTime, writer);
+    if (message.strFreeNumSpecified && message.strFreeNum != null)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+      ProtoBuf.ProtoWriter.WriteString(message.strFreeNum, writer);
+    }
+    if (message.strHelpNumSpecified && message.strHelpNum != null)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+      ProtoBuf.ProtoWriter.WriteString(message.strHelpNum, writer);
+    }
+    if (message.bCanBuySpecified)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteBoolean(message.bCanBuy, writer);
+    }
+    if (message.nPriceSpecified)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(message.nPrice, writer);
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+  }
+
+  private static global::Zdfb.S2CLeaderWantEnter Read(global::Zdfb.S2CLeaderWantEnter message, ProtoBuf.ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      if (message == null)
+      {
+        message = new global::Zdfb.S2CLeaderWantEnter();
+        ProtoBuf.ProtoReader.NoteObject(message, reader);
+      }
+      switch (num)
+      {
+        case 1:
+        {
+          string str = reader.ReadString();
+          if (str != null) message.strLeaderName = str;
+          continue;
+        }
+        case 2:
+        {
+          string str = reader.ReadString();
+          if (str != null) message.strCopyName = str;
+          continue;
+        }
+        case 3:
+          message.nLeftTime = reader.ReadInt32();
+          continue;
+        case 4:
+        {
+          string str = reader.ReadString();
+          if (str != null) message.strFreeNum = str;
+          message.strFreeNumSpecified = true;
+          continue;
+        }
+        case 5:
+        {
+          string str = reader.ReadString();
+          if (str != null) message.strHelpNum = str;
+          message.strHelpNumSpecified = true;
+          continue;
+        }
+        case 6:
+          message.bCanBuy = reader.ReadBoolean();
+          message.bCanBuySpecified = true;
+          continue;
+        case 7:
+          message.nPrice = reader.ReadInt32();
+          message.nPriceSpecified = true;
+          continue;
+        default:
+          reader.AppendExtensionData(message);
+          continue;
+      }
+    }
+    if (message == null)
+    {
+      message = new global::Zdfb.S2CLeaderWantEnter();
+      ProtoBuf.ProtoReader.NoteObject(message, reader);
+    }
+    return message;
+  }
+
+  private static void Write(global::Zdfb.C2SMemberAnswer message, ProtoBuf.ProtoWriter writer)
+  {
+    if (message.GetType() != typeof(global::Zdfb.C2SMemberAnswer)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Zdfb.C2SMemberAnswer), message.GetType());
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+    ProtoBuf.ProtoWriter.WriteInt32(message.nAnswer, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+  }
+
+  private static global::Zdfb.C2SMemberAnswer Read(global::Zdfb.C2SMemberAnswer message, ProtoBuf.ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      if (message == null)
+      {
+        message = new global::Zdfb.C2SMemberAnswer();
+        ProtoBuf.ProtoReader.NoteObject(message, reader);
+      }
+      switch (num)
+      {
+        case 1:
+          message.nAnswer = reader.ReadInt32();
+          continue;
+        default:
+          reader.AppendExtensionData(message);
+          continue;
+      }
+    }
+    if (message == null)
+    {
+      message = new global::Zdfb.C2SMemberAnswer();
+      ProtoBuf.ProtoReader.NoteObject(message, reader);
+    }
+    return message;
+  }
+
+  private static void Write(global::Zdfb.S2CMemberAnswer message, ProtoBuf.ProtoWriter writer)
+  {
+    if (message.GetType() != typeof(global::Zdfb.S2CMemberAnswer)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Zdfb.S2CMemberAnswer), message.GetType());
+    if (message.strMemberRoleID != null)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+      ProtoBuf.ProtoWriter.WriteString(message.strMemberRoleID, writer);
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+  }
+
+  private static global::Zdfb.S2CMemberAnswer Read(global::Zdfb.S2CMemberAnswer message, ProtoBuf.ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      if (message == null)
+      {
+        message = new global::Zdfb.S2CMemberAnswer();
+        ProtoBuf.ProtoReader.NoteObject(message, reader);
+      }
+      switch (num)
+      {
+        case 1:
+        {
+          string str = reader.ReadString();
+          if (str != null) message.strMemberRoleID = str;
+          continue;
+        }
+        default:
+          reader.AppendExtensionData(message);
+          continue;
+      }
+    }
+    if (message == null)
+    {
+      message = new global::Zdfb.S2CMemberAnswer();
+      ProtoBuf.ProtoReader.NoteObject(message, reader);
+    }
+    return message;
+  }
+
+  private static void Write(global::Zdfb.IconFlag message, ProtoBuf.ProtoWriter writer)
+  {
+    if (message.GetType() != typeof(global::Zdfb.IconFlag)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Zdfb.IconFlag), message.GetType());
+    if (message.nAppearSpecified)
+    {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(message.nAppear, writer);
+    }
+    ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
+  }
+
+  private static global::Zdfb.IconFlag Read(global::Zdfb.IconFlag message, ProtoBuf.ProtoReader reader)
+  {
+    int num;
+    while ((num = reader.ReadFieldHeader()) > 0)
+    {
+      if (message == null)
+      {
+        message = new global::Zdfb.IconFlag();
+        ProtoBuf.ProtoReader.NoteObject(message, reader);
+      }
+      switch (num)
+      {
+        case 1:
+          message.nAppear = reader.ReadInt32();
+          message.nAppearSpecified = true;
+          continue;
+        default:
+          reader.AppendExtensionData(message);
+          continue;
+      }
+    }
+    if (message == null)
+    {
+      message = new global::Zdfb.IconFlag();
+      ProtoBuf.ProtoReader.NoteObject(message, reader);
+    }
+    return message;
+  }
 }

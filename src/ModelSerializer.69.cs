@@ -780,4 +780,83 @@ private static global::DeadHelpSysSpace.HelpPlayerData Read(global::DeadHelpSysS
         return obj;
     }
 
+    private static void Write(global::DeadHelpSysSpace.HelpPlayerData obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::DeadHelpSysSpace.HelpPlayerData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::DeadHelpSysSpace.HelpPlayerData), obj.GetType());
+        if (obj.strMapName != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.strMapName, writer);
+        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.nPosX, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(obj.nPosY, writer);
+        if (obj.strContentSpecified && obj.strContent != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.strContent, writer);
+        }
+        if (obj.strMapIDSpecified && obj.strMapID != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.strMapID, writer);
+        }
+        if (obj.nMapLevelSpecified)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.nMapLevel, writer);
+        }
+        if (obj.nTaskNumSpecified)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.nTaskNum, writer);
+        }
+        if (obj.strPlayerNameSpecified && obj.strPlayerName != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.strPlayerName, writer);
+        }
+        if (obj.nJobSpecified)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.nJob, writer);
+        }
+        if (obj.nLevelSpecified)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.nLevel, writer);
+        }
+        if (obj.nAwakeLevelSpecified)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.nAwakeLevel, writer);
+        }
+        if (obj.nOsEndTimeSpecified)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.nOsEndTime, writer);
+        }
+        if (obj.nMapSpecialIDSpecified)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.nMapSpecialID, writer);
+        }
+        if (obj.nGenderSpecified)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.nGender, writer);
+        }
+        if (obj.nHeadBackgroundIDSpecified)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.nHeadBackgroundID, writer);
+        }
+        if (obj.nHeadIconSpecified)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.nHeadIcon, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
 }

@@ -720,4 +720,447 @@ ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 }
 ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 }
+
+private static void Write(global::Arena.sArenaPlayerInfo value, ProtoBuf.ProtoWriter dest)
+{
+if (value.GetType() != typeof(global::Arena.sArenaPlayerInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.sArenaPlayerInfo), value.GetType());
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nJob, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nGender, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nRank, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nFightPower, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteUInt64(value.ullRoleID, dest);
+if (value.strName != null)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+ProtoBuf.ProtoWriter.WriteString(value.strName, dest);
+}
+ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nCloth, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nWeapon, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nWing, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nRobotID, dest);
+ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+}
+
+private static global::Arena.sArenaPlayerInfo Read(global::Arena.sArenaPlayerInfo value, ProtoBuf.ProtoReader source)
+{
+int num;
+while ((num = source.ReadFieldHeader()) > 0)
+{
+if (value == null)
+{
+value = new global::Arena.sArenaPlayerInfo();
+ProtoBuf.ProtoReader.NoteObject(value, source);
+}
+switch (num)
+{
+case 1:
+value.nJob = source.ReadInt32();
+continue;
+case 2:
+value.nGender = source.ReadInt32();
+continue;
+case 3:
+value.nRank = source.ReadInt32();
+continue;
+case 4:
+value.nFightPower = source.ReadInt32();
+continue;
+case 5:
+value.ullRoleID = source.ReadUInt64();
+continue;
+case 6:
+{
+string str = source.ReadString();
+if (str != null) value.strName = str;
+continue;
+}
+case 7:
+value.nCloth = source.ReadInt32();
+continue;
+case 8:
+value.nWeapon = source.ReadInt32();
+continue;
+case 9:
+value.nWing = source.ReadInt32();
+continue;
+case 10:
+value.nRobotID = source.ReadInt32();
+continue;
+default:
+source.AppendExtensionData(value);
+continue;
+}
+}
+if (value == null)
+{
+value = new global::Arena.sArenaPlayerInfo();
+ProtoBuf.ProtoReader.NoteObject(value, source);
+}
+return value;
+}
+
+private static void Write(global::Arena.sArenaHisInfo value, ProtoBuf.ProtoWriter dest)
+{
+if (value.GetType() != typeof(global::Arena.sArenaHisInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.sArenaHisInfo), value.GetType());
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nWinerRank, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nLoserRank, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nIsExchangeRank, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nBattleTime, dest);
+if (value.strWinerName != null)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+ProtoBuf.ProtoWriter.WriteString(value.strWinerName, dest);
+}
+if (value.strLoserName != null)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+ProtoBuf.ProtoWriter.WriteString(value.strLoserName, dest);
+}
+if (value.strAttackName != null)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+ProtoBuf.ProtoWriter.WriteString(value.strAttackName, dest);
+}
+ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+}
+
+private static global::Arena.sArenaHisInfo Read(global::Arena.sArenaHisInfo value, ProtoBuf.ProtoReader source)
+{
+int num;
+while ((num = source.ReadFieldHeader()) > 0)
+{
+if (value == null)
+{
+value = new global::Arena.sArenaHisInfo();
+ProtoBuf.ProtoReader.NoteObject(value, source);
+}
+switch (num)
+{
+case 1:
+value.nWinerRank = source.ReadInt32();
+continue;
+case 2:
+value.nLoserRank = source.ReadInt32();
+continue;
+case 3:
+value.nIsExchangeRank = source.ReadInt32();
+continue;
+case 4:
+value.nBattleTime = source.ReadInt32();
+continue;
+case 5:
+{
+string str = source.ReadString();
+if (str != null) value.strWinerName = str;
+continue;
+}
+case 6:
+{
+string str = source.ReadString();
+if (str != null) value.strLoserName = str;
+continue;
+}
+case 7:
+{
+string str = source.ReadString();
+if (str != null) value.strAttackName = str;
+continue;
+}
+default:
+source.AppendExtensionData(value);
+continue;
+}
+}
+if (value == null)
+{
+value = new global::Arena.sArenaHisInfo();
+ProtoBuf.ProtoReader.NoteObject(value, source);
+}
+return value;
+}
+
+private static void Write(global::Arena.sArenaAwardItemInfo value, ProtoBuf.ProtoWriter dest)
+{
+if (value.GetType() != typeof(global::Arena.sArenaAwardItemInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.sArenaAwardItemInfo), value.GetType());
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nItemID, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nCount, dest);
+ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+}
+
+private static global::Arena.sArenaAwardItemInfo Read(global::Arena.sArenaAwardItemInfo value, ProtoBuf.ProtoReader source)
+{
+int num;
+while ((num = source.ReadFieldHeader()) > 0)
+{
+if (value == null)
+{
+value = new global::Arena.sArenaAwardItemInfo();
+ProtoBuf.ProtoReader.NoteObject(value, source);
+}
+switch (num)
+{
+case 1:
+value.nItemID = source.ReadInt32();
+continue;
+case 2:
+value.nCount = source.ReadInt32();
+continue;
+default:
+source.AppendExtensionData(value);
+continue;
+}
+}
+if (value == null)
+{
+value = new global::Arena.sArenaAwardItemInfo();
+ProtoBuf.ProtoReader.NoteObject(value, source);
+}
+return value;
+}
+
+private static void Write(global::Arena.sArenaAwardInfo value, ProtoBuf.ProtoWriter dest)
+{
+if (value.GetType() != typeof(global::Arena.sArenaAwardInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.sArenaAwardInfo), value.GetType());
+if (value.strRank != null)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+ProtoBuf.ProtoWriter.WriteString(value.strRank, dest);
+}
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteBoolean(value.bSelf, dest);
+if (value.itemList != null)
+{
+foreach (var item in value.itemList)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+Write(item, dest);
+ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+}
+}
+ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+}
+
+private static global::Arena.sArenaAwardInfo Read(global::Arena.sArenaAwardInfo value, ProtoBuf.ProtoReader source)
+{
+int num;
+while ((num = source.ReadFieldHeader()) > 0)
+{
+if (value == null)
+{
+value = new global::Arena.sArenaAwardInfo();
+ProtoBuf.ProtoReader.NoteObject(value, source);
+}
+switch (num)
+{
+case 1:
+{
+string str = source.ReadString();
+if (str != null) value.strRank = str;
+continue;
+}
+case 2:
+value.bSelf = source.ReadBoolean();
+continue;
+case 3:
+{
+System.Collections.Generic.List<global::Arena.sArenaAwardItemInfo> list = value.itemList;
+if (list == null) list = new System.Collections.Generic.List<global::Arena.sArenaAwardItemInfo>();
+int field = source.FieldNumber;
+do
+{
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+list.Add(Read((global::Arena.sArenaAwardItemInfo)null, source));
+ProtoBuf.ProtoReader.EndSubItem(token, source);
+}
+while (source.TryReadFieldHeader(field));
+continue;
+}
+default:
+source.AppendExtensionData(value);
+continue;
+}
+}
+if (value == null)
+{
+value = new global::Arena.sArenaAwardInfo();
+ProtoBuf.ProtoReader.NoteObject(value, source);
+}
+return value;
+}
+
+private static void Write(global::Arena.Msg_S_C_Arena_Answer_Main value, ProtoBuf.ProtoWriter dest)
+{
+if (value.GetType() != typeof(global::Arena.Msg_S_C_Arena_Answer_Main)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Answer_Main), value.GetType());
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nCurCount, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nMaxCount, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nCooldownTime, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nCurRank, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nBuyCount, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nResetCoolDownCost, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nRemainBuyCount, dest);
+if (value.playerList != null)
+{
+foreach (var item in value.playerList)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+Write(item, dest);
+ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+}
+}
+ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+}
+
+private static global::Arena.Msg_S_C_Arena_Answer_Main Read(global::Arena.Msg_S_C_Arena_Answer_Main value, ProtoBuf.ProtoReader source)
+{
+int num;
+while ((num = source.ReadFieldHeader()) > 0)
+{
+if (value == null)
+{
+value = new global::Arena.Msg_S_C_Arena_Answer_Main();
+ProtoBuf.ProtoReader.NoteObject(value, source);
+}
+switch (num)
+{
+case 1:
+value.nCurCount = source.ReadInt32();
+continue;
+case 2:
+value.nMaxCount = source.ReadInt32();
+continue;
+case 3:
+value.nCooldownTime = source.ReadInt32();
+continue;
+case 4:
+value.nCurRank = source.ReadInt32();
+continue;
+case 5:
+value.nBuyCount = source.ReadInt32();
+continue;
+case 6:
+value.nResetCoolDownCost = source.ReadInt32();
+continue;
+case 7:
+value.nRemainBuyCount = source.ReadInt32();
+continue;
+case 8:
+{
+System.Collections.Generic.List<global::Arena.sArenaPlayerInfo> list = value.playerList;
+if (list == null) list = new System.Collections.Generic.List<global::Arena.sArenaPlayerInfo>();
+int field = source.FieldNumber;
+do
+{
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+list.Add(Read((global::Arena.sArenaPlayerInfo)null, source));
+ProtoBuf.ProtoReader.EndSubItem(token, source);
+}
+while (source.TryReadFieldHeader(field));
+continue;
+}
+default:
+source.AppendExtensionData(value);
+continue;
+}
+}
+if (value == null)
+{
+value = new global::Arena.Msg_S_C_Arena_Answer_Main();
+ProtoBuf.ProtoReader.NoteObject(value, source);
+}
+return value;
+}
+
+private static void Write(global::Arena.Msg_S_C_Arena_Answer_Change_Target value, ProtoBuf.ProtoWriter dest)
+{
+if (value.GetType() != typeof(global::Arena.Msg_S_C_Arena_Answer_Change_Target)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Answer_Change_Target), value.GetType());
+if (value.playerList != null)
+{
+foreach (var item in value.playerList)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+Write(item, dest);
+ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+}
+}
+ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+}
+
+private static global::Arena.Msg_S_C_Arena_Answer_Change_Target Read(global::Arena.Msg_S_C_Arena_Answer_Change_Target value, ProtoBuf.ProtoReader source)
+{
+int num;
+while ((num = source.ReadFieldHeader()) > 0)
+{
+if (value == null)
+{
+value = new global::Arena.Msg_S_C_Arena_Answer_Change_Target();
+ProtoBuf.ProtoReader.NoteObject(value, source);
+}
+switch (num)
+{
+case 1:
+{
+System.Collections.Generic.List<global::Arena.sArenaPlayerInfo> list = value.playerList;
+if (list == null) list = new System.Collections.Generic.List<global::Arena.sArenaPlayerInfo>();
+int field = source.FieldNumber;
+do
+{
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+list.Add(Read((global::Arena.sArenaPlayerInfo)null, source));
+ProtoBuf.ProtoReader.EndSubItem(token, source);
+}
+while (source.TryReadFieldHeader(field));
+continue;
+}
+default:
+source.AppendExtensionData(value);
+continue;
+}
+}
+if (value == null)
+{
+value = new global::Arena.Msg_S_C_Arena_Answer_Change_Target();
+ProtoBuf.ProtoReader.NoteObject(value, source);
+}
+return value;
+}
+
+private static void Write(global::Arena.Msg_C_S_Arena_Notify_Fight value, ProtoBuf.ProtoWriter dest)
+{
+if (value.GetType() != typeof(global::Arena.Msg_C_S_Arena_Notify_Fight)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_C_S_Arena_Notify_Fight), value.GetType());
+if (value.strTargetRoleID != null)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+ProtoBuf.ProtoWriter.WriteString(value.strTargetRoleID, dest);
+}
+ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nTargetRank, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32(value.nFightTimes, dest);
+ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+}
 }

@@ -326,7 +326,7 @@ public sealed partial class ModelSerializer : TypeModel {
 						// Passing null makes the node reader create a fresh node for every entry,
 						// so no two entries share an object. An entry with no fields still gives a
 						// default node, not null.
-						FriendWndMsg.MSG_S2C_FriendRecommendNode val4 = Read(null, source);
+						FriendWndMsg.MSG_S2C_FriendRecommendNode val4 = Read((FriendWndMsg.MSG_S2C_FriendRecommendNode)null, source);
 						ProtoReader.EndSubItem(token, source);
 						val3.Add(val4);
 					} while (source.TryReadFieldHeader(val1));

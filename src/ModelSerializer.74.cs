@@ -321,8 +321,6 @@ public sealed partial class ModelSerializer : TypeModel
 		return state;
 	}
 	
-	private static readonly Dictionary<Type, int> knownTypes;
-	
 	/// <summary>
 	/// Types not registered in knownTypes return -1.
 	/// </summary>

@@ -8,7 +8,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     /// InvalidCastException before anything is written. Any key outside 0..753 falls through to the
     /// default branch and writes nothing, with no error.
     /// </summary>
-    protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
     {
         // The key is a dense index into a fixed list of types. Other members of the model resolve
         // a type to this same number, so the two must stay in step. Inserting, removing or

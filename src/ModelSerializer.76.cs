@@ -12,7 +12,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// the read, so a non-null value of some other type makes that cast throw. Any key outside the
     /// handled set returns null and reads nothing from the source.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
         // Several namespaces reuse the same short type name, such as ItemInfo, AwardInfo,
         // DisplayInfo, RankRoleInfo and sSlaveSkillInfo. For this reason each case names its fully

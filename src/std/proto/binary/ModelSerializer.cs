@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace std.proto.binary
-{
 
     public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -829,6 +827,5 @@ namespace std.proto.binary
         }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021
