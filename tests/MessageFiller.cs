@@ -43,7 +43,6 @@ internal static class MessageFiller
         int n = ++seed;
         if (t == typeof(int)) return n;
         if (t == typeof(uint)) return (uint)n;
-        if (t == typeof(long)) return (long)n;
         if (t == typeof(ulong)) return (ulong)n + 5000000000UL;
         if (t == typeof(bool)) return true;
         if (t == typeof(string)) return "s" + n;
