@@ -300,7 +300,7 @@ public sealed partial class ModelSerializer : TypeModel
                     // non-null.
                     List<sStoneInlayEquipInfo> _posList = obj.posList;
                     if (_posList == null)
-                        _posList = new List<sStoneInlayEquipInfo>();
+                        obj.posList = _posList = new List<sStoneInlayEquipInfo>();
                     // The field number is kept so the do-while only continues over consecutive
                     // field-5 entries. TryReadFieldHeader consumes the next header only when its
                     // number matches. Any other header is left for the outer loop.
@@ -732,7 +732,7 @@ public sealed partial class ModelSerializer : TypeModel
                     // non-null.
                     List<sStoneInlayAutoFusionInfo> _stoneList = obj.stoneList;
                     if (_stoneList == null)
-                        _stoneList = new List<sStoneInlayAutoFusionInfo>();
+                        obj.stoneList = _stoneList = new List<sStoneInlayAutoFusionInfo>();
                     // The loop stays on consecutive field-1 records. A different header ends it
                     // and goes back to the outer switch.
                     int num = reader.FieldNumber;

@@ -65,6 +65,11 @@ public class ModelSerializerTests
         Assert.True(existing.luadataSpecified);
         Assert.Equal(3, existing.nTipType);
         Assert.Equal(new[] { 9, 1 }, existing.buttonList.ConvertAll(b => b.nButtonID));
+
+        // A list the caller set to null is made anew and kept: one empty field-5 entry.
+        var update = new StoneInlay.Msg_S2C_StoneInlay_Update_Main_Info { posList = null };
+        Read("2A00", typeof(StoneInlay.Msg_S2C_StoneInlay_Update_Main_Info), update);
+        Assert.Single(update.posList);
     }
 
     [Fact]
