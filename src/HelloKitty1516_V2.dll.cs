@@ -248,7 +248,7 @@ public sealed partial class ModelSerializer : TypeModel
 				System.Collections.Generic.List<GameActivity.RecordInfo> list = instance.ListRecord;
 				if (list == null)
 				{
-					list = new System.Collections.Generic.List<GameActivity.RecordInfo>();
+					instance.ListRecord = list = new System.Collections.Generic.List<GameActivity.RecordInfo>();
 				}
 				// The field number is captured so the loop below keeps consuming entries only
 				// while the very next header repeats it. Any other field ends the run and goes
@@ -279,7 +279,7 @@ public sealed partial class ModelSerializer : TypeModel
 				System.Collections.Generic.List<GameActivity.SendRewardInfo> list3 = instance.ListReward;
 				if (list3 == null)
 				{
-					list3 = new System.Collections.Generic.List<GameActivity.SendRewardInfo>();
+					instance.ListReward = list3 = new System.Collections.Generic.List<GameActivity.SendRewardInfo>();
 				}
 				int fieldNumber2 = source.FieldNumber;
 				do
@@ -645,7 +645,7 @@ public sealed partial class ModelSerializer : TypeModel
 				System.Collections.Generic.List<GameActivity.RecordInfo> list = instance.ListRecord;
 				if (list == null)
 				{
-					list = new System.Collections.Generic.List<GameActivity.RecordInfo>();
+					instance.ListRecord = list = new System.Collections.Generic.List<GameActivity.RecordInfo>();
 				}
 				// This works the same way as the record list in SingleInfo. A run of consecutive
 				// field-4 headers becomes consecutive entries. A later, separate run of field 4
@@ -861,7 +861,7 @@ public sealed partial class ModelSerializer : TypeModel
 				System.Collections.Generic.List<GameActivity.DonateItem> list = instance.listDonateItem;
 				if (list == null)
 				{
-					list = new System.Collections.Generic.List<GameActivity.DonateItem>();
+					instance.listDonateItem = list = new System.Collections.Generic.List<GameActivity.DonateItem>();
 				}
 				// Donation items and score awards share the DonateItem type. Only the field number
 				// (3 or 4) tells them apart on the wire, so the two cases must not be swapped.
@@ -888,7 +888,7 @@ public sealed partial class ModelSerializer : TypeModel
 				System.Collections.Generic.List<GameActivity.DonateItem> list3 = instance.listScoreAward;
 				if (list3 == null)
 				{
-					list3 = new System.Collections.Generic.List<GameActivity.DonateItem>();
+					instance.listScoreAward = list3 = new System.Collections.Generic.List<GameActivity.DonateItem>();
 				}
 				int fieldNumber2 = source.FieldNumber;
 				do

@@ -67,7 +67,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         }
         System.Collections.Generic.List<ChangeStronger.ChangeStrongerInfo> list = value.list;
         if (list == null)
-          list = new System.Collections.Generic.List<ChangeStronger.ChangeStrongerInfo>();
+          value.list = list = new System.Collections.Generic.List<ChangeStronger.ChangeStrongerInfo>();
         // TryReadFieldHeader consumes the following entries while they are also field 1, so a run
         // of list elements is read without going back to the outer loop. A field 1 that appears
         // later is picked up by the outer loop again.

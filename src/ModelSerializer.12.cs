@@ -695,7 +695,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 // into an existing object therefore adds to its skills rather than replacing them.
                 System.Collections.Generic.List<CommonSpace.sSlaveSkillInfo> skills = slave.skillList;
                 if (null == skills) {
-                    skills = new System.Collections.Generic.List<CommonSpace.sSlaveSkillInfo>();
+                    slave.skillList = skills = new System.Collections.Generic.List<CommonSpace.sSlaveSkillInfo>();
                 }
                 // Consecutive field-42 entries are consumed in this inner loop. TryReadFieldHeader
                 // only consumes the next header when it carries the same field number. Otherwise

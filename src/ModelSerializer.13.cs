@@ -741,7 +741,7 @@ public sealed partial class ModelSerializer: global::ProtoBuf.Meta.TypeModel
                 }
                 global::System.Collections.Generic.List<double> list = instance.aConsignmentItemID;
                 if (list == null)
-                    list = new global::System.Collections.Generic.List<double>();
+                    instance.aConsignmentItemID = list = new global::System.Collections.Generic.List<double>();
                 // Field 4 is accepted in both encodings. A String wire type means a packed block:
                 // one header, a byte length, then raw 8-byte doubles. Any other wire type means
                 // the writer's form: one Fixed64 header per value. For three IDs, packed costs 1 +

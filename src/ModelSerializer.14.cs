@@ -321,7 +321,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) { obj = new ConsignmentAuction.CSMsg_Retrieves(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     System.Collections.Generic.List<ConsignmentAuction.CSMsg_Retrieve_Node> list = obj.nodes;
                     ConsignmentAuction.CSMsg_Retrieve_Node value;
-                    if (list == null) list = new System.Collections.Generic.List<ConsignmentAuction.CSMsg_Retrieve_Node>(); int fieldNumber = source.FieldNumber;
+                    if (list == null) obj.nodes = list = new System.Collections.Generic.List<ConsignmentAuction.CSMsg_Retrieve_Node>(); int fieldNumber = source.FieldNumber;
                     // Reads a run of consecutive field-1 nodes in one pass. TryReadFieldHeader
                     // consumes the next header only when it has the same field number; otherwise
                     // it leaves the header for the outer loop. Each node is read into a fresh
@@ -366,7 +366,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null) { obj = new ConsignmentAuction.CSMsg_Get_Goods_Putaway_Num(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     System.Collections.Generic.List<int> list = obj.iType;
-                    if (list == null) list = new System.Collections.Generic.List<int>();
+                    if (list == null) obj.iType = list = new System.Collections.Generic.List<int>();
                     // Both encodings are accepted. Unpacked values have one header each. Wire type
                     // String marks a packed, length-prefixed block of varints, which is read until
                     // HasSubValue reports the block exhausted.
@@ -414,7 +414,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     if (obj == null) { obj = new ConsignmentAuction.SCMsg_Attentions(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     System.Collections.Generic.List<double> list = obj.aAttents;
-                    if (list == null) list = new System.Collections.Generic.List<double>();
+                    if (list == null) obj.aAttents = list = new System.Collections.Generic.List<double>();
                     // Unpacked entries are read as a run of field-1 headers. A packed block (wire
                     // type String) holds 8-byte doubles, so a block of length 24 yields three
                     // values.

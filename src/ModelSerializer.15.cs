@@ -237,7 +237,7 @@ public sealed partial class ModelSerializer : TypeModel
 			case 6: 
 				if(instance == null) { instance = new copy.S_C_Brief_Info(); ProtoReader.NoteObject(instance, source); }
 				var tmpList = instance.rank;
-				if(tmpList == null) { tmpList = new System.Collections.Generic.List<copy.RankRoleInfo>(); }
+				if(tmpList == null) { instance.rank = tmpList = new System.Collections.Generic.List<copy.RankRoleInfo>(); }
 				var fieldNumber2 = source.FieldNumber;
 				// Repeated entries arrive as separate length-prefixed records under field 6. The
 				// loop takes every consecutive record with that number. A later, non-adjacent
@@ -418,7 +418,7 @@ public sealed partial class ModelSerializer : TypeModel
 			case 3: 
 				if(instance == null) { instance = new copy.S_C_Sweep_Copy_Res(); ProtoReader.NoteObject(instance, source); }
 				var tmpList = instance.itemList;
-				if(tmpList == null) { tmpList = new System.Collections.Generic.List<int>(); }
+				if(tmpList == null) { instance.itemList = tmpList = new System.Collections.Generic.List<int>(); }
 				// Both encodings are accepted. A packed block arrives as one length-delimited run
 				// of varints; unpacked values arrive as one tagged varint each. The writer in this
 				// file emits the unpacked form.
@@ -526,7 +526,7 @@ public sealed partial class ModelSerializer : TypeModel
 			case 1: 
 				if(instance == null) { instance = new Cornucopia.mainPanel(); ProtoReader.NoteObject(instance, source); }
 				var tmpList = instance.listTimes;
-				if(tmpList == null) { tmpList = new System.Collections.Generic.List<Cornucopia.disTimes>(); }
+				if(tmpList == null) { instance.listTimes = tmpList = new System.Collections.Generic.List<Cornucopia.disTimes>(); }
 				var fieldNumber2 = source.FieldNumber;
 				// Each field 1 record holds one disTimes. Reading passes null, so a fresh entry is
 				// created for every record.

@@ -88,7 +88,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 case 1: {
                     List<Cornucopia.disRecode> records = value.listRecode;
                     if (records == null) {
-                        records = new List<Cornucopia.disRecode>();
+                        value.listRecode = records = new List<Cornucopia.disRecode>();
                     }
                     // Consecutive entries with the same field number are read in a single pass.
                     // TryReadFieldHeader consumes the next header only when it matches this
@@ -275,7 +275,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 case 2: {
                     List<Counterattack.AttackerDataStu> attackers = value.list;
                     if (attackers == null) {
-                        attackers = new List<Counterattack.AttackerDataStu>();
+                        value.list = attackers = new List<Counterattack.AttackerDataStu>();
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
@@ -466,7 +466,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 case 9: {
                     List<int> fortressTakes = value.aFortressTakes;
                     if (fortressTakes == null) {
-                        fortressTakes = new List<int>();
+                        value.aFortressTakes = fortressTakes = new List<int>();
                     }
                     // Field 9 is accepted in two forms. The unpacked form has one Variant header
                     // per number, which is what the writer above produces. The packed form is one

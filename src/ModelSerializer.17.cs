@@ -60,7 +60,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
                     }
                     List<ServerInfoProto.ServerInfoNode> ServerInfoNodes_Local = typedObj.ServerInfoNodes;
-                    if (ServerInfoNodes_Local == null) ServerInfoNodes_Local = new List<ServerInfoProto.ServerInfoNode>();
+                    if (ServerInfoNodes_Local == null) typedObj.ServerInfoNodes = ServerInfoNodes_Local = new List<ServerInfoProto.ServerInfoNode>();
                     // The field number is captured once because TryReadFieldHeader compares every
                     // following header against it.
                     int ServerInfoNodesFieldNumber = reader.FieldNumber;
@@ -86,7 +86,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
                     }
                     List<ServerInfoProto.PlayInfoNode> PlayInfoNodes_Local = typedObj.PlayInfoNodes;
-                    if (PlayInfoNodes_Local == null) PlayInfoNodes_Local = new List<ServerInfoProto.PlayInfoNode>();
+                    if (PlayInfoNodes_Local == null) typedObj.PlayInfoNodes = PlayInfoNodes_Local = new List<ServerInfoProto.PlayInfoNode>();
                     int PlayInfoNodesFieldNumber = reader.FieldNumber;
                     do {
                         ProtoBuf.SubItemToken PlayInfoNodes_Token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -306,7 +306,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
                     }
                     List<ServerInfoProto.SC_GuardInfo> aGuardInfos_Local = typedObj.aGuardInfos;
-                    if (aGuardInfos_Local == null) aGuardInfos_Local = new List<ServerInfoProto.SC_GuardInfo>();
+                    if (aGuardInfos_Local == null) typedObj.aGuardInfos = aGuardInfos_Local = new List<ServerInfoProto.SC_GuardInfo>();
                     // Guard entries are read one at a time through the nested Read, the same way
                     // as the server and player lists above.
                     int aGuardInfosFieldNumber = reader.FieldNumber;
@@ -586,7 +586,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
                     }
                     List<ServerInfoProto.SC_ServerInfoNodeSimple> SimpleNodes_Local = typedObj.SimpleNodes;
-                    if (SimpleNodes_Local == null) SimpleNodes_Local = new List<ServerInfoProto.SC_ServerInfoNodeSimple>();
+                    if (SimpleNodes_Local == null) typedObj.SimpleNodes = SimpleNodes_Local = new List<ServerInfoProto.SC_ServerInfoNodeSimple>();
                     // The field number is captured for the run of consecutive field-1 entries that
                     // follows.
                     int SimpleNodesFieldNumber = reader.FieldNumber;

@@ -184,7 +184,7 @@ public sealed partial class ModelSerializer : TypeModel
 					List<SC_OfficerInfo> officers = instance.aInfo;
 					if (officers == null)
 					{
-						officers = new List<SC_OfficerInfo>();
+						instance.aInfo = officers = new List<SC_OfficerInfo>();
 					}
 					// The field number is captured so the loop keeps consuming adjacent entries
 					// with the same number. Entries separated by other fields re-enter this case
@@ -381,7 +381,7 @@ public sealed partial class ModelSerializer : TypeModel
 					List<SC_PanelBossInfo> panelInfos = instance.aPanelInfo;
 					if (panelInfos == null)
 					{
-						panelInfos = new List<SC_PanelBossInfo>();
+						instance.aPanelInfo = panelInfos = new List<SC_PanelBossInfo>();
 					}
 					int fieldNumber = reader.FieldNumber;
 					do
@@ -399,7 +399,7 @@ public sealed partial class ModelSerializer : TypeModel
 					List<SC_BossInfo> bossInfos = instance.aBossInfo;
 					if (bossInfos == null)
 					{
-						bossInfos = new List<SC_BossInfo>();
+						instance.aBossInfo = bossInfos = new List<SC_BossInfo>();
 					}
 					int fieldNumber = reader.FieldNumber;
 					do
@@ -537,7 +537,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<LeftBossInfo> bosses = instance.LeftBossInfoList;
 				if (bosses == null)
 				{
-					bosses = new List<LeftBossInfo>();
+					instance.LeftBossInfoList = bosses = new List<LeftBossInfo>();
 				}
 				int fieldNumber = reader.FieldNumber;
 				do

@@ -325,7 +325,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null) { obj = new DayGoalsSpace.DayGoalsTotalInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 System.Collections.Generic.List<DayGoalsSpace.DayGoalsLock> lockList = obj.lockList;
-                if (lockList == null) { lockList = new System.Collections.Generic.List<DayGoalsSpace.DayGoalsLock>(); }
+                if (lockList == null) { obj.lockList = lockList = new System.Collections.Generic.List<DayGoalsSpace.DayGoalsLock>(); }
                 // Field 5 entries that sit next to each other are read in one pass.
                 // TryReadFieldHeader consumes the next header only when it carries this same field
                 // number. Any other header is left for the outer while loop, so lock entries split
@@ -491,7 +491,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null) { obj = new DayGoalsSpace.DayGoalsPageInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 System.Collections.Generic.List<DayGoalsSpace.DayGoalsSingleInfo> tabList = obj.tabList;
-                if (tabList == null) { tabList = new System.Collections.Generic.List<DayGoalsSpace.DayGoalsSingleInfo>(); }
+                if (tabList == null) { obj.tabList = tabList = new System.Collections.Generic.List<DayGoalsSpace.DayGoalsSingleInfo>(); }
                 int fieldNumber = reader.FieldNumber;
                 do
                 {

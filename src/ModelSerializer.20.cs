@@ -81,7 +81,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
 			case 1:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new dbcz.sRechargeStateInfo(), source);
 				#region Scope
-				System.Collections.Generic.List<dbcz.OneRechargeStateInfo> datIn = (obj.vecStateInfo ?? new System.Collections.Generic.List<dbcz.OneRechargeStateInfo>());
+				System.Collections.Generic.List<dbcz.OneRechargeStateInfo> datIn = (obj.vecStateInfo ??= new System.Collections.Generic.List<dbcz.OneRechargeStateInfo>());
 				int fieldNum = source.FieldNumber;
 				// Consecutive entries with the same field number are drained in one pass. If
 				// another field comes between them, the outer loop returns to case 1 later. When
@@ -268,7 +268,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
 			case 1:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DigSystem.Msg_S2C_DigSystem_Notify_Lottery(), source);
 				#region Scope
-				System.Collections.Generic.List<DigSystem.sAwardInfo> datIn = (obj.AwardInfo ?? new System.Collections.Generic.List<DigSystem.sAwardInfo>());
+				System.Collections.Generic.List<DigSystem.sAwardInfo> datIn = (obj.AwardInfo ??= new System.Collections.Generic.List<DigSystem.sAwardInfo>());
 				int fieldNum = source.FieldNumber;
 				do {
 					DigSystem.sAwardInfo dat;
@@ -364,7 +364,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
 			case 1:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DisItem.DisplayPanel(), source);
 				#region Scope
-				System.Collections.Generic.List<DisItem.ItemInfo> datIn = (obj.listAllItem ?? new System.Collections.Generic.List<DisItem.ItemInfo>());
+				System.Collections.Generic.List<DisItem.ItemInfo> datIn = (obj.listAllItem ??= new System.Collections.Generic.List<DisItem.ItemInfo>());
 				int fieldNum = source.FieldNumber;
 				do {
 					DisItem.ItemInfo dat;
@@ -378,7 +378,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
 			case 2:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DisItem.DisplayPanel(), source);
 				#region Scope
-				System.Collections.Generic.List<DisItem.ItemInfo> dat0In = (obj.listRealGet ?? new System.Collections.Generic.List<DisItem.ItemInfo>());
+				System.Collections.Generic.List<DisItem.ItemInfo> dat0In = (obj.listRealGet ??= new System.Collections.Generic.List<DisItem.ItemInfo>());
 				int fieldNum0 = source.FieldNumber;
 				do {
 					DisItem.ItemInfo dat0;
@@ -465,7 +465,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
 			case 1:
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new DisItem.Msg_S2C_DisItem_Optional_Award(), source);
 				#region Scope
-				System.Collections.Generic.List<CommonSpace.AwardItemNode> datIn = (obj.awardList ?? new System.Collections.Generic.List<CommonSpace.AwardItemNode>());
+				System.Collections.Generic.List<CommonSpace.AwardItemNode> datIn = (obj.awardList ??= new System.Collections.Generic.List<CommonSpace.AwardItemNode>());
 				int fieldNum = source.FieldNumber;
 				do {
 					CommonSpace.AwardItemNode dat;

@@ -151,7 +151,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 }
                 List<FashionData> list;
                 if ((list = obj.fashionList) == null) {
-                    list = new List<FashionData>();
+                    obj.fashionList = list = new List<FashionData>();
                 }
                 // The inner loop consumes a run of consecutive field-1 entries without returning
                 // to the outer switch. An entry that comes after some other field is picked up by
@@ -226,7 +226,7 @@ public sealed partial class ModelSerializer : TypeModel {
                         }
                         List<FashionData> list;
                         if ((list = obj.fashionList) == null) {
-                            list = new List<FashionData>();
+                            obj.fashionList = list = new List<FashionData>();
                         }
                         // The run of consecutive field-3 entries is read here. A field 3 separated
                         // by other fields re-enters through the outer loop.
@@ -311,7 +311,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     }
                     List<RedPointData> list;
                     if ((list = obj.redPointList) == null) {
-                        list = new List<RedPointData>();
+                        obj.redPointList = list = new List<RedPointData>();
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
@@ -377,7 +377,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 }
                 List<FashionData> list;
                 if ((list = obj.fashionList) == null) {
-                    list = new List<FashionData>();
+                    obj.fashionList = list = new List<FashionData>();
                 }
                 int fieldNumber = reader.FieldNumber;
                 do {
@@ -523,7 +523,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     }
                     List<AttrData> list;
                     if ((list = obj.attrList) == null) {
-                        list = new List<AttrData>();
+                        obj.attrList = list = new List<AttrData>();
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
@@ -650,7 +650,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 }
                 List<fashion.FashionInfo> list;
                 if ((list = obj.FashionList) == null) {
-                    list = new List<fashion.FashionInfo>();
+                    obj.FashionList = list = new List<fashion.FashionInfo>();
                 }
                 int fieldNumber = reader.FieldNumber;
                 do {
@@ -717,7 +717,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     }
                     List<FirstRechargeInfo> list;
                     if ((list = obj.listDisplay) == null) {
-                        list = new List<FirstRechargeInfo>();
+                        obj.listDisplay = list = new List<FirstRechargeInfo>();
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {

@@ -75,7 +75,7 @@ public sealed partial class ModelSerializer : TypeModel {
             }
             List<AwardInfo> list = obj.listAwardInfo;
             if (list == null) {
-               list = new List<AwardInfo>();
+               obj.listAwardInfo = list = new List<AwardInfo>();
             }
             // This loop takes every directly following repeat of the same field number in one
             // pass. A repeat that comes back later, after other fields, enters this branch again
@@ -209,7 +209,7 @@ public sealed partial class ModelSerializer : TypeModel {
             }
             List<RecodeInfo> list = obj.listSendInfo;
             if (list == null) {
-               list = new List<RecodeInfo>();
+               obj.listSendInfo = list = new List<RecodeInfo>();
             }
             int fieldNumber = reader.FieldNumber;
             do {
@@ -319,7 +319,7 @@ public sealed partial class ModelSerializer : TypeModel {
             }
             List<RecodeInfo> list = obj.listReceInfo;
             if (list == null) {
-               list = new List<RecodeInfo>();
+               obj.listReceInfo = list = new List<RecodeInfo>();
             }
             int fieldNumber = reader.FieldNumber;
             do {

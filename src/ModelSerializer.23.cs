@@ -89,7 +89,7 @@ public sealed partial class ModelSerializer : TypeModel
         // The do/while takes every consecutive field-1 entry in one pass. TryReadFieldHeader stops
         // at the first header with a different number, which the outer loop then handles.
         case 1:
-          { if (obj == null) { FriendProto.S_C_SendAllRequestInfo __typed = new FriendProto.S_C_SendAllRequestInfo(); ProtoReader.NoteObject(__typed, reader); obj = __typed; } List<FriendProto.sRequestInfo> list = obj.listInfo; if (list == null) list = new List<FriendProto.sRequestInfo>(); int field = reader.FieldNumber; do { SubItemToken __value = ProtoReader.StartSubItem(reader); FriendProto.sRequestInfo item = Read((FriendProto.sRequestInfo)null, reader); ProtoReader.EndSubItem(__value, reader); list.Add(item); } while (reader.TryReadFieldHeader(field)); break; }
+          { if (obj == null) { FriendProto.S_C_SendAllRequestInfo __typed = new FriendProto.S_C_SendAllRequestInfo(); ProtoReader.NoteObject(__typed, reader); obj = __typed; } List<FriendProto.sRequestInfo> list = obj.listInfo; if (list == null) obj.listInfo = list = new List<FriendProto.sRequestInfo>(); int field = reader.FieldNumber; do { SubItemToken __value = ProtoReader.StartSubItem(reader); FriendProto.sRequestInfo item = Read((FriendProto.sRequestInfo)null, reader); ProtoReader.EndSubItem(__value, reader); list.Add(item); } while (reader.TryReadFieldHeader(field)); break; }
         default:
           { if (obj == null) { FriendProto.S_C_SendAllRequestInfo __typed = new FriendProto.S_C_SendAllRequestInfo(); ProtoReader.NoteObject(__typed, reader); obj = __typed; } reader.AppendExtensionData(obj); break; }
       }
@@ -219,7 +219,7 @@ public sealed partial class ModelSerializer : TypeModel
         // Variant headers. A packed entry arrives as one length-delimited block, read until
         // HasSubValue reports no more bytes.
         case 1:
-          { if (obj == null) { FuBenDisplayInfo.DisPlay __typed = new FuBenDisplayInfo.DisPlay(); ProtoReader.NoteObject(__typed, reader); obj = __typed; } List<int> list = obj.mAwards; if (list == null) list = new List<int>(); if (reader.WireType != WireType.String) { int field = reader.FieldNumber; do list.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(field)); } else { SubItemToken __value = ProtoReader.StartSubItem(reader); while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32()); ProtoReader.EndSubItem(__value, reader); } break; }
+          { if (obj == null) { FuBenDisplayInfo.DisPlay __typed = new FuBenDisplayInfo.DisPlay(); ProtoReader.NoteObject(__typed, reader); obj = __typed; } List<int> list = obj.mAwards; if (list == null) obj.mAwards = list = new List<int>(); if (reader.WireType != WireType.String) { int field = reader.FieldNumber; do list.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(field)); } else { SubItemToken __value = ProtoReader.StartSubItem(reader); while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32()); ProtoReader.EndSubItem(__value, reader); } break; }
         // The value and its Specified flag are set together. Changing one without the other would
         // make Write drop or invent field 2.
         case 2:
@@ -297,7 +297,7 @@ public sealed partial class ModelSerializer : TypeModel
         // The schedule strings are read consecutively in the same way as the request list,
         // stopping at the first different field number.
         case 1:
-          { if (obj == null) { FuBenDisplayInfo.LeftDisInfo __typed = new FuBenDisplayInfo.LeftDisInfo(); ProtoReader.NoteObject(__typed, reader); obj = __typed; } List<string> list = obj.mSchedule; if (list == null) list = new List<string>(); int field = reader.FieldNumber; do list.Add(reader.ReadString()); while (reader.TryReadFieldHeader(field)); break; }
+          { if (obj == null) { FuBenDisplayInfo.LeftDisInfo __typed = new FuBenDisplayInfo.LeftDisInfo(); ProtoReader.NoteObject(__typed, reader); obj = __typed; } List<string> list = obj.mSchedule; if (list == null) obj.mSchedule = list = new List<string>(); int field = reader.FieldNumber; do list.Add(reader.ReadString()); while (reader.TryReadFieldHeader(field)); break; }
         default:
           { if (obj == null) { FuBenDisplayInfo.LeftDisInfo __typed = new FuBenDisplayInfo.LeftDisInfo(); ProtoReader.NoteObject(__typed, reader); obj = __typed; } reader.AppendExtensionData(obj); break; }
       }

@@ -457,7 +457,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<otherReward> list = target.mRewardInfo;
 				if (list == null)
 				{
-					list = new List<otherReward>();
+					target.mRewardInfo = list = new List<otherReward>();
 				}
 				int fieldNumber2 = source.FieldNumber;
 				// TryReadFieldHeader consumes the next header only when it carries the same field
@@ -718,7 +718,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<AwardItemNode> list = target.itemList;
 				if (list == null)
 				{
-					list = new List<AwardItemNode>();
+					target.itemList = list = new List<AwardItemNode>();
 				}
 				int fieldNumber2 = source.FieldNumber;
 				do
@@ -815,7 +815,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<sLeftTipsInfo> list = target.VecInfo;
 				if (list == null)
 				{
-					list = new List<sLeftTipsInfo>();
+					target.VecInfo = list = new List<sLeftTipsInfo>();
 				}
 				int fieldNumber2 = source.FieldNumber;
 				do

@@ -298,7 +298,7 @@ public sealed partial class ModelSerializer : TypeModel
                     items = instance.mAwards;
                     if (items == null)
                     {
-                        items = new List<int>();
+                        instance.mAwards = items = new List<int>();
                     }
                     // A non-String wire type means unpacked: one varint per header.
                     if (source.WireType != WireType.String)
@@ -478,7 +478,7 @@ public sealed partial class ModelSerializer : TypeModel
                     items = instance.tabPicName;
                     if (items == null)
                     {
-                        items = new List<string>();
+                        instance.tabPicName = items = new List<string>();
                     }
                     // Strings cannot be packed, so only the repeated-header form is read.
                     // Consecutive field-1 entries are gathered in a single pass.
@@ -723,7 +723,7 @@ public sealed partial class ModelSerializer : TypeModel
                 List<FuBenDisplayInfo.DisAwardPanel> lisPanel = instance.lisPanel;
                 if (lisPanel == null)
                 {
-                    lisPanel = new List<FuBenDisplayInfo.DisAwardPanel>();
+                    instance.lisPanel = lisPanel = new List<FuBenDisplayInfo.DisAwardPanel>();
                 }
                 int num2 = source.FieldNumber;
                 do
@@ -839,7 +839,7 @@ public sealed partial class ModelSerializer : TypeModel
                     List<FuBenDisplayInfo.DisAward> listAwardItem = instance.listAwardItem;
                     if (listAwardItem == null)
                     {
-                        listAwardItem = new List<FuBenDisplayInfo.DisAward>();
+                        instance.listAwardItem = listAwardItem = new List<FuBenDisplayInfo.DisAward>();
                     }
                     // Consecutive field-2 entries are read in one pass, and each is decoded as a
                     // new DisAward in its own sub-item.
@@ -1001,7 +1001,7 @@ public sealed partial class ModelSerializer : TypeModel
                 List<FuBenDisplayInfo.KingInfo> listInfo = instance.listInfo;
                 if (listInfo == null)
                 {
-                    listInfo = new List<FuBenDisplayInfo.KingInfo>();
+                    instance.listInfo = listInfo = new List<FuBenDisplayInfo.KingInfo>();
                 }
                 int num2 = source.FieldNumber;
                 do

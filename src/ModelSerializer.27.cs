@@ -184,7 +184,7 @@ public sealed partial class ModelSerializer : TypeModel
 				bool flag3 = list == null;
 				if (flag3)
 				{
-					list = new List<FuBenDisplayInfo.ShowInfo>();
+					x.infoList = list = new List<FuBenDisplayInfo.ShowInfo>();
 				}
 				// Consecutive field 1 entries are read here. Each ShowInfo body is bounded by its
 				// own sub-item token, so a nested unknown field cannot leak into this level.
@@ -302,7 +302,7 @@ public sealed partial class ModelSerializer : TypeModel
 							bool flag4 = list == null;
 							if (flag4)
 							{
-								list = new List<int>();
+								x.upgradeLvParam = list = new List<int>();
 							}
 							// Wire type String means a packed list: one length-prefixed block of
 							// varints. HasSubValue keeps reporting values until that block ends.
@@ -365,7 +365,7 @@ public sealed partial class ModelSerializer : TypeModel
 				bool flag9 = list2 == null;
 				if (flag9)
 				{
-					list2 = new List<int>();
+					x.windowparam = list2 = new List<int>();
 				}
 				// Field 1 accepts packed and unpacked encodings on the same rules as field 4.
 				bool flag10 = source.WireType == WireType.String;
@@ -473,7 +473,7 @@ public sealed partial class ModelSerializer : TypeModel
 							bool flag3 = list == null;
 							if (flag3)
 							{
-								list = new List<funcsystem.singleAttribe>();
+								x.SystemAttr = list = new List<funcsystem.singleAttribe>();
 							}
 							int fieldNumber = source.FieldNumber;
 							do
@@ -861,7 +861,7 @@ public sealed partial class ModelSerializer : TypeModel
 					bool flag3 = list == null;
 					if (flag3)
 					{
-						list = new List<funcsystem.S_C_SystemSkill>();
+						x.skillList = list = new List<funcsystem.S_C_SystemSkill>();
 					}
 					int fieldNumber = source.FieldNumber;
 					do

@@ -148,7 +148,7 @@ public sealed partial class ModelSerializer : TypeModel
                      ProtoReader.NoteObject((object) (a = new FundNamespace.FundStateInfo()), b);
                   List<FundNamespace.FundStateLevelInfo> fundStateLevelInfoList = a.vecLevelStateInfo;
                   if (fundStateLevelInfoList == null)
-                     fundStateLevelInfoList = new List<FundNamespace.FundStateLevelInfo>();
+                     a.vecLevelStateInfo = fundStateLevelInfoList = new List<FundNamespace.FundStateLevelInfo>();
                   // The field number is captured before the loop so that TryReadFieldHeader only
                   // consumes the next header when it repeats this same field. Any other header is
                   // left for the outer loop. Back-to-back elements are read here in one pass.
@@ -314,7 +314,7 @@ public sealed partial class ModelSerializer : TypeModel
                ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivitybt()), b);
             List<GameActivity.NotifybtInfo> notifybtInfoList = a.btList;
             if (notifybtInfoList == null)
-               notifybtInfoList = new List<GameActivity.NotifybtInfo>();
+               a.btList = notifybtInfoList = new List<GameActivity.NotifybtInfo>();
             int fieldNumber = b.FieldNumber;
             // Consecutive field-1 records are drained in this loop, and each element is read from
             // null so no two entries share an instance.
@@ -412,7 +412,7 @@ public sealed partial class ModelSerializer : TypeModel
                   ProtoReader.NoteObject((object) (a = new GameActivity.NotifyPanelInfo()), b);
                List<GameActivity.NotifyRewardInfo> notifyRewardInfoList = a.rewardInfo;
                if (notifyRewardInfoList == null)
-                  notifyRewardInfoList = new List<GameActivity.NotifyRewardInfo>();
+                  a.rewardInfo = notifyRewardInfoList = new List<GameActivity.NotifyRewardInfo>();
                // Consecutive field-2 records are read here. A reward record separated by another
                // field re-enters this branch later.
                int fieldNumber = b.FieldNumber;

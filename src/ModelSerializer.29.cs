@@ -402,7 +402,7 @@ public sealed partial class ModelSerializer : TypeModel
                 List<GameActivity.NotifyGoodCount> list = a.goodList;
                 if (list == null)
                 {
-                    list = new List<GameActivity.NotifyGoodCount>();
+                    a.goodList = list = new List<GameActivity.NotifyGoodCount>();
                 }
                 int fieldNumber = b.FieldNumber;
                 // do-while because ReadFieldHeader has already consumed the first header of the
@@ -797,7 +797,7 @@ public sealed partial class ModelSerializer : TypeModel
                     List<GameActivity.NotifyItemInfo> list = a.rewardList;
                     if (list == null)
                     {
-                        list = new List<GameActivity.NotifyItemInfo>();
+                        a.rewardList = list = new List<GameActivity.NotifyItemInfo>();
                     }
                     int fieldNumber = b.FieldNumber;
                     do
@@ -941,7 +941,7 @@ public sealed partial class ModelSerializer : TypeModel
                 List<GameActivity.NotifyItemInfo> list = a.sourceList;
                 if (list == null)
                 {
-                    list = new List<GameActivity.NotifyItemInfo>();
+                    a.sourceList = list = new List<GameActivity.NotifyItemInfo>();
                 }
                 int fieldNumber = b.FieldNumber;
                 do

@@ -55,7 +55,7 @@ public sealed partial class ModelSerializer : TypeModel {
           ProtoReader.NoteObject(value, reader);
         }
         var list = value.listInfo;
-        if (list == null) list = new System.Collections.Generic.List<global::BossStateDis.BossReliveInfo>();
+        if (list == null) value.listInfo = list = new System.Collections.Generic.List<global::BossStateDis.BossReliveInfo>();
         // The field number is remembered so the loop below keeps consuming entries only while the
         // next header repeats it. A different header is left for the outer loop.
         int lreader__fnum = reader.FieldNumber;
@@ -219,7 +219,7 @@ public sealed partial class ModelSerializer : TypeModel {
             ProtoReader.NoteObject(value, reader);
           }
           var list = value.List;
-          if (list == null) list = new System.Collections.Generic.List<global::AchieveSystem.achievePageInfo>();
+          if (list == null) value.List = list = new System.Collections.Generic.List<global::AchieveSystem.achievePageInfo>();
           int lreader__fnum = reader.FieldNumber;
           // Each repeated element is its own length-delimited sub-message, read between
           // StartSubItem and EndSubItem. The token must be ended even for an element with no
@@ -372,7 +372,7 @@ public sealed partial class ModelSerializer : TypeModel {
             ProtoReader.NoteObject(value, reader);
           }
           var list = value.info;
-          if (list == null) list = new System.Collections.Generic.List<global::AchieveSystem.S_C_AchieveInfo>();
+          if (list == null) value.info = list = new System.Collections.Generic.List<global::AchieveSystem.S_C_AchieveInfo>();
           int lreader__fnum = reader.FieldNumber;
           do {
             var token = ProtoReader.StartSubItem(reader);
@@ -513,7 +513,7 @@ public sealed partial class ModelSerializer : TypeModel {
                           ProtoReader.NoteObject(value, reader);
                       }
                       var list = value.RedPointList;
-                      if (list == null) list = new System.Collections.Generic.List<global::AchieveSystem.RedPointInfo>();
+                      if (list == null) value.RedPointList = list = new System.Collections.Generic.List<global::AchieveSystem.RedPointInfo>();
                       int lreader__fnum = reader.FieldNumber;
                       do
                       {

@@ -151,7 +151,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     List<GameActivity.IconPic> iconList = a.iconList;
                     if (iconList == null)
-                        iconList = new List<GameActivity.IconPic>();
+                        a.iconList = iconList = new List<GameActivity.IconPic>();
                     // Keeps the field number so the loop below can drain consecutive entries of
                     // the same field in one pass.
                     int fieldNumber = b.FieldNumber;
@@ -574,7 +574,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     List<GameActivity.LuckWheelButtonInfo> listButtonInfo = a.listButtonInfo;
                     if (listButtonInfo == null)
-                        listButtonInfo = new List<GameActivity.LuckWheelButtonInfo>();
+                        a.listButtonInfo = listButtonInfo = new List<GameActivity.LuckWheelButtonInfo>();
                     // Same draining pattern as the icon list: consecutive field-5 entries are read
                     // in a single pass.
                     int fieldNumber1 = b.FieldNumber;
@@ -608,7 +608,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     List<GameActivity.RecordInfo> listRecord = a.ListRecord;
                     if (listRecord == null)
-                        listRecord = new List<GameActivity.RecordInfo>();
+                        a.ListRecord = listRecord = new List<GameActivity.RecordInfo>();
                     int fieldNumber2 = b.FieldNumber;
                     do
                     {
@@ -629,7 +629,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     }
                     List<GameActivity.RewardInfo> listRewardInfo = a.ListRewardInfo;
                     if (listRewardInfo == null)
-                        listRewardInfo = new List<GameActivity.RewardInfo>();
+                        a.ListRewardInfo = listRewardInfo = new List<GameActivity.RewardInfo>();
                     int fieldNumber3 = b.FieldNumber;
                     do
                     {

@@ -139,7 +139,7 @@ public sealed partial class ModelSerializer: TypeModel
 				List<GameActivity.NotifyItemInfo> listItem = object21.listItem;
 				if (listItem == null)
 				{
-					listItem = new List<GameActivity.NotifyItemInfo>();
+					object21.listItem = listItem = new List<GameActivity.NotifyItemInfo>();
 				}
 				// The current field number is captured so that TryReadFieldHeader keeps consuming
 				// only consecutive entries with that same number. A different number ends the
@@ -244,7 +244,7 @@ public sealed partial class ModelSerializer: TypeModel
 				List<GameActivity.NotifyGoodCount> goodList = object23.goodList;
 				if (goodList == null)
 				{
-					goodList = new List<GameActivity.NotifyGoodCount>();
+					object23.goodList = goodList = new List<GameActivity.NotifyGoodCount>();
 				}
 				// Consecutive field-1 headers are consumed here. A field-1 block that reappears
 				// after other fields re-enters this case and appends again.
@@ -660,7 +660,7 @@ public sealed partial class ModelSerializer: TypeModel
 				List<GameActivity.GoldEggInfo> eggList = object1.eggList;
 				if (eggList == null)
 				{
-					eggList = new List<GameActivity.GoldEggInfo>();
+					object1.eggList = eggList = new List<GameActivity.GoldEggInfo>();
 				}
 				// This follows the same consecutive-run rule as other repeated fields. Eggs are
 				// added in wire order, so list positions follow the sender's order.
@@ -684,7 +684,7 @@ public sealed partial class ModelSerializer: TypeModel
 				List<ItemNode> awards = object1.awards;
 				if (awards == null)
 				{
-					awards = new List<ItemNode>();
+					object1.awards = awards = new List<ItemNode>();
 				}
 				int fieldNumber2 = reader3.FieldNumber;
 				do

@@ -146,7 +146,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				case 2:
 					if (instance==null) { instance = new global::GameActivity.S_C_BigLuckWheelRecode(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 					global::System.Collections.Generic.List<global::GameActivity.RecordInfo> records = instance.ListRecord;
-					if(records==null) records = new global::System.Collections.Generic.List<global::GameActivity.RecordInfo>();
+					if(records==null) instance.ListRecord = records = new global::System.Collections.Generic.List<global::GameActivity.RecordInfo>();
 					// Records the field number so the do/while below consumes every immediately
 					// following element of this repeated field in one pass. TryReadFieldHeader
 					// advances only when the next header has the same number, leaving any other
@@ -266,7 +266,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					if (instance==null) { instance = new global::GameActivity.S_C_NewDonatePanel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 					global::System.Collections.Generic.List<global::GameActivity.rDonateDes> desList = instance.listDes;
-					if(desList==null) desList = new global::System.Collections.Generic.List<global::GameActivity.rDonateDes>();
+					if(desList==null) instance.listDes = desList = new global::System.Collections.Generic.List<global::GameActivity.rDonateDes>();
 					// Same rule as the other repeated fields: adjacent field-1 entries are read in
 					// one pass, and any other header returns to the outer loop.
 					int num2 = source.FieldNumber;
@@ -301,7 +301,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				case 5:
 					if (instance==null) { instance = new global::GameActivity.S_C_NewDonatePanel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 					global::System.Collections.Generic.List<global::GameActivity.DonateItem> donateItems = instance.listDonateItem;
-					if(donateItems==null) donateItems = new global::System.Collections.Generic.List<global::GameActivity.DonateItem>();
+					if(donateItems==null) instance.listDonateItem = donateItems = new global::System.Collections.Generic.List<global::GameActivity.DonateItem>();
 					// Lists 5, 6 and 7 each keep their own field number, so a header for another
 					// list ends this loop.
 					int num3 = source.FieldNumber;
@@ -317,7 +317,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				case 6:
 					if (instance==null) { instance = new global::GameActivity.S_C_NewDonatePanel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 					global::System.Collections.Generic.List<global::GameActivity.DonateItem> serverAwards = instance.listServerScoreAward;
-					if(serverAwards==null) serverAwards = new global::System.Collections.Generic.List<global::GameActivity.DonateItem>();
+					if(serverAwards==null) instance.listServerScoreAward = serverAwards = new global::System.Collections.Generic.List<global::GameActivity.DonateItem>();
 					int num4 = source.FieldNumber;
 					do
 					{
@@ -331,7 +331,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				case 7:
 					if (instance==null) { instance = new global::GameActivity.S_C_NewDonatePanel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 					global::System.Collections.Generic.List<global::GameActivity.DonateItem> personAwards = instance.listPersonScoreAward;
-					if(personAwards==null) personAwards = new global::System.Collections.Generic.List<global::GameActivity.DonateItem>();
+					if(personAwards==null) instance.listPersonScoreAward = personAwards = new global::System.Collections.Generic.List<global::GameActivity.DonateItem>();
 					int num5 = source.FieldNumber;
 					do
 					{

@@ -18,7 +18,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
 					// happen.
 					if(instance == null) { instance = new GameActivity.S_C_SearchTreasure_Base_Data(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
 					var awards = instance.awards;
-					if(awards == null) awards = new System.Collections.Generic.List<CommonSpace.ItemNode>();
+					if(awards == null) instance.awards = awards = new System.Collections.Generic.List<CommonSpace.ItemNode>();
 					// The field number is kept so that the do/while only consumes further headers
 					// for this same field. TryReadFieldHeader leaves any other header for the
 					// outer switch.
@@ -114,7 +114,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					if(instance == null) { instance = new GameActivity.S_C_SearchTreasure_Record(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
 					var recordList = instance.recordList;
-					if(recordList == null) recordList = new System.Collections.Generic.List<GameActivity.SearchTreasureRecord>();
+					if(recordList == null) instance.recordList = recordList = new System.Collections.Generic.List<GameActivity.SearchTreasureRecord>();
 					int num = source.FieldNumber;
 					do {
 						var recordToken = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -258,7 +258,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					if(instance == null) { instance = new genius.S_C_Get_Genius_List(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
 					var list = instance.list;
-					if(list == null) list = new System.Collections.Generic.List<genius.GeniusNode>();
+					if(list == null) instance.list = list = new System.Collections.Generic.List<genius.GeniusNode>();
 					int num = source.FieldNumber;
 					do {
 						var nodeToken = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -396,7 +396,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
 				case 1:
 					if(instance == null) { instance = new godhoodsystem.panelInfo_liehun(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
 					var info = instance.info;
-					if(info == null) info = new System.Collections.Generic.List<godhoodsystem.posInfo>();
+					if(info == null) instance.info = info = new System.Collections.Generic.List<godhoodsystem.posInfo>();
 					// Consecutive field-1 entries are read in one pass. Entries split by another
 					// field are picked up again on the next loop iteration.
 					int num = source.FieldNumber;

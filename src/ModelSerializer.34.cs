@@ -338,7 +338,7 @@ public sealed partial class ModelSerializer : TypeModel
                     List<GrabFlagWar.sSignUpPlayerInfo> list = instance.lstSignUpPlayerInfo;
                     if (list == null)
                     {
-                        list = new List<GrabFlagWar.sSignUpPlayerInfo>();
+                        instance.lstSignUpPlayerInfo = list = new List<GrabFlagWar.sSignUpPlayerInfo>();
                     }
                     // The current field number is captured so the inner loop keeps consuming only
                     // consecutive records with that same number.

@@ -312,7 +312,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 }
                 List<global::GrabFlagWar.RankRoleInfo> rankList = instance.rankList;
                 if (rankList == null) {
-                    rankList = new List<global::GrabFlagWar.RankRoleInfo>();
+                    instance.rankList = rankList = new List<global::GrabFlagWar.RankRoleInfo>();
                 }
                 // The current field number is captured so TryReadFieldHeader keeps reading only
                 // while the next header repeats it.
@@ -341,7 +341,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 }
                 List<CommonSpace.ItemNode> itemList = instance.itemList;
                 if (itemList == null) {
-                    itemList = new List<CommonSpace.ItemNode>();
+                    instance.itemList = itemList = new List<CommonSpace.ItemNode>();
                 }
                 int fieldNumber = source.FieldNumber;
                 do {
@@ -782,7 +782,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 }
                 attrList = instance.attrList;
                 if (attrList == null) {
-                    attrList = new List<global::guildpack.AttributeNote>();
+                    instance.attrList = attrList = new List<global::guildpack.AttributeNote>();
                 }
                 // value holds the field number here. In case 2 the same variable holds the int32
                 // read from the wire.

@@ -25,7 +25,7 @@ public sealed partial class ModelSerializer : TypeModel
                         instance = new guildpack.C_S_Depot_Auto_Destroy_Set_Req();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var info = instance.info ?? new List<guildpack.ItemSet>();
+                    var info = instance.info ??= new List<guildpack.ItemSet>();
                     // The do/while consumes a run of consecutive headers carrying the same field
                     // number. If another field interleaves, the run ends, and a later field 1
                     // header re-enters this case and keeps adding to the same list.
@@ -489,7 +489,7 @@ public sealed partial class ModelSerializer : TypeModel
                         instance = new GuildHunt.Guildboss();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var windowparam = instance.windowparam ?? new List<int>();
+                    var windowparam = instance.windowparam ??= new List<int>();
                     // A packed list arrives as one length-delimited block (wire type String) of
                     // back-to-back varints. The unpacked form repeats a varint header for every
                     // element. Both forms are accepted here, though the matching writer emits only
@@ -583,7 +583,7 @@ public sealed partial class ModelSerializer : TypeModel
                     }
                     // Strings have no packed form, so only the one-header-per-element loop is
                     // needed.
-                    var mRankInfo = instance.mRankInfo ?? new List<string>();
+                    var mRankInfo = instance.mRankInfo ??= new List<string>();
                     int __fieldNumber4 = source.FieldNumber;
                     do
                     {
@@ -644,7 +644,7 @@ public sealed partial class ModelSerializer : TypeModel
                         instance = new GuildHunt.AwardInfo();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var reward = instance.reward ?? new List<int>();
+                    var reward = instance.reward ??= new List<int>();
                     // Same as windowparam: wire type String means a packed block of varints,
                     // anything else means one header per element.
                     if (source.WireType == WireType.String)
@@ -791,7 +791,7 @@ public sealed partial class ModelSerializer : TypeModel
                         instance = new GuildSkill.Msg_S2C_GuildSkillInfo();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var skillList = instance.skillList ?? new List<GuildSkill.sGuildSkill>();
+                    var skillList = instance.skillList ??= new List<GuildSkill.sGuildSkill>();
                     int __fieldNumber2 = source.FieldNumber;
                     do
                     {

@@ -410,7 +410,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 				global::System.Collections.Generic.List<int> list = obj.fertilize;
 				if (list == null)
 				{
-					list = new global::System.Collections.Generic.List<int>();
+					obj.fertilize = list = new global::System.Collections.Generic.List<int>();
 				}
 				// Also accepts the packed form of field 1: one length-delimited entry holding
 				// consecutive varints. For example, 0A 03 01 02 03 carries the values 1, 2 and 3
@@ -577,7 +577,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 				global::System.Collections.Generic.List<int> list = obj.nIndex;
 				if (list == null)
 				{
-					list = new global::System.Collections.Generic.List<int>();
+					obj.nIndex = list = new global::System.Collections.Generic.List<int>();
 				}
 				// Integer fields 1, 2 and 4 accept both packed and unpacked input, as in
 				// Fertilize.
@@ -612,7 +612,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 				global::System.Collections.Generic.List<int> list2 = obj.nJobType;
 				if (list2 == null)
 				{
-					list2 = new global::System.Collections.Generic.List<int>();
+					obj.nJobType = list2 = new global::System.Collections.Generic.List<int>();
 				}
 				if (reader.WireType == global::ProtoBuf.WireType.String)
 				{
@@ -645,7 +645,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 				global::System.Collections.Generic.List<string> list3 = obj.strName;
 				if (list3 == null)
 				{
-					list3 = new global::System.Collections.Generic.List<string>();
+					obj.strName = list3 = new global::System.Collections.Generic.List<string>();
 				}
 				// Strings have no packed form, so only the run-of-headers form is read here.
 				int fieldNumber = reader.FieldNumber;
@@ -667,7 +667,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 				global::System.Collections.Generic.List<int> list4 = obj.nContribute;
 				if (list4 == null)
 				{
-					list4 = new global::System.Collections.Generic.List<int>();
+					obj.nContribute = list4 = new global::System.Collections.Generic.List<int>();
 				}
 				if (reader.WireType == global::ProtoBuf.WireType.String)
 				{
@@ -832,7 +832,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 				global::System.Collections.Generic.List<global::GuildWar.sGuildWarItemInfo> list = obj.itemList;
 				if (list == null)
 				{
-					list = new global::System.Collections.Generic.List<global::GuildWar.sGuildWarItemInfo>();
+					obj.itemList = list = new global::System.Collections.Generic.List<global::GuildWar.sGuildWarItemInfo>();
 				}
 				// Consecutive field 2 entries are consumed in one loop. A later, separated run
 				// re-enters this case.

@@ -411,7 +411,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel
 				}
 				List<CommonSpace.PlayerFacadeInfo> value4 = initialValue.facadeList;
 				if ((value4) == null) {
-					value4 = new List<CommonSpace.PlayerFacadeInfo>();
+					initialValue.facadeList = value4 = new List<CommonSpace.PlayerFacadeInfo>();
 				}
 				// The field number just read is remembered so the loop below can take further
 				// entries of the same field without going back through the switch.
@@ -486,7 +486,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel
 				}
 				List<GuildWar.sGuildWarAwardInfo> value1 = initialValue.awardList;
 				if ((value1) == null) {
-					value1 = new List<GuildWar.sGuildWarAwardInfo>();
+					initialValue.awardList = value1 = new List<GuildWar.sGuildWarAwardInfo>();
 				}
 				int newFieldNumber = source.FieldNumber;
 				do {
@@ -602,7 +602,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel
 				}
 				List<GuildWar.sGuildWarJoinInfo> value4 = initialValue.joinList;
 				if ((value4) == null) {
-					value4 = new List<GuildWar.sGuildWarJoinInfo>();
+					initialValue.joinList = value4 = new List<GuildWar.sGuildWarJoinInfo>();
 				}
 				int newFieldNumber = source.FieldNumber;
 				do {
@@ -699,7 +699,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel
 				}
 				List<GuildWar.sGuildWarColumnInfo> value2 = initialValue.columnlist;
 				if ((value2) == null) {
-					value2 = new List<GuildWar.sGuildWarColumnInfo>();
+					initialValue.columnlist = value2 = new List<GuildWar.sGuildWarColumnInfo>();
 				}
 				int newFieldNumber = source.FieldNumber;
 				do {

@@ -66,7 +66,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                 System.Collections.Generic.List<GuildWar.sGuildWarScoreInfo> list = a.scoreList;
                 if (list == null)
                 {
-                    list = new System.Collections.Generic.List<GuildWar.sGuildWarScoreInfo>();
+                    a.scoreList = list = new System.Collections.Generic.List<GuildWar.sGuildWarScoreInfo>();
                 }
                 // Consecutive field-1 entries are consumed here without returning to the outer
                 // dispatch. A field-1 entry that arrives after some other field comes back through
@@ -161,7 +161,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                         System.Collections.Generic.List<GuildWar.sGuildWarItemInfo> list = a.itemList;
                         if (list == null)
                         {
-                            list = new System.Collections.Generic.List<GuildWar.sGuildWarItemInfo>();
+                            a.itemList = list = new System.Collections.Generic.List<GuildWar.sGuildWarItemInfo>();
                         }
                         int fieldNumber = b.FieldNumber;
                         do
@@ -278,7 +278,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                             System.Collections.Generic.List<GuildWar.sGuildWarColumnPosInfo> list = a.posList;
                             if (list == null)
                             {
-                                list = new System.Collections.Generic.List<GuildWar.sGuildWarColumnPosInfo>();
+                                a.posList = list = new System.Collections.Generic.List<GuildWar.sGuildWarColumnPosInfo>();
                             }
                             int fieldNumber = b.FieldNumber;
                             do
@@ -550,7 +550,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                 System.Collections.Generic.List<int> list = a.headIconID;
                 if (list == null)
                 {
-                    list = new System.Collections.Generic.List<int>();
+                    a.headIconID = list = new System.Collections.Generic.List<int>();
                 }
                 // A varint wire type means unpacked entries, which are read as a run while the
                 // next header is still field 1. A length-delimited wire type means a packed block:
@@ -676,7 +676,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                 System.Collections.Generic.List<int> list = a.headIconID;
                 if (list == null)
                 {
-                    list = new System.Collections.Generic.List<int>();
+                    a.headIconID = list = new System.Collections.Generic.List<int>();
                 }
                 // Same dual handling as the activate list. IDs accumulate across repeated
                 // occurrences of field 1, so duplicates stay in the list.

@@ -219,7 +219,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null) { obj = new AchieveSystem.S_C_TaskDisplayAch(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             var list = obj.displayList;
             if (list == null)
-                list = new System.Collections.Generic.List<AchieveSystem.TaskDisplayAchInfo>();
+                obj.displayList = list = new System.Collections.Generic.List<AchieveSystem.TaskDisplayAchInfo>();
             int fieldNumber = reader.FieldNumber;
             // Consumes a run of consecutive field-1 records in one pass. TryReadFieldHeader
             // advances only when the next header has the same field number; any other header is
@@ -310,7 +310,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null) { obj = new Activitywindow.Display_panel(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             var list = obj.listDisplayInfo;
             if (list == null)
-                list = new System.Collections.Generic.List<Activitywindow.DisplayInfo>();
+                obj.listDisplayInfo = list = new System.Collections.Generic.List<Activitywindow.DisplayInfo>();
             int fieldNumber = reader.FieldNumber;
             do
             {
@@ -525,7 +525,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             if (obj == null) { obj = new Activitywindow.FindBack_panel(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             var list = obj.listFindBack;
             if (list == null)
-                list = new System.Collections.Generic.List<Activitywindow.FindBackData>();
+                obj.listFindBack = list = new System.Collections.Generic.List<Activitywindow.FindBackData>();
             int fieldNumber = reader.FieldNumber;
             do
             {

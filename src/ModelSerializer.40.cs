@@ -66,7 +66,7 @@ public sealed partial class ModelSerializer : TypeModel
                 List<IconOpen.IconBlinkID> iconIds = IconOpen_IconBlink_instance.tabIconid;
                 if (iconIds == null)
                 {
-                    iconIds = new List<IconOpen.IconBlinkID>();
+                    IconOpen_IconBlink_instance.tabIconid = iconIds = new List<IconOpen.IconBlinkID>();
                 }
                 // The number is captured so that TryReadFieldHeader consumes the next header only
                 // when it is the same field. Any other header stays unread for the outer loop.
@@ -482,7 +482,7 @@ public sealed partial class ModelSerializer : TypeModel
                 immortalInfos = Immortal_Msg_S2C_Immortal_SendImmortalInfo_instance.immortalInfo;
                 if (immortalInfos == null)
                 {
-                    immortalInfos = new List<Immortal.sImmortalInfo>();
+                    Immortal_Msg_S2C_Immortal_SendImmortalInfo_instance.immortalInfo = immortalInfos = new List<Immortal.sImmortalInfo>();
                 }
                 // The local holds the field number for the TryReadFieldHeader check here. In later
                 // branches it holds read int values; the two uses never overlap within one pass of
@@ -511,7 +511,7 @@ public sealed partial class ModelSerializer : TypeModel
                 List<Immortal.sFindBackInfo> findBackInfos = Immortal_Msg_S2C_Immortal_SendImmortalInfo_instance.FindBackInfo;
                 if (findBackInfos == null)
                 {
-                    findBackInfos = new List<Immortal.sFindBackInfo>();
+                    Immortal_Msg_S2C_Immortal_SendImmortalInfo_instance.FindBackInfo = findBackInfos = new List<Immortal.sFindBackInfo>();
                 }
                 value = reader.FieldNumber;
                 do
@@ -721,7 +721,7 @@ public sealed partial class ModelSerializer : TypeModel
                 findBackInfos = Immortal_Msg_S2C_Immortal_SendSingleImmortalInfo_instance.FindBackInfo;
                 if (findBackInfos == null)
                 {
-                    findBackInfos = new List<Immortal.sFindBackInfo>();
+                    Immortal_Msg_S2C_Immortal_SendSingleImmortalInfo_instance.FindBackInfo = findBackInfos = new List<Immortal.sFindBackInfo>();
                 }
                 value = reader.FieldNumber;
                 do

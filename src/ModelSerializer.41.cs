@@ -142,7 +142,7 @@ public sealed partial class ModelSerializer : TypeModel
 							// When the field already holds a list, new elements are appended to
 							// it, so reading into an existing object adds to the list instead of
 							// replacing it.
-							List<copy.RankRoleInfo> list = ((JingYanFuBen.Jyfb)obj).rank ?? new List<copy.RankRoleInfo>();
+							List<copy.RankRoleInfo> list = ((JingYanFuBen.Jyfb)obj).rank ??= new List<copy.RankRoleInfo>();
 							// Consecutive entries with the same field number are read in one pass.
 							// TryReadFieldHeader consumes the next header only when its number
 							// matches.
@@ -206,7 +206,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(jyfb6, source);
 					obj = jyfb6;
 				}
-				List<int> list2 = ((JingYanFuBen.Jyfb)obj).windowparam ?? new List<int>();
+				List<int> list2 = ((JingYanFuBen.Jyfb)obj).windowparam ??= new List<int>();
 				// Both encodings are accepted: packed, as one length-delimited block of varints,
 				// and unpacked, as one header per value. Write itself only produces the unpacked
 				// form.
@@ -292,7 +292,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(awardRecode2, source);
 					obj = awardRecode2;
 				}
-				List<int> list = ((JingYanFuBen.AwardRecode)obj).recode ?? new List<int>();
+				List<int> list = ((JingYanFuBen.AwardRecode)obj).recode ??= new List<int>();
 				// Accepts packed and unpacked input, as for Jyfb field 1.
 				if (source.WireType == WireType.String)
 				{
@@ -375,7 +375,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(blessinfo2, source);
 					obj = blessinfo2;
 				}
-				List<int> list = ((JingYanFuBen.Blessinfo)obj).info ?? new List<int>();
+				List<int> list = ((JingYanFuBen.Blessinfo)obj).info ??= new List<int>();
 				if (source.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(source);
@@ -456,7 +456,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(listSaoDangInfo2, source);
 					obj = listSaoDangInfo2;
 				}
-				List<JingYanFuBen.SaoDang> list = ((JingYanFuBen.listSaoDangInfo)obj).listInfo ?? new List<JingYanFuBen.SaoDang>();
+				List<JingYanFuBen.SaoDang> list = ((JingYanFuBen.listSaoDangInfo)obj).listInfo ??= new List<JingYanFuBen.SaoDang>();
 				int fieldNumber = source.FieldNumber;
 				do
 				{

@@ -81,7 +81,7 @@ public sealed partial class ModelSerializer : TypeModel
                     List<string> names = panel.strName;
                     if (names == null)
                     {
-                        names = new List<string>();
+                        panel.strName = names = new List<string>();
                     }
                     int fieldNumber = reader.FieldNumber;
                     // Repeated entries usually sit next to each other. TryReadFieldHeader consumes
@@ -98,7 +98,7 @@ public sealed partial class ModelSerializer : TypeModel
                     List<int> scores = panel.nScore;
                     if (scores == null)
                     {
-                        scores = new List<int>();
+                        panel.nScore = scores = new List<int>();
                     }
                     // Field 2 accepts both encodings. WireType.String means a packed block of
                     // varints behind one length prefix, and any other wire type means one header
@@ -245,7 +245,7 @@ public sealed partial class ModelSerializer : TypeModel
                 List<lxmk.AwardDisInfo> infos = awards.listInfo;
                 if (infos == null)
                 {
-                    infos = new List<lxmk.AwardDisInfo>();
+                    awards.listInfo = infos = new List<lxmk.AwardDisInfo>();
                 }
                 int fieldNumber = reader.FieldNumber;
                 do
@@ -325,7 +325,7 @@ public sealed partial class ModelSerializer : TypeModel
                     List<lxmk.AwardInfo> awards = info.listAward;
                     if (awards == null)
                     {
-                        awards = new List<lxmk.AwardInfo>();
+                        info.listAward = awards = new List<lxmk.AwardInfo>();
                     }
                     int fieldNumber = reader.FieldNumber;
                     do
@@ -467,7 +467,7 @@ public sealed partial class ModelSerializer : TypeModel
                     List<MarriageRing.sRingSoul> souls = panel.listSoulInfo;
                     if (souls == null)
                     {
-                        souls = new List<MarriageRing.sRingSoul>();
+                        panel.listSoulInfo = souls = new List<MarriageRing.sRingSoul>();
                     }
                     int fieldNumber = reader.FieldNumber;
                     do

@@ -129,7 +129,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
       switch(num) {
         case 1: {
           if(obj == null) ProtoReader.NoteObject(obj = new global::MarrySystem.S_C_MarriageSeekingPanel(), reader);
-          var tmp__bef__listInfo = obj.listInfo ?? new global::System.Collections.Generic.List<global::MarrySystem.SeekingInfo>();
+          var tmp__bef__listInfo = obj.listInfo ??= new global::System.Collections.Generic.List<global::MarrySystem.SeekingInfo>();
           int field = reader.FieldNumber;
           do {
             // One pass takes a run of consecutive field-1 entries. TryReadFieldHeader consumes

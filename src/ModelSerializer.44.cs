@@ -29,7 +29,7 @@ public sealed partial class ModelSerializer :TypeModel
         ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_BookWedding()), source);
       List<MarrySystem.BookWeddingInfo> listInfo = instance.listInfo;
       if (listInfo == null)
-        listInfo = new List<MarrySystem.BookWeddingInfo>();
+        instance.listInfo = listInfo = new List<MarrySystem.BookWeddingInfo>();
       int field = source.FieldNumber;
       // Adjacent field-1 entries are all read in this loop. TryReadFieldHeader moves past a header
       // only when it carries the same field number. Any other header ends the loop and is handled
@@ -465,7 +465,7 @@ public sealed partial class ModelSerializer :TypeModel
           ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_Relationship_Panel()), source);
         List<MarrySystem.Relationship_Data> relationshipDataList = instance.listRelationship;
         if (relationshipDataList == null)
-          relationshipDataList = new List<MarrySystem.Relationship_Data>();
+          instance.listRelationship = relationshipDataList = new List<MarrySystem.Relationship_Data>();
         // This uses the same adjacent-entry loop as S_C_BookWedding, and every nested Read starts
         // from null.
         int field = source.FieldNumber;

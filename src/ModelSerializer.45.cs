@@ -646,7 +646,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			}
 			// Records read here are added after any records the object already held.
 			var tmp3 = ((Misc.Msg_S_C_Player_Kill_Record)obj).dataList;
-			if (tmp3 == null) tmp3 = new System.Collections.Generic.List<Misc.KillRecord>();
+			if (tmp3 == null) ((Misc.Msg_S_C_Player_Kill_Record)obj).dataList = tmp3 = new System.Collections.Generic.List<Misc.KillRecord>();
 			var now_dataList = tmp3;
 				// The current field number is saved so that the loop below takes every following
 				// field-3 entry in one pass.

@@ -135,7 +135,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					global::System.Collections.Generic.List<global::MountBoss.sMountBossInfo> leadPanleInfo = obj.leadPanleInfo;
 					if (leadPanleInfo == null)
 					{
-						leadPanleInfo = new global::System.Collections.Generic.List<global::MountBoss.sMountBossInfo>();
+						obj.leadPanleInfo = leadPanleInfo = new global::System.Collections.Generic.List<global::MountBoss.sMountBossInfo>();
 					}
 					// Remember the field number so the loop below keeps taking elements only while
 					// the next header repeats it.
@@ -628,7 +628,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					global::System.Collections.Generic.List<global::OnLineReward.sOnLineRewardInfo> onLineRewardAllInfo = obj.OnLineRewardAllInfo;
 					if (onLineRewardAllInfo == null)
 					{
-						onLineRewardAllInfo = new global::System.Collections.Generic.List<global::OnLineReward.sOnLineRewardInfo>();
+						obj.OnLineRewardAllInfo = onLineRewardAllInfo = new global::System.Collections.Generic.List<global::OnLineReward.sOnLineRewardInfo>();
 					}
 					// Used below to keep reading while the next header is still field 1.
 					int fieldNumber = reader.FieldNumber;
@@ -860,7 +860,7 @@ public sealed partial class ModelSerializer : TypeModel {
                         global::System.Collections.Generic.List<global::PeakednessFight.sSignUpPlayerInfo> lstSignUpPlayerInfo = obj.lstSignUpPlayerInfo;
                         if (lstSignUpPlayerInfo == null)
                         {
-                            lstSignUpPlayerInfo = new global::System.Collections.Generic.List<global::PeakednessFight.sSignUpPlayerInfo>();
+                            obj.lstSignUpPlayerInfo = lstSignUpPlayerInfo = new global::System.Collections.Generic.List<global::PeakednessFight.sSignUpPlayerInfo>();
                         }
                         // Field 2 runs are read together. An interleaved field 1 ends the run, and
                         // a later field 2 starts a new one.

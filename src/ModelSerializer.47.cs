@@ -787,7 +787,7 @@
                             List<CommonSpace.ItemNode> list = a.itemList;
                             if (list == null)
                             {
-                                list = new List<CommonSpace.ItemNode>();
+                                a.itemList = list = new List<CommonSpace.ItemNode>();
                             }
                             int fieldNumber = b.FieldNumber;
                             // Consecutive field-3 entries are drained here in one pass.
@@ -818,7 +818,7 @@
                         List<RankRoleInfo> list2 = a.rankList;
                         if (list2 == null)
                         {
-                            list2 = new List<RankRoleInfo>();
+                            a.rankList = list2 = new List<RankRoleInfo>();
                         }
                         int fieldNumber = b.FieldNumber;
                         // Consecutive field-2 entries are drained the same way as field 3 above.

@@ -164,7 +164,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 // Values are appended to the list already on the object when one exists, so
                 // reading into a pre-filled instance adds to it rather than replacing it.
-                List<int> list = a.iConsumeEqpPos ?? new List<int>();
+                List<int> list = a.iConsumeEqpPos ??= new List<int>();
                 // A length-delimited header on field 3 means the sender used packed encoding: one
                 // length prefix followed by bare varints. The else branch handles the unpacked
                 // form. Both must stay, because the writer below emits unpacked data while other
@@ -375,7 +375,7 @@ public sealed partial class ModelSerializer : TypeModel
             }
             if (fieldNumber == 1)
             {
-                List<global::PlayerSystemIDSpace.PlayerSystemInfo> infoList = a.InfoList ?? new List<global::PlayerSystemIDSpace.PlayerSystemInfo>();
+                List<global::PlayerSystemIDSpace.PlayerSystemInfo> infoList = a.InfoList ??= new List<global::PlayerSystemIDSpace.PlayerSystemInfo>();
                 // The header loop below compares against this number, so consecutive field-1 items
                 // are read without going back through the outer loop.
                 fieldNumber = b.FieldNumber;
@@ -566,7 +566,7 @@ public sealed partial class ModelSerializer : TypeModel
             else if (fieldNumber == 4)
             {
                 // Pickups read here are appended after any already present in pickupList.
-                List<Plugin.sHookItemInfo> pickupList = a.pickupList ?? new List<Plugin.sHookItemInfo>();
+                List<Plugin.sHookItemInfo> pickupList = a.pickupList ??= new List<Plugin.sHookItemInfo>();
                 fieldNumber = b.FieldNumber;
                 do
                 {

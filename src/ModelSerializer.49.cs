@@ -295,7 +295,7 @@ public sealed partial class ModelSerializer : TypeModel
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_C2S_Pary_Reset(), b);
                     {
                         List<int> list = a.useflagList;
-                        if (list == null) list = new List<int>();
+                        if (list == null) a.useflagList = list = new List<int>();
                         // A repeated int can arrive packed, as one length-delimited block, or as
                         // separate field-2 entries, and both forms are accepted. For the values 3
                         // and 300 the packed form is 0x12 0x03 0x03 0xAC 0x02: the header, a byte
@@ -373,7 +373,7 @@ public sealed partial class ModelSerializer : TypeModel
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_S2C_Pary_Reset(), b);
                     {
                         List<int> list = a.useflagList;
-                        if (list == null) list = new List<int>();
+                        if (list == null) a.useflagList = list = new List<int>();
                         // This uses the same packed-or-unpacked handling as the client-to-server
                         // reset, here on field 1. The packed header is 0x0A and the unpacked
                         // header is 0x08.
@@ -636,7 +636,7 @@ public sealed partial class ModelSerializer : TypeModel
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::qrhl.SevenStateInfo(), b);
                     {
                         List<global::qrhl.OneStateInfo> list = a.vecStateInfo;
-                        if (list == null) list = new List<global::qrhl.OneStateInfo>();
+                        if (list == null) a.vecStateInfo = list = new List<global::qrhl.OneStateInfo>();
                         // Consecutive field-1 entries are read in one loop. Each entry is bounded
                         // by StartSubItem and EndSubItem, so the inner Read stops at the end of
                         // that entry and does not run into the outer message.

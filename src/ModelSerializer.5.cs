@@ -63,7 +63,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           global::System.Collections.Generic.List<int> itemIdsSeven= value.nItemId_seven;
           if(itemIdsSeven==null)
           {
-            itemIdsSeven= new global::System.Collections.Generic.List<int>();
+            value.nItemId_seven = itemIdsSeven= new global::System.Collections.Generic.List<int>();
           }
           // A repeated scalar can arrive unpacked, with one header per element, or packed as a
           // single length-delimited block (WireType.String). Both forms must be accepted. For
@@ -103,7 +103,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           global::System.Collections.Generic.List<double> countsSeven= value.nCount_seven;
           if(countsSeven==null)
           {
-            countsSeven= new global::System.Collections.Generic.List<double>();
+            value.nCount_seven = countsSeven= new global::System.Collections.Generic.List<double>();
           }
           // Doubles use the same packed-or-unpacked split as the int fields above.
           if(reader.WireType!= global::ProtoBuf.WireType.String)
@@ -139,7 +139,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           global::System.Collections.Generic.List<int> itemIdsTen= value.nItemId_ten;
           if(itemIdsTen==null)
           {
-            itemIdsTen= new global::System.Collections.Generic.List<int>();
+            value.nItemId_ten = itemIdsTen= new global::System.Collections.Generic.List<int>();
           }
           if(reader.WireType!= global::ProtoBuf.WireType.String)
           {
@@ -172,7 +172,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           global::System.Collections.Generic.List<double> countsTen= value.nCount_ten;
           if(countsTen==null)
           {
-            countsTen= new global::System.Collections.Generic.List<double>();
+            value.nCount_ten = countsTen= new global::System.Collections.Generic.List<double>();
           }
           if(reader.WireType!= global::ProtoBuf.WireType.String)
           {
@@ -346,7 +346,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           global::System.Collections.Generic.List<int> itemIds= value.nItemId;
           if(itemIds==null)
           {
-            itemIds= new global::System.Collections.Generic.List<int>();
+            value.nItemId = itemIds= new global::System.Collections.Generic.List<int>();
           }
           if(reader.WireType!= global::ProtoBuf.WireType.String)
           {
@@ -379,7 +379,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           global::System.Collections.Generic.List<double> counts= value.nCount;
           if(counts==null)
           {
-            counts= new global::System.Collections.Generic.List<double>();
+            value.nCount = counts= new global::System.Collections.Generic.List<double>();
           }
           if(reader.WireType!= global::ProtoBuf.WireType.String)
           {
@@ -533,7 +533,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           global::System.Collections.Generic.List<int> ids= value.nId;
           if(ids==null)
           {
-            ids= new global::System.Collections.Generic.List<int>();
+            value.nId = ids= new global::System.Collections.Generic.List<int>();
           }
           // Both the packed and the unpacked forms of the id list are accepted.
           if(reader.WireType!= global::ProtoBuf.WireType.String)
@@ -628,7 +628,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           global::System.Collections.Generic.List<int> states= value.nState;
           if(states==null)
           {
-            states= new global::System.Collections.Generic.List<int>();
+            value.nState = states= new global::System.Collections.Generic.List<int>();
           }
           if(reader.WireType!= global::ProtoBuf.WireType.String)
           {
@@ -872,7 +872,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           global::System.Collections.Generic.List<global::alchemy.ScheduleStruct> yaoHunList= value.YaoHunInfo;
           if(yaoHunList==null)
           {
-            yaoHunList= new global::System.Collections.Generic.List<global::alchemy.ScheduleStruct>();
+            value.YaoHunInfo = yaoHunList= new global::System.Collections.Generic.List<global::alchemy.ScheduleStruct>();
           }
           // Nested messages cannot be packed, so there is no wire-type branch here. Each element
           // has its own header and length prefix.
@@ -903,7 +903,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           global::System.Collections.Generic.List<global::alchemy.ScheduleStruct> neiDanList= value.NeiDanInfo;
           if(neiDanList==null)
           {
-            neiDanList= new global::System.Collections.Generic.List<global::alchemy.ScheduleStruct>();
+            value.NeiDanInfo = neiDanList= new global::System.Collections.Generic.List<global::alchemy.ScheduleStruct>();
           }
           int fieldNumber2 = reader.FieldNumber;
           do
@@ -996,7 +996,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
           global::System.Collections.Generic.List<global::alchemy.SingleElixirInfo> elixirs= value.list;
           if(elixirs==null)
           {
-            elixirs= new global::System.Collections.Generic.List<global::alchemy.SingleElixirInfo>();
+            value.list = elixirs= new global::System.Collections.Generic.List<global::alchemy.SingleElixirInfo>();
           }
           int fieldNumber = reader.FieldNumber;
           do

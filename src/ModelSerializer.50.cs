@@ -327,7 +327,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     List<Realm.sGetZhenYuanInfo> zhenYuanList = obj.zhenYuanList;
                     if (zhenYuanList == null)
                     {
-                        zhenYuanList = new List<Realm.sGetZhenYuanInfo>();
+                        obj.zhenYuanList = zhenYuanList = new List<Realm.sGetZhenYuanInfo>();
                     }
                     int num2 = reader.FieldNumber;
                     // This reads every consecutive field-2 entry in one pass. TryReadFieldHeader
@@ -529,7 +529,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     List<RechargePanelNamespace.MoneyInfo> listDisplayInfo = obj.listDisplayInfo;
                     if (listDisplayInfo == null)
                     {
-                        listDisplayInfo = new List<RechargePanelNamespace.MoneyInfo>();
+                        obj.listDisplayInfo = listDisplayInfo = new List<RechargePanelNamespace.MoneyInfo>();
                     }
                     int num2 = reader.FieldNumber;
                     do
@@ -607,7 +607,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     List<RechargePanelNamespace.NotifyYueKa> listYuKa = obj.listYuKa;
                     if (listYuKa == null)
                     {
-                        listYuKa = new List<RechargePanelNamespace.NotifyYueKa>();
+                        obj.listYuKa = listYuKa = new List<RechargePanelNamespace.NotifyYueKa>();
                     }
                     int num2 = reader.FieldNumber;
                     do

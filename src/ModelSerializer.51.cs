@@ -215,7 +215,7 @@ public sealed partial class ModelSerializer : TypeModel
                     // When the instance already holds a list, decoded entries are appended after
                     // the ones it holds rather than replacing them.
                     var value17 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)instance.playerInfo;
-                    if (value17 == null) value17 = new global::System.Collections.Generic.List<sRedPacketPlayerInfo>();
+                    if (value17 == null) instance.playerInfo = value17 = new global::System.Collections.Generic.List<sRedPacketPlayerInfo>();
                     // The field number is captured before the first element is read, because
                     // reading the sub-message moves the reader on to that message's inner headers.
                     int num38 = source.FieldNumber;
@@ -296,7 +296,7 @@ public sealed partial class ModelSerializer : TypeModel
                         instance = value;
                     }
                     var value23 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)instance.playerInfo;
-                    if (value23 == null) value23 = new global::System.Collections.Generic.List<sRedPacketPlayerInfo>();
+                    if (value23 == null) instance.playerInfo = value23 = new global::System.Collections.Generic.List<sRedPacketPlayerInfo>();
                     int num28 = source.FieldNumber;
                     do {
                         var value24 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)value23;
@@ -380,7 +380,7 @@ public sealed partial class ModelSerializer : TypeModel
                         instance = value;
                     }
                     var value30 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)instance.playerInfo;
-                    if (value30 == null) value30 = new global::System.Collections.Generic.List<sRedPacketPlayerInfo>();
+                    if (value30 == null) instance.playerInfo = value30 = new global::System.Collections.Generic.List<sRedPacketPlayerInfo>();
                     int num25 = source.FieldNumber;
                     do {
                         var value31 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)value30;
@@ -491,7 +491,7 @@ public sealed partial class ModelSerializer : TypeModel
                         instance = value;
                     }
                     var value39 = (global::System.Collections.Generic.List<sRedPacketMainInfo>)instance.packetList;
-                    if (value39 == null) value39 = new global::System.Collections.Generic.List<sRedPacketMainInfo>();
+                    if (value39 == null) instance.packetList = value39 = new global::System.Collections.Generic.List<sRedPacketMainInfo>();
                     int num36 = source.FieldNumber;
                     do {
                         var value40 = (global::System.Collections.Generic.List<sRedPacketMainInfo>)value39;
@@ -563,7 +563,7 @@ public sealed partial class ModelSerializer : TypeModel
                         instance = value;
                     }
                     var value44 = (global::System.Collections.Generic.List<sRedPacketRankInfo>)instance.rankList;
-                    if (value44 == null) value44 = new global::System.Collections.Generic.List<sRedPacketRankInfo>();
+                    if (value44 == null) instance.rankList = value44 = new global::System.Collections.Generic.List<sRedPacketRankInfo>();
                     int num33 = source.FieldNumber;
                     do {
                         var value45 = (global::System.Collections.Generic.List<sRedPacketRankInfo>)value44;

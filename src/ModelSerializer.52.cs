@@ -285,7 +285,7 @@ public sealed partial class ModelSerializer : TypeModel {
         List<sRedPacketSubInfo> list = a.subList;
         if (list == null)
         {
-          list = new List<sRedPacketSubInfo>();
+          a.subList = list = new List<sRedPacketSubInfo>();
         }
         int fieldNumber = b.FieldNumber;
         // The outer loop has already consumed the first header of this repeated field, so the body
@@ -555,7 +555,7 @@ public sealed partial class ModelSerializer : TypeModel {
         List<sRedPacketPlayerInfo> list = a.playerInfo;
         if (list == null)
         {
-          list = new List<sRedPacketPlayerInfo>();
+          a.playerInfo = list = new List<sRedPacketPlayerInfo>();
         }
         int fieldNumber = b.FieldNumber;
         do
@@ -771,7 +771,7 @@ public sealed partial class ModelSerializer : TypeModel {
         List<RedPointInfo> list = a.pointlist;
         if (list == null)
         {
-          list = new List<RedPointInfo>();
+          a.pointlist = list = new List<RedPointInfo>();
         }
         int fieldNumber = b.FieldNumber;
         do

@@ -790,7 +790,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<global::CommonSpace.PlayerFacadeInfo> list = obj.facadeList;
 				if (list == null)
 				{
-					list = new List<global::CommonSpace.PlayerFacadeInfo>();
+					obj.facadeList = list = new List<global::CommonSpace.PlayerFacadeInfo>();
 				}
 				// The outer loop has already read the first header for field 1, so the do-while
 				// reads at least one element before it checks for more.

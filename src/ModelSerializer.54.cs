@@ -139,7 +139,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(msg_S2C_SecretBoss_Notify_SecretBossInfo2, source);
                     x = msg_S2C_SecretBoss_Notify_SecretBossInfo2;
                 }
-                List<SecretBoss.sSecretBossInfo> list = x.secretBossInfo ?? new List<SecretBoss.sSecretBossInfo>();
+                List<SecretBoss.sSecretBossInfo> list = x.secretBossInfo ??= new List<SecretBoss.sSecretBossInfo>();
                 // The header of the first entry is already consumed, which is why the loop is a
                 // do-while. TryReadFieldHeader then takes further headers only while they carry
                 // this same field number, leaving any other header for the outer loop.
@@ -328,7 +328,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(msg_S2C_SecretBoss_LeadPanleInfo2, source);
                     x = msg_S2C_SecretBoss_LeadPanleInfo2;
                 }
-                List<SecretBoss.sSecretBossInfo> list = x.leadPanleInfo ?? new List<SecretBoss.sSecretBossInfo>();
+                List<SecretBoss.sSecretBossInfo> list = x.leadPanleInfo ??= new List<SecretBoss.sSecretBossInfo>();
                 int fieldNumber = source.FieldNumber;
                 do
                 {
@@ -698,7 +698,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(panelInfo6, source);
                     x = panelInfo6;
                 }
-                List<int> list = x.tabDiamond ?? new List<int>();
+                List<int> list = x.tabDiamond ??= new List<int>();
                 // Field 1 is accepted in both encodings. The unpacked form sends separate varints
                 // (08 03 08 AC 02 for {3, 300}). The packed form sends one length-delimited block
                 // (0A 03 03 AC 02). Write only produces the unpacked form.
@@ -845,7 +845,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(hjwq2, source);
                     x = hjwq2;
                 }
-                List<string> list = x.recode ?? new List<string>();
+                List<string> list = x.recode ??= new List<string>();
                 int fieldNumber = source.FieldNumber;
                 do
                 {

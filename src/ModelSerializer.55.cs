@@ -296,7 +296,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         }
                         List<shopsystem.itemInfo> lstItemInfo_list_local = a.listInfo;
                         if (lstItemInfo_list_local == null)
-                            lstItemInfo_list_local = new List<shopsystem.itemInfo>();
+                            a.listInfo = lstItemInfo_list_local = new List<shopsystem.itemInfo>();
                         // field is reset to the current field number so that TryReadFieldHeader
                         // only accepts further entries of this same list. It is not guaranteed to
                         // pick up elements that are split by other fields; each later run
@@ -653,7 +653,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         }
                         List<Slave.sSlaveAttrInfo> lstsSlaveAttrInfo_list_local = a.slaveLevelAttrList;
                         if (lstsSlaveAttrInfo_list_local == null)
-                            lstsSlaveAttrInfo_list_local = new List<Slave.sSlaveAttrInfo>();
+                            a.slaveLevelAttrList = lstsSlaveAttrInfo_list_local = new List<Slave.sSlaveAttrInfo>();
                         // TryReadFieldHeader is limited to field 3 here, so the loop stops as soon
                         // as a different field number follows.
                         field = b.FieldNumber;
@@ -677,7 +677,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         }
                         List<Slave.sSlaveAttrInfo> lstsSlaveAttrInfo_list_local = a.slaveFeedAttrList;
                         if (lstsSlaveAttrInfo_list_local == null)
-                            lstsSlaveAttrInfo_list_local = new List<Slave.sSlaveAttrInfo>();
+                            a.slaveFeedAttrList = lstsSlaveAttrInfo_list_local = new List<Slave.sSlaveAttrInfo>();
                         field = b.FieldNumber;
                         do
                         {
@@ -697,7 +697,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         }
                         List<Slave.sSlaveAttrInfo> lstsSlaveAttrInfo_list_local = a.slaveEquipAttrList;
                         if (lstsSlaveAttrInfo_list_local == null)
-                            lstsSlaveAttrInfo_list_local = new List<Slave.sSlaveAttrInfo>();
+                            a.slaveEquipAttrList = lstsSlaveAttrInfo_list_local = new List<Slave.sSlaveAttrInfo>();
                         field = b.FieldNumber;
                         do
                         {
@@ -717,7 +717,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         }
                         List<Slave.sSlaveSkillInfo> lstsSlaveSkillInfo_list_local = a.slaveSkillList;
                         if (lstsSlaveSkillInfo_list_local == null)
-                            lstsSlaveSkillInfo_list_local = new List<Slave.sSlaveSkillInfo>();
+                            a.slaveSkillList = lstsSlaveSkillInfo_list_local = new List<Slave.sSlaveSkillInfo>();
                         field = b.FieldNumber;
                         do
                         {

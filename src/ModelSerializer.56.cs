@@ -361,7 +361,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
         List<sSlaveInfo> list = instance.slaveList;
         if (list == null)
-          list = new List<sSlaveInfo>();
+          instance.slaveList = list = new List<sSlaveInfo>();
         int fieldNumber = source.FieldNumber;
         // Adjacent entries with the same field number are read in one pass. TryReadFieldHeader
         // consumes the next header only when it matches; otherwise it leaves the header for the
@@ -569,7 +569,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
         List<sSlaveAttrInfo> list = instance.slaveLevelAddAttrList;
         if (list == null)
-          list = new List<sSlaveAttrInfo>();
+          instance.slaveLevelAddAttrList = list = new List<sSlaveAttrInfo>();
         int fieldNumber = source.FieldNumber;
         do
         {
@@ -762,7 +762,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
         List<sSlaveAttrInfo> list = instance.addFeedAttrList;
         if (list == null)
-          list = new List<sSlaveAttrInfo>();
+          instance.addFeedAttrList = list = new List<sSlaveAttrInfo>();
         // fieldNumber is captured before the loop because TryReadFieldHeader compares against it,
         // while source.FieldNumber changes as the nested message's headers are read.
         int fieldNumber = source.FieldNumber;

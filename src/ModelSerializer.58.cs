@@ -512,7 +512,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 						global::System.Collections.Generic.List<global::Slave.FetterSlaveNode> list = obj.slaveList;
 						if (list == null)
 						{
-							list = new global::System.Collections.Generic.List<global::Slave.FetterSlaveNode>();
+							obj.slaveList = list = new global::System.Collections.Generic.List<global::Slave.FetterSlaveNode>();
 						}
 						// num2 holds field 3, so the loop keeps taking consecutive field 3 entries
 						// without returning to the outer dispatch. A field 3 entry that appears
@@ -634,7 +634,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 			global::System.Collections.Generic.List<global::Slave.FetterStarNode> list = obj.starList;
 			if (list == null)
 			{
-				list = new global::System.Collections.Generic.List<global::Slave.FetterStarNode>();
+				obj.starList = list = new global::System.Collections.Generic.List<global::Slave.FetterStarNode>();
 			}
 			// Consecutive field 1 entries are read in one pass; each entry is a length-delimited
 			// FetterStarNode.
@@ -777,7 +777,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					global::System.Collections.Generic.List<int> list = obj.nRedPoint;
 					if (list == null)
 					{
-						list = new global::System.Collections.Generic.List<int>();
+						obj.nRedPoint = list = new global::System.Collections.Generic.List<int>();
 					}
 					// Both list layouts are accepted. A varint wire type carries one value per
 					// header. A length-delimited field 2 holds a packed run of varints, which is

@@ -77,7 +77,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         System.Collections.Generic.List<int> __nRedPointobj1 = obj.nRedPoint;
                         if (((object)(__nRedPointobj1)) == null)
                         {
-                            __nRedPointobj1 = new System.Collections.Generic.List<int>();
+                            obj.nRedPoint = __nRedPointobj1 = new System.Collections.Generic.List<int>();
                         }
                         // Repeated ints can arrive in two encodings. As a length-delimited
                         // (String) block they are packed, one header followed by many varints.
@@ -192,7 +192,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         System.Collections.Generic.List<global::SpiritEquip.singleAttribe> __SpiritEquipAttrobj1 = obj.SpiritEquipAttr;
                         if (((object)(__SpiritEquipAttrobj1)) == null)
                         {
-                            __SpiritEquipAttrobj1 = new System.Collections.Generic.List<global::SpiritEquip.singleAttribe>();
+                            obj.SpiritEquipAttr = __SpiritEquipAttrobj1 = new System.Collections.Generic.List<global::SpiritEquip.singleAttribe>();
                         }
                         // The run continues while the next header is also field 1. If another
                         // field sits between two field-1 elements, the later elements re-enter
@@ -446,7 +446,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         System.Collections.Generic.List<global::SpiritEquip.singleHoleInfo> __holeListobj1 = obj.holeList;
                         if (((object)(__holeListobj1)) == null)
                         {
-                            __holeListobj1 = new System.Collections.Generic.List<global::SpiritEquip.singleHoleInfo>();
+                            obj.holeList = __holeListobj1 = new System.Collections.Generic.List<global::SpiritEquip.singleHoleInfo>();
                         }
                         int __holeList1_token = reader.FieldNumber;
                         do
@@ -587,7 +587,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         System.Collections.Generic.List<global::spiritPet.SpiritPetInfo> __spiritPetListobj1 = obj.spiritPetList;
                         if (((object)(__spiritPetListobj1)) == null)
                         {
-                            __spiritPetListobj1 = new System.Collections.Generic.List<global::spiritPet.SpiritPetInfo>();
+                            obj.spiritPetList = __spiritPetListobj1 = new System.Collections.Generic.List<global::spiritPet.SpiritPetInfo>();
                         }
                         int __spiritPetList1_token = reader.FieldNumber;
                         do
@@ -900,7 +900,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         System.Collections.Generic.List<global::SServerGiftSpace.btState> __btListobj1 = obj.btList;
                         if (((object)(__btListobj1)) == null)
                         {
-                            __btListobj1 = new System.Collections.Generic.List<global::SServerGiftSpace.btState>();
+                            obj.btList = __btListobj1 = new System.Collections.Generic.List<global::SServerGiftSpace.btState>();
                         }
                         int __btList1_token = reader.FieldNumber;
                         do

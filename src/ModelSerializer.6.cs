@@ -35,7 +35,7 @@ public sealed partial class ModelSerializer : TypeModel
                         List<global::alchemy.SingleElixirInfo> singleInfo = obj.SingleInfo;
                         if (singleInfo == null)
                         {
-                            singleInfo = new List<global::alchemy.SingleElixirInfo>();
+                            obj.SingleInfo = singleInfo = new List<global::alchemy.SingleElixirInfo>();
                         }
                         int fieldNumber = reader.FieldNumber;
                         do
@@ -216,7 +216,7 @@ public sealed partial class ModelSerializer : TypeModel
                         List<global::alchemy.ScheduleStruct> yaoHunInfo = obj.YaoHunInfo;
                         if (yaoHunInfo == null)
                         {
-                            yaoHunInfo = new List<global::alchemy.ScheduleStruct>();
+                            obj.YaoHunInfo = yaoHunInfo = new List<global::alchemy.ScheduleStruct>();
                         }
                         int fieldNumber = reader.FieldNumber;
                         do
@@ -320,7 +320,7 @@ public sealed partial class ModelSerializer : TypeModel
                         List<global::alchemy.ScheduleStruct> neiDanInfo = obj.NeiDanInfo;
                         if (neiDanInfo == null)
                         {
-                            neiDanInfo = new List<global::alchemy.ScheduleStruct>();
+                            obj.NeiDanInfo = neiDanInfo = new List<global::alchemy.ScheduleStruct>();
                         }
                         int fieldNumber = reader.FieldNumber;
                         do
@@ -531,7 +531,7 @@ public sealed partial class ModelSerializer : TypeModel
                         List<global::AllTargetSpace.TargetInfo> vecInfo = obj.vecInfo;
                         if (vecInfo == null)
                         {
-                            vecInfo = new List<global::AllTargetSpace.TargetInfo>();
+                            obj.vecInfo = vecInfo = new List<global::AllTargetSpace.TargetInfo>();
                         }
                         int fieldNumber = reader.FieldNumber;
                         do

@@ -227,7 +227,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<SServerGiftSpace.goalStates> items = obj.gsList;
 				if (items == null)
 				{
-					items = new List<SServerGiftSpace.goalStates>();
+					obj.gsList = items = new List<SServerGiftSpace.goalStates>();
 				}
 				// The field number is captured here so the loop below keeps consuming entries only
 				// while the next header has the same number. Each goal state arrives as its own
@@ -453,7 +453,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<StarPulse.rPageInfo> items = obj.listActiveAttri;
 				if (items == null)
 				{
-					items = new List<StarPulse.rPageInfo>();
+					obj.listActiveAttri = items = new List<StarPulse.rPageInfo>();
 				}
 				// Same run-reading rule as the goal-state list. Consecutive field 5 headers are
 				// folded into one pass.
@@ -868,7 +868,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<StoneInlay.sStoneInlayStoneInfo> items = obj.stoneList;
 				if (items == null)
 				{
-					items = new List<StoneInlay.sStoneInlayStoneInfo>();
+					obj.stoneList = items = new List<StoneInlay.sStoneInlayStoneInfo>();
 				}
 				// Same run-reading rule. Consecutive field 4 headers are read as successive stone
 				// records.

@@ -292,7 +292,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     // into an existing message keeps its earlier entries in front of the new ones.
                     var lstCopyShortInfo = a.lstCopyShortInfo;
                     if (lstCopyShortInfo == null)
-                        lstCopyShortInfo = new System.Collections.Generic.List<StoryCopy.sCopyShortInfo>();
+                        a.lstCopyShortInfo = lstCopyShortInfo = new System.Collections.Generic.List<StoryCopy.sCopyShortInfo>();
                     // Consecutive entries of field 1 are read in this one loop. TryReadFieldHeader
                     // consumes the next header only if it carries the same field number, so a run
                     // of list items never goes back through the outer switch. Items of field 1

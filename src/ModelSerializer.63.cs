@@ -336,7 +336,7 @@ public sealed partial class ModelSerializer : TypeModel
                 List<TaskGuideDone.GuideState> nList = obj.nList;
                 if (nList == null)
                 {
-                    nList = new List<TaskGuideDone.GuideState>();
+                    obj.nList = nList = new List<TaskGuideDone.GuideState>();
                 }
                 // Runs of consecutive field-1 entries are consumed in one pass. TryReadFieldHeader
                 // advances only when the next header has the same field number, so a different
@@ -664,7 +664,7 @@ public sealed partial class ModelSerializer : TypeModel
                         List<TaskInfoSpace.ItemInfo> iItems = obj.iItems;
                         if (iItems == null)
                         {
-                            iItems = new List<TaskInfoSpace.ItemInfo>();
+                            obj.iItems = iItems = new List<TaskInfoSpace.ItemInfo>();
                         }
                         // Consecutive field-3 entries are read in one run. A field-3 entry that
                         // comes after another field starts a new run through the outer loop.
@@ -852,7 +852,7 @@ public sealed partial class ModelSerializer : TypeModel
                 List<TaskInfoSpace.Taskfuncinfo> funclist = obj.funclist;
                 if (funclist == null)
                 {
-                    funclist = new List<TaskInfoSpace.Taskfuncinfo>();
+                    obj.funclist = funclist = new List<TaskInfoSpace.Taskfuncinfo>();
                 }
                 // Consumes the run of adjacent field-1 headers. Anything else falls back to the
                 // outer loop.

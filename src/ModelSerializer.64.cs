@@ -261,7 +261,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
 				List<int> list = obj.nItemId;
 				if (list == null)
 				{
-					list = new List<int>();
+					obj.nItemId = list = new List<int>();
 				}
 				// Both repeated-int encodings are accepted. If the values arrive as separate
 				// Variant fields, each has its own header. A String wire type means one
@@ -414,7 +414,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
 				List<TeamPickUp.sPickItemInfo> list = obj.sItemList;
 				if (list == null)
 				{
-					list = new List<TeamPickUp.sPickItemInfo>();
+					obj.sItemList = list = new List<TeamPickUp.sPickItemInfo>();
 				}
 				{
 					int field = source.FieldNumber;
@@ -481,7 +481,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
 				List<int> list = obj.sRemoveKey;
 				if (list == null)
 				{
-					list = new List<int>();
+					obj.sRemoveKey = list = new List<int>();
 				}
 				// Accepts both the packed and the unpacked form, as for nItemId.
 				if (source.WireType != ProtoBuf.WireType.String)
@@ -660,7 +660,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel {
 				List<tehui.AwardInfo> list = obj.listLiBaoInfo;
 				if (list == null)
 				{
-					list = new List<tehui.AwardInfo>();
+					obj.listLiBaoInfo = list = new List<tehui.AwardInfo>();
 				}
 				{
 					// Each repeated AwardInfo entry is a nested message read into its own new

@@ -67,7 +67,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				}
 				List<global::TipsPanelSpace.TipsPanelButton> buttons = obj.buttonList;
 				if (buttons == null) {
-					buttons = new List<global::TipsPanelSpace.TipsPanelButton>();
+					obj.buttonList = buttons = new List<global::TipsPanelSpace.TipsPanelButton>();
 				}
 				// listField holds the number of the header just read (5 here), so the do-while can
 				// recognise the next button of the same list.
@@ -209,7 +209,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				}
 				List<global::TitleSystem.titleInfo> list = obj.statelist;
 				if (list == null) {
-					list = new List<global::TitleSystem.titleInfo>();
+					obj.statelist = list = new List<global::TitleSystem.titleInfo>();
 				}
 				int listField = source.FieldNumber;
 				do {
@@ -343,7 +343,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				}
 				List<global::TitleSystem.labelRedPointInfo> list = obj.labelRedPointList;
 				if (list == null) {
-					list = new List<global::TitleSystem.labelRedPointInfo>();
+					obj.labelRedPointList = list = new List<global::TitleSystem.labelRedPointInfo>();
 				}
 				int listField = source.FieldNumber;
 				do {
@@ -455,7 +455,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				}
 				List<global::Treasure.ConsumeInfo> list = obj.listButtonInfo;
 				if (list == null) {
-					list = new List<global::Treasure.ConsumeInfo>();
+					obj.listButtonInfo = list = new List<global::Treasure.ConsumeInfo>();
 				}
 				int listField = source.FieldNumber;
 				do {
@@ -601,7 +601,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				}
 				List<global::Treasure.ItemInfo> list = obj.listItem;
 				if (list == null) {
-					list = new List<global::Treasure.ItemInfo>();
+					obj.listItem = list = new List<global::Treasure.ItemInfo>();
 				}
 				int listField = source.FieldNumber;
 				do {
@@ -718,7 +718,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				}
 				List<global::Treasure.Recode> list = obj.listRecode;
 				if (list == null) {
-					list = new List<global::Treasure.Recode>();
+					obj.listRecode = list = new List<global::Treasure.Recode>();
 				}
 				int listField = source.FieldNumber;
 				do {

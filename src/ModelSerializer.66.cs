@@ -173,7 +173,7 @@ public sealed partial class ModelSerializer : TypeModel
 					var list = obj.attri;
 					if(list==null)
 					{
-						list = new System.Collections.Generic.List< int >();
+						obj.attri = list = new System.Collections.Generic.List< int >();
 					}
 					// Field 1 may arrive packed (one length-delimited block of varints) or
 					// unpacked (one varint per header), and both layouts must be accepted. Write
@@ -843,7 +843,7 @@ public sealed partial class ModelSerializer : TypeModel
 					var list = obj.levelList;
 					if(list==null)
 					{
-						list = new System.Collections.Generic.List< Vipwindow.VipLevelInfo >();
+						obj.levelList = list = new System.Collections.Generic.List< Vipwindow.VipLevelInfo >();
 					}
 					// Repeated entries for field 2 that come back to back are read in one pass.
 					// Each entry is its own length-prefixed sub-message.

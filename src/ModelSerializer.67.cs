@@ -101,11 +101,9 @@ public sealed partial class ModelSerializer : TypeModel {
 				case 2:
 					if (field == null) { field = new Vipwindow.s_c_vip_daily_award_Info_res(); ProtoReader.NoteObject(field, source); }
 					List<Vipwindow.DailyAwardInfo> tmpstateList = field.stateList;
-					// A fresh list is made when none exists, but it is only filled locally here
-					// and never assigned back to stateList; entries land on the object only when
-					// stateList was already non-null.
+					// A fresh list is made and stored on stateList when none exists.
 					if (tmpstateList == null) {
-						tmpstateList = new List<Vipwindow.DailyAwardInfo>();
+						field.stateList = tmpstateList = new List<Vipwindow.DailyAwardInfo>();
 					}
 					// The field number is kept so the loop can keep reading consecutive entries of
 					// the same repeated field without going back through the outer switch.
@@ -234,7 +232,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					if (field == null) { field = new Vipwindow.s_c_vip_grade_award_Info_res(); ProtoReader.NoteObject(field, source); }
 					List<Vipwindow.GradeAwardInfo> tmpstateList = field.stateList;
 					if (tmpstateList == null) {
-						tmpstateList = new List<Vipwindow.GradeAwardInfo>();
+						field.stateList = tmpstateList = new List<Vipwindow.GradeAwardInfo>();
 					}
 					int tmpdiscrim = source.FieldNumber;
 					do {
@@ -406,7 +404,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					if (field == null) { field = new WeddingParty.S_C_LeftRankPanel(); ProtoReader.NoteObject(field, source); }
 					tmplistRank = field.listRank;
 					if (tmplistRank == null) {
-						tmplistRank = new List<WeddingParty.LeftRankInfo>();
+						field.listRank = tmplistRank = new List<WeddingParty.LeftRankInfo>();
 					}
 					int tmpdiscrim = source.FieldNumber;
 					do {

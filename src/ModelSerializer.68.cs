@@ -92,7 +92,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         }
         global::System.Collections.Generic.List<global::WeddingParty.WalkAwardState> awardStates = message.listAwardState;
         if (awardStates == null) {
-          awardStates = new global::System.Collections.Generic.List<global::WeddingParty.WalkAwardState>();
+          message.listAwardState = awardStates = new global::System.Collections.Generic.List<global::WeddingParty.WalkAwardState>();
         }
         // Repeated entries arrive as consecutive field 3 headers. TryReadFieldHeader consumes the
         // next header only if it has the same number, so a run of three awards is read in one
@@ -405,7 +405,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         }
         global::System.Collections.Generic.List<global::WeekSignSpace.SignState> weekInfo = message.vecWeekInfo;
         if (weekInfo == null) {
-          weekInfo = new global::System.Collections.Generic.List<global::WeekSignSpace.SignState>();
+          message.vecWeekInfo = weekInfo = new global::System.Collections.Generic.List<global::WeekSignSpace.SignState>();
         }
         // Consecutive field 4 headers are read as one run, with one new SignState per entry.
         int listField = reader.FieldNumber;

@@ -527,7 +527,7 @@ private static global::DeadHelpSysSpace.HelpPlayerData Read(global::DeadHelpSysS
                         List<int> tmp = obj.windowparam;
                         if (tmp == null)
                         {
-                            tmp = new global::System.Collections.Generic.List<int>();
+                            obj.windowparam = tmp = new global::System.Collections.Generic.List<int>();
                         }
                         // The writer below emits one header per element, but a packed sender puts
                         // all values in one length-delimited block, so both forms must be
@@ -701,7 +701,7 @@ private static global::DeadHelpSysSpace.HelpPlayerData Read(global::DeadHelpSysS
                         List<global::Npc.Button> tmp = obj.msgBtns;
                         if (tmp == null)
                         {
-                            tmp = new global::System.Collections.Generic.List<global::Npc.Button>();
+                            obj.msgBtns = tmp = new global::System.Collections.Generic.List<global::Npc.Button>();
                         }
                         // Each Button arrives as its own length-delimited field-1 block. The loop
                         // consumes consecutive blocks and appends them after any buttons already

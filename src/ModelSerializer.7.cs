@@ -125,7 +125,7 @@ ProtoBuf.ProtoReader.NoteObject(obj, source);
 }
 {
 List<global::Arena.sArenaPlayerInfo> list = value.rankList;
-if(list == null) list = new List<global::Arena.sArenaPlayerInfo>();
+if(list == null) value.rankList = list = new List<global::Arena.sArenaPlayerInfo>();
 // TryReadFieldHeader consumes the next header only if it has the same field number. A run of
 // consecutive elements is read here in one go, and a later, non-adjacent element comes back
 // through the switch.
@@ -196,7 +196,7 @@ ProtoBuf.ProtoReader.NoteObject(obj, source);
 }
 {
 List<global::Arena.sArenaHisInfo> list = value.hisList;
-if(list == null) list = new List<global::Arena.sArenaHisInfo>();
+if(list == null) value.hisList = list = new List<global::Arena.sArenaHisInfo>();
 int field = source.FieldNumber;
 do
 {
@@ -326,7 +326,7 @@ ProtoBuf.ProtoReader.NoteObject(obj, source);
 }
 {
 List<global::Arena.sArenaAwardInfo> list = value.awardList;
-if(list == null) list = new List<global::Arena.sArenaAwardInfo>();
+if(list == null) value.awardList = list = new List<global::Arena.sArenaAwardInfo>();
 int field = source.FieldNumber;
 do
 {
@@ -622,7 +622,7 @@ ProtoBuf.ProtoReader.NoteObject(obj, source);
 }
 {
 List<int> list = value.nKey;
-if(list == null) list = new List<int>();
+if(list == null) value.nKey = list = new List<int>();
 // The packed form is one length-delimited block of varints under a single header. The unpacked
 // form repeats the header for each value. Both are accepted because either may be sent for a
 // repeated int field.
@@ -649,7 +649,7 @@ ProtoBuf.ProtoReader.NoteObject(obj, source);
 }
 {
 List<string> list = value.strDisNum;
-if(list == null) list = new List<string>();
+if(list == null) value.strDisNum = list = new List<string>();
 int field = source.FieldNumber;
 // Each string is its own length-delimited field 2 entry. Consecutive entries are read together, as
 // with the sub-message lists.
@@ -666,7 +666,7 @@ ProtoBuf.ProtoReader.NoteObject(obj, source);
 }
 {
 List<string> list = value.strDisActivation;
-if(list == null) list = new List<string>();
+if(list == null) value.strDisActivation = list = new List<string>();
 int field = source.FieldNumber;
 do
 list.Add(source.ReadString());
@@ -980,7 +980,7 @@ continue;
 case 3:
 {
 System.Collections.Generic.List<global::Arena.sArenaAwardItemInfo> list = value.itemList;
-if (list == null) list = new System.Collections.Generic.List<global::Arena.sArenaAwardItemInfo>();
+if (list == null) value.itemList = list = new System.Collections.Generic.List<global::Arena.sArenaAwardItemInfo>();
 int field = source.FieldNumber;
 do
 {
@@ -1070,7 +1070,7 @@ continue;
 case 8:
 {
 System.Collections.Generic.List<global::Arena.sArenaPlayerInfo> list = value.playerList;
-if (list == null) list = new System.Collections.Generic.List<global::Arena.sArenaPlayerInfo>();
+if (list == null) value.playerList = list = new System.Collections.Generic.List<global::Arena.sArenaPlayerInfo>();
 int field = source.FieldNumber;
 do
 {
@@ -1125,7 +1125,7 @@ switch (num)
 case 1:
 {
 System.Collections.Generic.List<global::Arena.sArenaPlayerInfo> list = value.playerList;
-if (list == null) list = new System.Collections.Generic.List<global::Arena.sArenaPlayerInfo>();
+if (list == null) value.playerList = list = new System.Collections.Generic.List<global::Arena.sArenaPlayerInfo>();
 int field = source.FieldNumber;
 do
 {

@@ -316,7 +316,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					}	List<FriendWndMsg.MSG_S2C_FriendRecommendNode> val0 = instance.recommends;
 					if (val0 == null)
 					{
-						val0 = new System.Collections.Generic.List<global::FriendWndMsg.MSG_S2C_FriendRecommendNode>();
+						instance.recommends = val0 = new System.Collections.Generic.List<global::FriendWndMsg.MSG_S2C_FriendRecommendNode>();
 					}	int val1 = source.FieldNumber;
 					// Consecutive field 1 entries are read in one pass. A field 1 entry that comes
 					// after some other field re-enters this case and is read the same way.
@@ -559,7 +559,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					}	List<int> val0 = instance.mConsume;
 					if (val0 == null)
 					{
-						val0 = new global::System.Collections.Generic.List<int>();
+						instance.mConsume = val0 = new global::System.Collections.Generic.List<int>();
 					}	if (source.WireType != WireType.String)
 					{
 						// In unpacked form each element has its own header. TryReadFieldHeader
@@ -588,7 +588,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					}	List<string> val3 = instance.mButton;
 					if (val3 == null)
 					{
-						val3 = new global::System.Collections.Generic.List<string>();
+						instance.mButton = val3 = new global::System.Collections.Generic.List<string>();
 					}	int val4 = source.FieldNumber;
 					do {
 						// Strings have no packed form, so only the repeated-header path exists for
@@ -604,7 +604,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					}	List<int> val6 = instance.mButtonState;
 					if (val6 == null)
 					{
-						val6 = new global::System.Collections.Generic.List<int>();
+						instance.mButtonState = val6 = new global::System.Collections.Generic.List<int>();
 					}	if (source.WireType != WireType.String)
 					{
 						int val7 = source.FieldNumber;
@@ -625,7 +625,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					}	List<int> val9 = instance.mTipWindId;
 					if (val9 == null)
 					{
-						val9 = new global::System.Collections.Generic.List<int>();
+						instance.mTipWindId = val9 = new global::System.Collections.Generic.List<int>();
 					}	if (source.WireType != WireType.String)
 					{
 						int val10 = source.FieldNumber;
@@ -646,7 +646,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					}	List<int> val12 = instance.mDouble;
 					if (val12 == null)
 					{
-						val12 = new global::System.Collections.Generic.List<int>();
+						instance.mDouble = val12 = new global::System.Collections.Generic.List<int>();
 					}	if (source.WireType != WireType.String)
 					{
 						int val13 = source.FieldNumber;
@@ -667,7 +667,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					}	List<string> val15 = instance.strLable;
 					if (val15 == null)
 					{
-						val15 = new global::System.Collections.Generic.List<string>();
+						instance.strLable = val15 = new global::System.Collections.Generic.List<string>();
 					}	int val16 = source.FieldNumber;
 					do {
 						val15.Add(source.ReadString());
@@ -681,7 +681,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					}	List<bool> val18 = instance.bNeedDisPrice;
 					if (val18 == null)
 					{
-						val18 = new global::System.Collections.Generic.List<bool>();
+						instance.bNeedDisPrice = val18 = new global::System.Collections.Generic.List<bool>();
 					}	if (source.WireType != WireType.String)
 					{
 						int val19 = source.FieldNumber;

@@ -86,10 +86,9 @@ public sealed partial class ModelSerializer : TypeModel
 					a = activitywindow;
 				}
 				// Appends to the existing list when the target already has one, so merging into a
-				// populated object adds values rather than replacing them. A fresh list made here
-				// is never assigned back to a.windowparam, so values read into it are discarded
-				// when the field was null.
-				List<int> list = a.windowparam ?? new List<int>();
+				// populated object adds values rather than replacing them. When the field was
+				// null, a fresh list is made and stored on a.windowparam.
+				List<int> list = a.windowparam ??= new List<int>();
 				// Field 1 may arrive either as separate varints, each with its own header, or as
 				// one length-delimited packed block. Both forms are accepted so that either
 				// encoding of the same list reads back identically.
@@ -122,8 +121,8 @@ public sealed partial class ModelSerializer : TypeModel
 					a = activitywindow2;
 				}
 				// Same merge rule as windowparam. The list is appended to in place, and a newly
-				// made list is not stored back on a.pointsum.
-				List<int> list2 = a.pointsum ?? new List<int>();
+				// made list is stored on a.pointsum.
+				List<int> list2 = a.pointsum ??= new List<int>();
 				if (b.WireType != WireType.String)
 				{
 					int fieldNumber2 = b.FieldNumber;
@@ -732,7 +731,7 @@ public sealed partial class ModelSerializer : TypeModel
 				}
 				// This has the same in-place append rule as the int lists. Each entry is read into
 				// a fresh object (null is passed in), so entries never merge with one another.
-				List<QuanMinDaTiSpace.EverydayAward> list = a.listDAward ?? new List<QuanMinDaTiSpace.EverydayAward>();
+				List<QuanMinDaTiSpace.EverydayAward> list = a.listDAward ??= new List<QuanMinDaTiSpace.EverydayAward>();
 				i = b.FieldNumber;
 				do
 				{
@@ -755,7 +754,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(awardInfo2, b);
 					a = awardInfo2;
 				}
-				List<QuanMinDaTiSpace.SundayAward> list2 = a.listSAward ?? new List<QuanMinDaTiSpace.SundayAward>();
+				List<QuanMinDaTiSpace.SundayAward> list2 = a.listSAward ??= new List<QuanMinDaTiSpace.SundayAward>();
 				i = b.FieldNumber;
 				do
 				{

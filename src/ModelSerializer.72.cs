@@ -273,7 +273,7 @@ public sealed partial class ModelSerializer : TypeModel
 					List<string> list = obj.icon;
 					if (list == null)
 					{
-						list = new List<string>();
+						obj.icon = list = new List<string>();
 					}
 					int fieldNumber = reader.FieldNumber;
 					// TryReadFieldHeader only consumes the next header if it carries the same
@@ -307,7 +307,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<int> list2 = obj.windowparam;
 				if (list2 == null)
 				{
-					list2 = new List<int>();
+					obj.windowparam = list2 = new List<int>();
 				}
 				// Field 1 is accepted both unpacked (one header per value) and packed (one
 				// length-delimited record holding every value), so senders using either encoding
@@ -396,7 +396,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<NeedItem> list = obj.listConsume;
 				if (list == null)
 				{
-					list = new List<NeedItem>();
+					obj.listConsume = list = new List<NeedItem>();
 				}
 				int fieldNumber = reader.FieldNumber;
 				do
@@ -567,7 +567,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<int> list = obj.windowparam;
 				if (list == null)
 				{
-					list = new List<int>();
+					obj.windowparam = list = new List<int>();
 				}
 				if (reader.WireType != WireType.String)
 				{
@@ -697,7 +697,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<int> list = obj.nMineKey;
 				if (list == null)
 				{
-					list = new List<int>();
+					obj.nMineKey = list = new List<int>();
 				}
 				if (reader.WireType != WireType.String)
 				{
@@ -794,7 +794,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<singleMineInfo> list = obj.mineInfo;
 				if (list == null)
 				{
-					list = new List<singleMineInfo>();
+					obj.mineInfo = list = new List<singleMineInfo>();
 				}
 				int fieldNumber = reader.FieldNumber;
 				do

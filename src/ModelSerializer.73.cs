@@ -113,7 +113,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel
                                                         List<SlaveMine.awardInfo> strCurAwards = a.strCurAwards;
                                                         if (strCurAwards == null)
                                                         {
-                                                            strCurAwards = new List<SlaveMine.awardInfo>();
+                                                            a.strCurAwards = strCurAwards = new List<SlaveMine.awardInfo>();
                                                         }
                                                         // Repeated messages are never packed. Each element
                                                         // carries its own field header, and
@@ -145,7 +145,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel
                                                     List<SlaveMine.awardInfo> strEachAwards = a.strEachAwards;
                                                     if (strEachAwards == null)
                                                     {
-                                                        strEachAwards = new List<SlaveMine.awardInfo>();
+                                                        a.strEachAwards = strEachAwards = new List<SlaveMine.awardInfo>();
                                                     }
                                                     int fieldNumber = b.FieldNumber;
                                                     do
@@ -202,7 +202,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel
                                     List<float> nDigSpeed = a.nDigSpeed;
                                     if (nDigSpeed == null)
                                     {
-                                        nDigSpeed = new List<float>();
+                                        a.nDigSpeed = nDigSpeed = new List<float>();
                                     }
                                     // Repeated floats may arrive packed, as wire type String with
                                     // one length prefix followed by 4-byte values. Three speeds
@@ -244,7 +244,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel
                                 List<int> nScore = a.nScore;
                                 if (nScore == null)
                                 {
-                                    nScore = new List<int>();
+                                    a.nScore = nScore = new List<int>();
                                 }
                                 // A packed int32 block holds varints of varying width. For nScore
                                 // values 3 and 300, the field is tag 42 (field 5, wire type 2),
@@ -281,7 +281,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel
                             List<int> nSlaveID = a.nSlaveID;
                             if (nSlaveID == null)
                             {
-                                nSlaveID = new List<int>();
+                                a.nSlaveID = nSlaveID = new List<int>();
                             }
                             if (b.WireType == WireType.String)
                             {
@@ -314,7 +314,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel
                         List<string> strPlayerName = a.strPlayerName;
                         if (strPlayerName == null)
                         {
-                            strPlayerName = new List<string>();
+                            a.strPlayerName = strPlayerName = new List<string>();
                         }
                         // Strings are length-delimited themselves, so they cannot be packed and
                         // only the header-per-entry form exists.
@@ -423,7 +423,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel
                 List<SlaveMine.singleSlaveInfo> slaveInfo = a.slaveInfo;
                 if (slaveInfo == null)
                 {
-                    slaveInfo = new List<SlaveMine.singleSlaveInfo>();
+                    a.slaveInfo = slaveInfo = new List<SlaveMine.singleSlaveInfo>();
                 }
                 int fieldNumber = b.FieldNumber;
                 do
@@ -710,7 +710,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel
                 List<string> strPlayerName = a.strPlayerName;
                 if (strPlayerName == null)
                 {
-                    strPlayerName = new List<string>();
+                    a.strPlayerName = strPlayerName = new List<string>();
                 }
                 int fieldNumber = b.FieldNumber;
                 do
@@ -794,7 +794,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel
                     List<int> nCount = a.nCount;
                     if (nCount == null)
                     {
-                        nCount = new List<int>();
+                        a.nCount = nCount = new List<int>();
                     }
                     // In the packed form, varints are read until the block length is exhausted. A
                     // zero-length block adds no counts.
@@ -829,7 +829,7 @@ public sealed partial class ModelSerializer: ProtoBuf.Meta.TypeModel
                 List<int> nItemID = a.nItemID;
                 if (nItemID == null)
                 {
-                    nItemID = new List<int>();
+                    a.nItemID = nItemID = new List<int>();
                 }
                 // The wire type of the incoming header decides the form. Only wire type String is
                 // treated as packed. Any other wire type is read as a single varint per header.

@@ -40,7 +40,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<NpcTask> iTasks = result.iTasks;
 				if (iTasks == null)
 				{
-					iTasks = new List<NpcTask>();
+					result.iTasks = iTasks = new List<NpcTask>();
 				}
 				tag = source.FieldNumber;
 				// Consecutive entries for the same field are read in one loop; TryReadFieldHeader
@@ -136,7 +136,7 @@ public sealed partial class ModelSerializer : TypeModel
 				List<int> vecShuaTask = result.vecShuaTask;
 				if (vecShuaTask == null)
 				{
-					vecShuaTask = new List<int>();
+					result.vecShuaTask = vecShuaTask = new List<int>();
 				}
 				// Packed (one length-delimited block) and unpacked (one header per value)
 				// encodings are both accepted, so either writer form round-trips.

@@ -65,7 +65,7 @@ public sealed partial class ModelSerializer : TypeModel
           List<ItemNode> items = obj.list;
           if (items == null)
           {
-            items = new List<ItemNode>();
+            obj.list = items = new List<ItemNode>();
           }
           // This keeps the field number so the loop below consumes consecutive repeats of it in
           // one pass. A later, non-adjacent repeat re-enters this case.
@@ -165,7 +165,7 @@ public sealed partial class ModelSerializer : TypeModel
           List<ItemNode> items = obj.list;
           if (items == null)
           {
-            items = new List<ItemNode>();
+            obj.list = items = new List<ItemNode>();
           }
           int field = reader.FieldNumber;
           do
@@ -247,7 +247,7 @@ public sealed partial class ModelSerializer : TypeModel
           List<BigEventPanel> panels = obj.listEvent;
           if (panels == null)
           {
-            panels = new List<BigEventPanel>();
+            obj.listEvent = panels = new List<BigEventPanel>();
           }
           int field = reader.FieldNumber;
           do
@@ -831,7 +831,7 @@ public sealed partial class ModelSerializer : TypeModel
           List<BossAttentionState> states = obj.list;
           if (states == null)
           {
-            states = new List<BossAttentionState>();
+            obj.list = states = new List<BossAttentionState>();
           }
           // Consecutive field 2 entries are read in one pass. A field 1 between them ends the
           // pass, and the next field 2 re-enters this case.

@@ -248,7 +248,7 @@ public sealed partial class ModelSerializer : TypeModel {
                         }
                         List<int> _list;
                         if ((_list = instance.windowparam) == null) {
-                            _list = new List<int>();
+                            instance.windowparam = _list = new List<int>();
                         }
                         // The sender may use either layout for this repeated field. Any wire type
                         // other than length-delimited means unpacked: each value has its own
@@ -380,7 +380,7 @@ public sealed partial class ModelSerializer : TypeModel {
                         }
                         List<int> _list;
                         if ((_list = instance.bossId) == null) {
-                            _list = new List<int>();
+                            instance.bossId = _list = new List<int>();
                         }
                         // Accepts both unpacked and packed encodings of the repeated int field.
                         // Unpacked values come one header each and are collected while headers
@@ -406,7 +406,7 @@ public sealed partial class ModelSerializer : TypeModel {
                         }
                         List<bool> _list;
                         if ((_list = instance.bPass) == null) {
-                            _list = new List<bool>();
+                            instance.bPass = _list = new List<bool>();
                         }
                         // Booleans are varints on the wire, so the same packed or unpacked choice
                         // applies. A packed block of three flags holds three bytes under one
@@ -477,7 +477,7 @@ public sealed partial class ModelSerializer : TypeModel {
                         }
                         List<string> _list;
                         if ((_list = instance.strKiller) == null) {
-                            _list = new List<string>();
+                            instance.strKiller = _list = new List<string>();
                         }
                         {
                             // Strings are always length-delimited, so no packed form exists and
@@ -758,7 +758,7 @@ public sealed partial class ModelSerializer : TypeModel {
                         }
                         List<global::Bosswindow.VipBossInfo> _list;
                         if ((_list = instance.list) == null) {
-                            _list = new List<global::Bosswindow.VipBossInfo>();
+                            instance.list = _list = new List<global::Bosswindow.VipBossInfo>();
                         }
                         {
                             // Each element is length-delimited, so the list is read one header per

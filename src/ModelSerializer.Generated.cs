@@ -44,7 +44,7 @@ public sealed partial class ModelSerializer: TypeModel {
 					// created instance with the reader.
 					if(__obj == null) ProtoBuf.ProtoReader.NoteObject(__obj = new global::godhoodsystem.panelInfo_shehun(), source);
 					global::System.Collections.Generic.List<global::godhoodsystem.posInfo> list = __obj.info;
-					if(list == null) list = new global::System.Collections.Generic.List<global::godhoodsystem.posInfo>();
+					if(list == null) __obj.info = list = new global::System.Collections.Generic.List<global::godhoodsystem.posInfo>();
 					int num2 = source.FieldNumber;
 					// Consecutive elements of field 1 are read in one pass. If the field shows up
 					// again after other fields, this case runs again and adds those elements too.
@@ -280,7 +280,7 @@ public sealed partial class ModelSerializer: TypeModel {
 				case 1: {
 					if(__obj == null) ProtoBuf.ProtoReader.NoteObject(__obj = new global::GodSkill.Msg_S2C_God_Notify_SendGodSkillAllInfo(), source);
 					global::System.Collections.Generic.List<global::GodSkill.sGodSkillInfo> list = __obj.godSkillInfo;
-					if(list == null) list = new global::System.Collections.Generic.List<global::GodSkill.sGodSkillInfo>();
+					if(list == null) __obj.godSkillInfo = list = new global::System.Collections.Generic.List<global::GodSkill.sGodSkillInfo>();
 					int num2 = source.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -461,7 +461,7 @@ public sealed partial class ModelSerializer: TypeModel {
 				case 1: {
 					if(__obj == null) ProtoBuf.ProtoReader.NoteObject(__obj = new global::GodSkill.Msg_S2C_God_Notify_AdvanceNotice(), source);
 					global::System.Collections.Generic.List<global::GodSkill.sGodSkillAdvanceNotice> list = __obj.list;
-					if(list == null) list = new global::System.Collections.Generic.List<global::GodSkill.sGodSkillAdvanceNotice>();
+					if(list == null) __obj.list = list = new global::System.Collections.Generic.List<global::GodSkill.sGodSkillAdvanceNotice>();
 					int num2 = source.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);

@@ -81,7 +81,7 @@ public sealed partial class ModelSerializer : TypeModel {
             ProtoReader.NoteObject((object) (obj = new Misc.Msg_S_C_Send_Finish_Story_ID()), source);
           // When obj.idList already holds a list, new values are added after its existing entries
           // rather than replacing them.
-          List<int> intList = obj.idList ?? new List<int>();
+          List<int> intList = obj.idList ??= new List<int>();
           // Both encodings of the repeated field are accepted: a length-delimited block (packed)
           // or one header per value. For ids 3 and 7 the packed bytes are 0A 02 03 07 and the
           // unpacked bytes are 08 03 08 07.
@@ -527,7 +527,7 @@ public sealed partial class ModelSerializer : TypeModel {
             ProtoReader.NoteObject((object) (obj = new MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo()), source);
           // As with idList, decoded entries are added to an existing MountBossInfo list rather
           // than replacing it.
-          List<MountBoss.sMountBossInfo> sMountBossInfoList = obj.MountBossInfo ?? new List<MountBoss.sMountBossInfo>();
+          List<MountBoss.sMountBossInfo> sMountBossInfoList = obj.MountBossInfo ??= new List<MountBoss.sMountBossInfo>();
           int field = source.FieldNumber;
           do {
             SubItemToken token = ProtoReader.StartSubItem(source);

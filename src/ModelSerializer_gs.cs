@@ -70,7 +70,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
 				}
 				var lst766 = obj.ExtraAward;
 				if(null==lst766) {
-					lst766 = new System.Collections.Generic.List<TaskRunBusiness.ExtraAwardInfo>();
+					obj.ExtraAward = lst766 = new System.Collections.Generic.List<TaskRunBusiness.ExtraAwardInfo>();
 				}
 				// Award records are appended to whatever the list already holds, so they do not
 				// replace it. TryReadFieldHeader consumes the next header only if it is also field

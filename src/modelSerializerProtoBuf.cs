@@ -79,7 +79,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
             List<OneLevelStateInfo> list = instance.vecStateInfo;
             if (list == null)
             {
-                list = new List<OneLevelStateInfo>();
+                instance.vecStateInfo = list = new List<OneLevelStateInfo>();
             }
             int fieldNumber = reader.FieldNumber;
             // Consecutive field 1 entries are consumed in one pass. TryReadFieldHeader moves on
@@ -353,7 +353,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
                 List<int> list = instance.iPos;
                 if (list == null)
                 {
-                    list = new List<int>();
+                    instance.iPos = list = new List<int>();
                 }
                 // A packed run arrives as one length-delimited field 2, while an unpacked run
                 // arrives as a variant field 2 per element. The reader accepts both layouts. For
