@@ -17,7 +17,7 @@ public sealed partial class ModelSerializer : TypeModel {
          int jsonKey = obj.JsonKey;
          // Field 1 as a varint has the key byte (1<<3)|0 = 0x08, so a value of 5 is written as
          // 0x08 0x05. A negative Int32 takes ten bytes after the key.
-         ProtoWriter.WriteFieldHeader(1, WireType.Varint, ow);
+         ProtoWriter.WriteFieldHeader(1, WireType.Variant, ow);
          ProtoWriter.WriteInt32(jsonKey, ow);
       }
       var listAwardInfo = obj.listAwardInfo;
@@ -38,7 +38,7 @@ public sealed partial class ModelSerializer : TypeModel {
       }
       if (obj.nButtonSpecified) {
          int nButton = obj.nButton;
-         ProtoWriter.WriteFieldHeader(3, WireType.Varint, ow);
+         ProtoWriter.WriteFieldHeader(3, WireType.Variant, ow);
          ProtoWriter.WriteInt32(nButton, ow);
       }
       // Unknown fields kept by Read are written back after the known ones, so data from a newer
@@ -130,12 +130,12 @@ public sealed partial class ModelSerializer : TypeModel {
       }
       if (obj.nItemSpecified) {
          int nItem = obj.nItem;
-         ProtoWriter.WriteFieldHeader(1, WireType.Varint, ow);
+         ProtoWriter.WriteFieldHeader(1, WireType.Variant, ow);
          ProtoWriter.WriteInt32(nItem, ow);
       }
       if (obj.nNumSpecified) {
          int nNum = obj.nNum;
-         ProtoWriter.WriteFieldHeader(2, WireType.Varint, ow);
+         ProtoWriter.WriteFieldHeader(2, WireType.Variant, ow);
          ProtoWriter.WriteInt32(nNum, ow);
       }
       ProtoWriter.AppendExtensionData(obj, ow);
@@ -243,10 +243,10 @@ public sealed partial class ModelSerializer : TypeModel {
       // These fields have no presence flag, so they are always written. For example, an
       // nFloralValue of 0 still costs two bytes, 0x08 0x00.
       int nFloralValue = obj.nFloralValue;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, ow);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, ow);
       ProtoWriter.WriteInt32(nFloralValue, ow);
       int nAchieveId = obj.nAchieveId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, ow);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, ow);
       ProtoWriter.WriteInt32(nAchieveId, ow);
       ProtoWriter.AppendExtensionData(obj, ow);
    }
@@ -369,31 +369,31 @@ public sealed partial class ModelSerializer : TypeModel {
       }
       // nTime is always written. Fields 5 to 9 are written only when their Specified flag is set.
       int nTime = obj.nTime;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, ow);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, ow);
       ProtoWriter.WriteInt32(nTime, ow);
       if (obj.nLevelSpecified) {
          int nLevel = obj.nLevel;
-         ProtoWriter.WriteFieldHeader(5, WireType.Varint, ow);
+         ProtoWriter.WriteFieldHeader(5, WireType.Variant, ow);
          ProtoWriter.WriteInt32(nLevel, ow);
       }
       if (obj.nHeadIdSpecified) {
          int nHeadId = obj.nHeadId;
-         ProtoWriter.WriteFieldHeader(6, WireType.Varint, ow);
+         ProtoWriter.WriteFieldHeader(6, WireType.Variant, ow);
          ProtoWriter.WriteInt32(nHeadId, ow);
       }
       if (obj.nHeadBgIdSpecified) {
          int nHeadBgId = obj.nHeadBgId;
-         ProtoWriter.WriteFieldHeader(7, WireType.Varint, ow);
+         ProtoWriter.WriteFieldHeader(7, WireType.Variant, ow);
          ProtoWriter.WriteInt32(nHeadBgId, ow);
       }
       if (obj.nSexSpecified) {
          int nSex = obj.nSex;
-         ProtoWriter.WriteFieldHeader(8, WireType.Varint, ow);
+         ProtoWriter.WriteFieldHeader(8, WireType.Variant, ow);
          ProtoWriter.WriteInt32(nSex, ow);
       }
       if (obj.nJobSpecified) {
          int nJob = obj.nJob;
-         ProtoWriter.WriteFieldHeader(9, WireType.Varint, ow);
+         ProtoWriter.WriteFieldHeader(9, WireType.Variant, ow);
          ProtoWriter.WriteInt32(nJob, ow);
       }
       ProtoWriter.AppendExtensionData(obj, ow);
@@ -495,7 +495,7 @@ public sealed partial class ModelSerializer : TypeModel {
       }
       // nItemId has no presence flag, so it is written even when it is 0.
       int nItemId = obj.nItemId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, ow);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, ow);
       ProtoWriter.WriteInt32(nItemId, ow);
       ProtoWriter.AppendExtensionData(obj, ow);
    }
@@ -555,7 +555,7 @@ public sealed partial class ModelSerializer : TypeModel {
       // nFlowerType and nNum are always written. The target role id is written only when it is not
       // null. Fields go out in key order 1, 2, 3.
       int nFlowerType = obj.nFlowerType;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, ow);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, ow);
       ProtoWriter.WriteInt32(nFlowerType, ow);
       string strTargetRoleId = obj.strTargetRoleId;
       if (strTargetRoleId != null) {
@@ -563,7 +563,7 @@ public sealed partial class ModelSerializer : TypeModel {
          ProtoWriter.WriteString(strTargetRoleId, ow);
       }
       int nNum = obj.nNum;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, ow);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, ow);
       ProtoWriter.WriteInt32(nNum, ow);
       ProtoWriter.AppendExtensionData(obj, ow);
    }
@@ -677,7 +677,7 @@ public sealed partial class ModelSerializer : TypeModel {
          TypeModel.ThrowUnexpectedSubtype(typeof(C_S_Activate_Floral), obj.GetType());
       }
       int nAchieveId = obj.nAchieveId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, ow);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, ow);
       ProtoWriter.WriteInt32(nAchieveId, ow);
       ProtoWriter.AppendExtensionData(obj, ow);
    }

@@ -88,7 +88,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a.nIDSpecified)
         {
             int nID = a.nID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // Varint encoding: 300 takes two bytes (0xAC 0x02). A negative value such as -1 is
             // sign-extended to 64 bits and takes ten bytes.
             ProtoWriter.WriteInt32(nID, b);
@@ -96,7 +96,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a.nBuyNumSpecified)
         {
             int nBuyNum = a.nBuyNum;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(nBuyNum, b);
         }
         // Extension data is appended last, after all known fields, in the order it was read.
@@ -166,43 +166,43 @@ public sealed partial class ModelSerializer : TypeModel
         if (a.nIDSpecified)
         {
             int nID = a.nID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(nID, b);
         }
         if (a.nItemIDSpecified)
         {
             int nItemID = a.nItemID;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(nItemID, b);
         }
         if (a.nPriceSpecified)
         {
             int nPrice = a.nPrice;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(nPrice, b);
         }
         if (a.nOriPriceSpecified)
         {
             int nOriPrice = a.nOriPrice;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(nOriPrice, b);
         }
         if (a.nLeftCountSpecified)
         {
             int nLeftCount = a.nLeftCount;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(nLeftCount, b);
         }
         if (a.nBuyTimesSpecified)
         {
             int nBuyTimes = a.nBuyTimes;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt32(nBuyTimes, b);
         }
         if (a.nSingleMaxBuySpecified)
         {
             int nSingleMaxBuy = a.nSingleMaxBuy;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
             ProtoWriter.WriteInt32(nSingleMaxBuy, b);
         }
         // A string field needs both its flag and a non-null value. With the flag set and a null
@@ -462,7 +462,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a.btIDSpecified)
         {
             int btID = a.btID;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(btID, b);
         }
         if (a.btTextSpecified)
@@ -495,13 +495,13 @@ public sealed partial class ModelSerializer : TypeModel
         if (a.btLockSpecified)
         {
             int btLock = a.btLock;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt32(btLock, b);
         }
         if (a.nRedPointSpecified)
         {
             int nRedPoint = a.nRedPoint;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
             ProtoWriter.WriteInt32(nRedPoint, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
@@ -864,13 +864,13 @@ public sealed partial class ModelSerializer : TypeModel
         if (a.leftCountSpecified)
         {
             int leftCount = a.leftCount;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(leftCount, b);
         }
         if (a.totalCountSpecified)
         {
             int totalCount = a.totalCount;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(totalCount, b);
         }
         // Source entries are written between fields 2 and 4, keeping ascending field order. Each
@@ -891,7 +891,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (a.nDuiHuanTypeSpecified)
         {
             int nDuiHuanType = a.nDuiHuanType;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(nDuiHuanType, b);
         }
         ProtoWriter.AppendExtensionData(a, b);

@@ -75,10 +75,10 @@ public sealed partial class ModelSerializer : TypeModel
         int nNeedHide = instance.nNeedHide;
         // The header combines field number and wire type: (1 << 3) | 0 = 0x08. A negative int32 is
         // sign-extended to 64 bits in the varint and takes 10 bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nNeedHide, dest);
         int nNeedBubble = instance.nNeedBubble;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nNeedBubble, dest);
         // Raw extension data captured by Read is appended after the known fields, and it is always
         // written last.
@@ -149,7 +149,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         int nJob = instance.nJob;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nJob, dest);
         string strName = instance.strName;
         // A null name is left out entirely. The reader then leaves strName unchanged rather than
@@ -163,13 +163,13 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         int gender = instance.gender;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(gender, dest);
         int nHeadIcon = instance.nHeadIcon;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nHeadIcon, dest);
         int nHeadBackground = instance.nHeadBackground;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nHeadBackground, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -282,7 +282,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         int nStatus = instance.nStatus;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nStatus, dest);
         List<GrabFlagWar.sSignUpPlayerInfo> lstSignUpPlayerInfo = instance.lstSignUpPlayerInfo;
         if (lstSignUpPlayerInfo != null)
@@ -500,7 +500,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         int nStatus = instance.nStatus;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nStatus, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -554,7 +554,7 @@ public sealed partial class ModelSerializer : TypeModel
         // The value goes out as a plain int32 varint. Its unit and range are not checked here, and
         // negative values are written as given.
         int nLeftTime = instance.nLeftTime;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nLeftTime, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -609,31 +609,31 @@ public sealed partial class ModelSerializer : TypeModel
         // The order here must match the numbering in Read: 1 team, 2 time, 3 max credit, 4 red, 5
         // blue, 6 yellow, 7 own credit, 8 player kills, 9 monster kills.
         int nMyTeamId = instance.nMyTeamId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nMyTeamId, dest);
         int nLeftTime = instance.nLeftTime;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nLeftTime, dest);
         int nCreditMax = instance.nCreditMax;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nCreditMax, dest);
         int nRedCredit = instance.nRedCredit;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nRedCredit, dest);
         int nBlueCredit = instance.nBlueCredit;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nBlueCredit, dest);
         int nYellowCredit = instance.nYellowCredit;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nYellowCredit, dest);
         int nMyCredit = instance.nMyCredit;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nMyCredit, dest);
         int nMyKillPlayerCount = instance.nMyKillPlayerCount;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nMyKillPlayerCount, dest);
         int nMyKillMonCount = instance.nMyKillMonCount;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nMyKillMonCount, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -793,13 +793,13 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         int nRedCredit = instance.nRedCredit;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nRedCredit, dest);
         int nBlueCredit = instance.nBlueCredit;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nBlueCredit, dest);
         int nYellowCredit = instance.nYellowCredit;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nYellowCredit, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -881,13 +881,13 @@ public sealed partial class ModelSerializer : TypeModel
         }
 
         int nMyCredit = instance.nMyCredit;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nMyCredit, dest);
         int nMyKillPlayerCount = instance.nMyKillPlayerCount;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nMyKillPlayerCount, dest);
         int nMyKillMonCount = instance.nMyKillMonCount;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nMyKillMonCount, dest);
         // As in every writer here, captured unknown fields are appended after the known ones.
         ProtoWriter.AppendExtensionData(instance, dest);

@@ -72,7 +72,7 @@ public sealed partial class ModelSerializer : TypeModel
         var __typed_val1 = instance.nFreeCreateNum;
         // Written even when zero. The header byte is (field << 3) | wire type, here 0x08. A value
         // of 5 follows as 0x05, while a negative int32 takes ten bytes as a varint.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val1, dest);
         
         // Unknown fields captured while reading are appended after the known ones, so a read/write
@@ -125,16 +125,16 @@ public sealed partial class ModelSerializer : TypeModel
         // Fields 1 to 4 are written in ascending order and always present, so even zero values
         // cost two bytes each.
         var __typed_val1 = instance.nType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val1, dest);
         var __typed_val2 = instance.nGoldBlessTimes;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val2, dest);
         var __typed_val3 = instance.nDiamondBlessTimes;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val3, dest);
         var __typed_val4 = instance.nGoldBlessRemainTm;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val4, dest);
         
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -213,7 +213,7 @@ public sealed partial class ModelSerializer : TypeModel
         if(instance.GetType() != typeof(GuildBless.Msg_C2S_GuildBless))
             ThrowUnexpectedSubtype(typeof(GuildBless.Msg_C2S_GuildBless), instance.GetType());
         var __typed_val1 = instance.nType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val1, dest);
         
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -260,25 +260,25 @@ public sealed partial class ModelSerializer : TypeModel
         // All seven fields are always written, so the message is never shorter than fourteen
         // bytes, even when every value is zero.
         var __typed_val1 = instance.nType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val1, dest);
         var __typed_val2 = instance.nGuildLevel;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val2, dest);
         var __typed_val3 = instance.nGuildMoney;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val3, dest);
         var __typed_val4 = instance.nGuildStruction;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val4, dest);
         var __typed_val5 = instance.nGoldDonationTimes;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val5, dest);
         var __typed_val6 = instance.nDiamondDonationTimes;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val6, dest);
         var __typed_val7 = instance.nItemDonationTimes;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val7, dest);
         
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -385,10 +385,10 @@ public sealed partial class ModelSerializer : TypeModel
         if(instance.GetType() != typeof(GuildDonate.Msg_C2S_GuildDonate))
             ThrowUnexpectedSubtype(typeof(GuildDonate.Msg_C2S_GuildDonate), instance.GetType());
         var __typed_val1 = instance.nType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val1, dest);
         var __typed_val2 = instance.nCount;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val2, dest);
         
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -454,7 +454,7 @@ public sealed partial class ModelSerializer : TypeModel
             for (int i = 0; i < __val1.Count; ++i)
             {
                 var __typed_val1 = __val1[i];
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__typed_val1, dest);
             }
         }
@@ -499,7 +499,7 @@ public sealed partial class ModelSerializer : TypeModel
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
                         // HasSubValue keeps returning true until the block's length prefix is used
                         // up, so an empty packed block adds no elements.
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                             windowparam.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(token2, source);
                     }
@@ -620,7 +620,7 @@ public sealed partial class ModelSerializer : TypeModel
             for (int i = 0; i < __val1.Count; ++i)
             {
                 var __typed_val1 = __val1[i];
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(__typed_val1, dest);
             }
         }
@@ -650,7 +650,7 @@ public sealed partial class ModelSerializer : TypeModel
                     if (source.WireType == WireType.String)
                     {
                         SubItemToken token5 = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                             reward.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(token5, source);
                     }
@@ -692,10 +692,10 @@ public sealed partial class ModelSerializer : TypeModel
         // nSkillId and nLevel are always written, so an entry is never empty. Zeros give 08 00 10
         // 00.
         var __typed_val1 = instance.nSkillId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val1, dest);
         var __typed_val2 = instance.nLevel;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val2, dest);
         
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -828,7 +828,7 @@ public sealed partial class ModelSerializer : TypeModel
             ThrowUnexpectedSubtype(typeof(GuildSkill.Msg_C2S_UpgradeGuildSkill), instance.GetType());
         // The single field is always written, so a zero skill id still produces 08 00.
         var __typed_val1 = instance.nSkillId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(__typed_val1, dest);
         
         ProtoWriter.AppendExtensionData(instance, dest);

@@ -276,7 +276,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 			int grow = obj.grow;
 			// The field 1 varint header is 0x08, so grow = 300 encodes as 08 AC 02. A negative
 			// value takes ten bytes because WriteInt32 sign-extends it to 64 bits.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(grow, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -331,7 +331,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 		if (obj.water_countdownSpecified)
 		{
 			int water_countdown = obj.water_countdown;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(water_countdown, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -387,7 +387,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				// Repeated values are written unpacked, with one header per element. The list 1,
 				// 2, 3 gives 08 01 08 02 08 03.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 		}
@@ -420,7 +420,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// HasSubValue stops at the end of the packed block's length prefix. An empty
 					// packed block adds nothing.
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt32());
 					}
@@ -469,7 +469,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 		if (obj.disinsectionSpecified)
 		{
 			int disinsection = obj.disinsection;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(disinsection, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -527,7 +527,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			foreach (int num in obj.nIndex)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 		}
@@ -535,7 +535,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			foreach (int num2 in obj.nJobType)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 			}
 		}
@@ -552,7 +552,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			foreach (int num3 in obj.nContribute)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 			}
 		}
@@ -584,7 +584,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 				if (reader.WireType == global::ProtoBuf.WireType.String)
 				{
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt32());
 					}
@@ -617,7 +617,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 				if (reader.WireType == global::ProtoBuf.WireType.String)
 				{
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 					{
 						list2.Add(reader.ReadInt32());
 					}
@@ -672,7 +672,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 				if (reader.WireType == global::ProtoBuf.WireType.String)
 				{
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 					{
 						list4.Add(reader.ReadInt32());
 					}
@@ -720,10 +720,10 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		// For example, nItemID = 5 and nCount = 2 encode as 08 05 10 02.
 		int nItemID = obj.nItemID;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(nItemID, writer);
 		int nCount = obj.nCount;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(nCount, writer);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -785,7 +785,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GuildWar.sGuildWarAwardInfo), obj.GetType());
 		}
 		int nTitle = obj.nTitle;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(nTitle, writer);
 		if (obj.itemList != null)
 		{
@@ -880,7 +880,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GuildWar.sGuildWarJoinInfo), obj.GetType());
 		}
 		int nCamp = obj.nCamp;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(nCamp, writer);
 		if (obj.strGuildName != null)
 		{
@@ -889,7 +889,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		int nAllce = obj.nAllce;
 		// The field 3 varint header is 0x18.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(nAllce, writer);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}

@@ -17,11 +17,11 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int pageId = obj.pageid;
         // A header is (field << 3) | wire type, so field 1 as varint is the byte 0x08 and field 2
         // is 0x10. A pageid of 300 then follows as the two bytes 0xAC 0x02.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // A negative value is sign-extended to 64 bits and takes ten bytes on the wire.
         ProtoBuf.ProtoWriter.WriteInt32(pageId, writer);
         int bossState = obj.bossState;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(bossState, writer);
         // Keep this after the known fields. It re-emits the fields stored by
         // reader.AppendExtensionData during a read, so fields this model does not know survive a
@@ -78,13 +78,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AchieveSystem.displayerAchievePage), obj.GetType());
         }
         int pageId = obj.pageid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(pageId, writer);
         int totalNum = obj.totalNum;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(totalNum, writer);
         int finishNum = obj.finishNum;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(finishNum, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -132,13 +132,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AchieveSystem.TaskDisplayAchInfo), obj.GetType());
         }
         int achieveId = obj.achieveID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(achieveId, writer);
         int exp = obj.exp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
         int flag = obj.flag;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(flag, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -266,13 +266,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if (obj.nChooseIdSpecified)
         {
             int chooseId = obj.nChooseId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(chooseId, writer);
         }
         if (obj.npageStateSpecified)
         {
             int pageState = obj.npageState;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(pageState, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -337,13 +337,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if (obj.nFbIdSpecified)
         {
             int fbId = obj.nFbId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fbId, writer);
         }
         if (obj.nLevelSpecified)
         {
             int level = obj.nLevel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
         // A string is written only with both its flag set and a non-null value. A flagged null
@@ -378,13 +378,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if (obj.nHdActionSpecified)
         {
             int hdAction = obj.nHdAction;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(hdAction, writer);
         }
         if (obj.nDisStateSpecified)
         {
             int disState = obj.nDisState;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(disState, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -489,10 +489,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         // Unlike the optional fields elsewhere, nNeedMoney and nDiamond have no Specified flag and
         // are always written, zero included.
         int needMoney = obj.nNeedMoney;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(needMoney, writer);
         int diamond = obj.nDiamond;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(diamond, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -553,13 +553,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if (obj.nIdSpecified)
         {
             int id = obj.nId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         if (obj.nUnDoneNumSpecified)
         {
             int unDoneNum = obj.nUnDoneNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(unDoneNum, writer);
         }
         // Item ids and their counts sit in parallel lists that are written independently. Nothing
@@ -569,7 +569,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         {
             foreach (var itemId in itemIdsSeven)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
             }
         }
@@ -589,7 +589,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         {
             foreach (var itemId in itemIdsTen)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
             }
         }
@@ -604,7 +604,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         int flag = obj.nFlag;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(flag, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }

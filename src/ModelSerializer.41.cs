@@ -27,7 +27,7 @@ public sealed partial class ModelSerializer : TypeModel
 					// Each element gets its own header (the unpacked form), so three values cost
 					// three headers. WriteInt32 uses a plain varint: 300 takes two bytes, while
 					// any negative value takes ten.
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(j, dest);
 				}
 			}
@@ -74,7 +74,7 @@ public sealed partial class ModelSerializer : TypeModel
 		// Field 5 is written every time, so a zero floor is still sent and a reader always gets an
 		// explicit value.
 		int nDailyPassFloor = ((JingYanFuBen.Jyfb)obj).nDailyPassFloor;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nDailyPassFloor, dest);
 		// Writes back fields this type does not declare, which Read stored as extension data, so a
 		// read-then-write round trip keeps them.
@@ -213,7 +213,7 @@ public sealed partial class ModelSerializer : TypeModel
 				if (source.WireType == WireType.String)
 				{
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						list2.Add(source.ReadInt32());
 					}
@@ -257,7 +257,7 @@ public sealed partial class ModelSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					int j = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(j, dest);
 				}
 			}
@@ -297,7 +297,7 @@ public sealed partial class ModelSerializer : TypeModel
 				if (source.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						list.Add(source.ReadInt32());
 					}
@@ -340,7 +340,7 @@ public sealed partial class ModelSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					int j = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(j, dest);
 				}
 			}
@@ -379,7 +379,7 @@ public sealed partial class ModelSerializer : TypeModel
 				if (source.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						list.Add(source.ReadInt32());
 					}
@@ -500,7 +500,7 @@ public sealed partial class ModelSerializer : TypeModel
 		if (((JingYanFuBen.SaoDang)obj).nPriceSpecified)
 		{
 			int nPrice = ((JingYanFuBen.SaoDang)obj).nPrice;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(nPrice, dest);
 		}
 		if (((JingYanFuBen.SaoDang)obj).nRateSpecified)
@@ -512,7 +512,7 @@ public sealed partial class ModelSerializer : TypeModel
 		if (((JingYanFuBen.SaoDang)obj).nVipSpecified)
 		{
 			int nVip = ((JingYanFuBen.SaoDang)obj).nVip;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(nVip, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -637,10 +637,10 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoWriter.WriteString(sDimItem, dest);
 		}
 		int nFreeRemainTms = ((KingKneelNamespace.KingKneelInfo)obj).nFreeRemainTms;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nFreeRemainTms, dest);
 		int nDiamRemainTms = ((KingKneelNamespace.KingKneelInfo)obj).nDiamRemainTms;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nDiamRemainTms, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -780,37 +780,37 @@ public sealed partial class ModelSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(lxgj.OffExpInfo), obj.GetType());
 		}
 		int nTotalTime = ((lxgj.OffExpInfo)obj).nTotalTime;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nTotalTime, dest);
 		int nOneTimeExp = ((lxgj.OffExpInfo)obj).nOneTimeExp;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nOneTimeExp, dest);
 		int nOneTimeState = ((lxgj.OffExpInfo)obj).nOneTimeState;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nOneTimeState, dest);
 		int nDVipLevel = ((lxgj.OffExpInfo)obj).nDVipLevel;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nDVipLevel, dest);
 		int nTwoTimeExp = ((lxgj.OffExpInfo)obj).nTwoTimeExp;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nTwoTimeExp, dest);
 		int nTwoTimeState = ((lxgj.OffExpInfo)obj).nTwoTimeState;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nTwoTimeState, dest);
 		int nGoldNum = ((lxgj.OffExpInfo)obj).nGoldNum;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nGoldNum, dest);
 		int nTVipLevel = ((lxgj.OffExpInfo)obj).nTVipLevel;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nTVipLevel, dest);
 		int nThreeTimeExp = ((lxgj.OffExpInfo)obj).nThreeTimeExp;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nThreeTimeExp, dest);
 		int nThreeTimeState = ((lxgj.OffExpInfo)obj).nThreeTimeState;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nThreeTimeState, dest);
 		int nDiamondNum = ((lxgj.OffExpInfo)obj).nDiamondNum;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nDiamondNum, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -1000,7 +1000,7 @@ public sealed partial class ModelSerializer : TypeModel
 		if (((lxmk.FloorTips)obj).nFloorSpecified)
 		{
 			int nFloor = ((lxmk.FloorTips)obj).nFloor;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(nFloor, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);

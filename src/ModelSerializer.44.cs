@@ -65,7 +65,7 @@ public sealed partial class ModelSerializer :TypeModel
     int nTimeIndex = instance.nTimeIndex;
     // Integer fields are always written, zero included. Field 1 as a varint has the tag byte 0x08,
     // and an nTimeIndex of 300 follows as 0xAC 0x02. A negative int32 takes ten bytes.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nTimeIndex, dest);
     string strClock = instance.strClock;
     // A null string is left out entirely, and the reader then keeps its own value for strClock.
@@ -75,7 +75,7 @@ public sealed partial class ModelSerializer :TypeModel
       ProtoWriter.WriteString(strClock, dest);
     }
     int nState = instance.nState;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nState, dest);
     // Field 4 is written only when strHusbandSpecified is true and the string is non-null. Read
     // sets the flag when field 4 arrives, so a received value is written back out.
@@ -167,7 +167,7 @@ public sealed partial class ModelSerializer :TypeModel
     // nWeddingType and nTimeIndex are always sent, zero included. strDate is sent only when
     // non-null. Field 3 as a varint has the tag byte 0x18.
     int nWeddingType = instance.nWeddingType;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nWeddingType, dest);
     string strDate = instance.strDate;
     if (strDate != null)
@@ -176,7 +176,7 @@ public sealed partial class ModelSerializer :TypeModel
       ProtoWriter.WriteString(strDate, dest);
     }
     int nTimeIndex = instance.nTimeIndex;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nTimeIndex, dest);
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
   }
@@ -224,7 +224,7 @@ public sealed partial class ModelSerializer :TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (MarrySystem.S_C_Ntfy_DisWeddingIcon), instance.GetType());
     // The countdown is sent even when it is 0, so the receiver always gets field 1.
     int weddingCountdown = instance.nWeddingCountdown;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(weddingCountdown, dest);
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
   }
@@ -257,7 +257,7 @@ public sealed partial class ModelSerializer :TypeModel
     if (instance.GetType() != typeof (MarrySystem.S_C_WeddingCardPanel))
       TypeModel.ThrowUnexpectedSubtype(typeof (MarrySystem.S_C_WeddingCardPanel), instance.GetType());
     int nWeddingType = instance.nWeddingType;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nWeddingType, dest);
     string strHusband = instance.strHusband;
     if (strHusband != null)
@@ -272,16 +272,16 @@ public sealed partial class ModelSerializer :TypeModel
       ProtoWriter.WriteString(strWife, dest);
     }
     int nHusbandJob = instance.nHusbandJob;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nHusbandJob, dest);
     int nWifeJob = instance.nWifeJob;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nWifeJob, dest);
     int nHusbandSex = instance.nHusbandSex;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nHusbandSex, dest);
     int nWifeSex = instance.nWifeSex;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nWifeSex, dest);
     string strDate = instance.strDate;
     if (strDate != null)
@@ -298,7 +298,7 @@ public sealed partial class ModelSerializer :TypeModel
     int nCountDown = instance.nCountDown;
     // Field 10 as a varint has the tag (10 << 3) | 0 = 0x50. Field numbers up to 15 still fit the
     // tag in one byte.
-    ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nCountDown, dest);
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
   }
@@ -393,7 +393,7 @@ public sealed partial class ModelSerializer :TypeModel
     if (instance.GetType() != typeof (MarrySystem.C_S_Relationship_Panel))
       TypeModel.ThrowUnexpectedSubtype(typeof (MarrySystem.C_S_Relationship_Panel), instance.GetType());
     int nRelationType = instance.nRelationType;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nRelationType, dest);
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
   }
@@ -426,7 +426,7 @@ public sealed partial class ModelSerializer :TypeModel
     if (instance.GetType() != typeof (MarrySystem.S_C_Relationship_Panel))
       TypeModel.ThrowUnexpectedSubtype(typeof (MarrySystem.S_C_Relationship_Panel), instance.GetType());
     int nRelationType = instance.nRelationType;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nRelationType, dest);
     // A null list and an empty list both write nothing for field 2, and the reader cannot tell
     // them apart.
@@ -498,19 +498,19 @@ public sealed partial class ModelSerializer :TypeModel
     // Role ids are unsigned 64-bit varints, taking up to ten bytes each. Unlike int32 fields, they
     // never carry a sign.
     ulong ullRoleId = instance.ullRoleId;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteUInt64(ullRoleId, dest);
     int nServerId = instance.nServerId;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nServerId, dest);
     ulong ullMateRoleId = instance.ullMateRoleId;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteUInt64(ullMateRoleId, dest);
     int nIntimacy = instance.nIntimacy;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nIntimacy, dest);
     int nButtonState = instance.nButtonState;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nButtonState, dest);
     MarrySystem.sOnlineState sOnlineState = instance.sOnlineState;
     // A null sub-message is left out, and the reader then keeps whatever sOnlineState it already

@@ -18,13 +18,13 @@ public sealed partial class ModelSerializer : TypeModel {
 		val = ((MarrySystem.S_C_Attention_Somebody)obj).ullRoleId;
 		// Field numbers and wire types form the wire contract with the other side. Renumbering a
 		// field, or changing it from Varint, breaks decoding of every message already in use.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// A ulong is written as an unsigned varint, so small role ids stay short and the largest
 		// values take ten bytes.
 		ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
 		int val_1;
 		val_1 = ((MarrySystem.S_C_Attention_Somebody)obj).nButtonResult;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_1, dest);
 		// Unknown fields kept from an earlier Read are written back after the known ones, so a
 		// message passed through this client keeps fields it does not understand.
@@ -84,7 +84,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		}
 		int val;
 		val = ((MarrySystem.C_S_Rem_Relationship)obj).nRelationType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// nRelationType goes through WriteInt32, so a negative value takes the full ten-byte
 		// varint, while 0 to 127 takes one byte.
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -143,7 +143,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		}
 		bool val;
 		val = ((MarrySystem.C_S_Divorce)obj).bLeave;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// Booleans go out as a varint of 0 or 1, one byte each.
 		ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -181,7 +181,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		}
 		bool val;
 		val = ((MarrySystem.sOnlineState)obj).bOnline;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -218,7 +218,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		}
 		int val;
 		val = ((MarrySystem.S_C_DisMateTitle)obj).nID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		// Null names are not written, so the receiver cannot tell a missing name from one that was
 		// never set.
@@ -281,7 +281,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		}
 		int val;
 		val = ((MarrySystem.S_C_MateRoleID)obj).nMarryState;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -330,7 +330,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		}
 		bool val;
 		val = ((MarrySystem.S_C_MarrySeekingResult)obj).bResult;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -367,7 +367,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		}
 		bool val;
 		val = ((MarrySystem.S_C_SendPropose)obj).bResult;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -406,7 +406,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		// nCurTime is a signed 32-bit value, so it cannot exceed 2147483647. Widening it to a long
 		// would require WriteInt64 here and ReadInt64 in the reader to match.
 		val = ((Misc.Msg_S_C_Send_Cur_Time)obj).nCurTime;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -447,12 +447,12 @@ public sealed partial class ModelSerializer : TypeModel {
 		}
 		int val;
 		val = ((Misc.KillRecord)obj).nServerID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		int val_1;
 		// nTimestamp shares the 32-bit range limit of the other int fields.
 		val_1 = ((Misc.KillRecord)obj).nTimestamp;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_1, dest);
 		var tmp1 = (( Misc.KillRecord) obj).strName;
 		if (tmp1 != null) {
@@ -466,7 +466,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		}
 		int val_2;
 		val_2 = ((Misc.KillRecord)obj).nLevel;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_2, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -548,7 +548,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		}
 		int val;
 		val = ((Misc.Msg_C_S_Player_Kill_Record)obj).nType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -589,11 +589,11 @@ public sealed partial class ModelSerializer : TypeModel {
 		}
 		int val;
 		val = ((Misc.Msg_S_C_Player_Kill_Record)obj).nType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		int val_1;
 		val_1 = ((Misc.Msg_S_C_Player_Kill_Record)obj).nLocalServerID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_1, dest);
 		var tmp2 = (( Misc.Msg_S_C_Player_Kill_Record) obj).dataList;
 		// A null list writes nothing. An empty list also writes nothing, so the two look the same
@@ -719,7 +719,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		// nMaxLevel is written as a signed 32-bit varint. Levels from 0 to 127 take one byte, and
 		// 128 to 16383 take two.
 		val = ((Misc.Msg_S_C_PlayerMaxLevel)obj).nMaxLevel;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}

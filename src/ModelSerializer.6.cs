@@ -91,11 +91,11 @@ public sealed partial class ModelSerializer : TypeModel
         // Both fields are written even when zero, so this message never encodes to an empty
         // payload. Field 1 as a varint gives the tag byte (1 << 3) | 0 = 0x08, and a value of 5
         // follows as the single byte 0x05.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // A negative Int32 goes out sign-extended as a 10-byte varint, so -1 costs eleven bytes
         // including its tag.
         ProtoWriter.WriteInt32((global::System.Int32)obj.OperateType, writer);
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32((global::System.Int32)obj.id, writer);
         // Kept unknown fields go last, after the known ones. Readers accept fields in any order,
         // so this placement does not change decoding.
@@ -160,7 +160,7 @@ public sealed partial class ModelSerializer : TypeModel
     {
         if (obj.GetType() != typeof(global::alchemy.S_C_UpdateAlchemyInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::alchemy.S_C_UpdateAlchemyInfo), obj.GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32((global::System.Int32)obj.nId, writer);
         // A null list writes nothing, and so does an empty one, so the reader cannot tell the two
         // apart.
@@ -256,9 +256,9 @@ public sealed partial class ModelSerializer : TypeModel
     {
         if (obj.GetType() != typeof(global::alchemy.S_C_UpdateLeachInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::alchemy.S_C_UpdateLeachInfo), obj.GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32((global::System.Int32)obj.nId, writer);
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32((global::System.Int32)obj.nLeachLv, writer);
         var list = obj.NeiDanInfo;
         if (list != null)
@@ -274,7 +274,7 @@ public sealed partial class ModelSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32((global::System.Int32)obj.nLeachCountSum, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -374,27 +374,27 @@ public sealed partial class ModelSerializer : TypeModel
         // entirely.
         if (obj.nGemLvSpecified)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32((global::System.Int32)obj.nGemLv, writer);
         }
         if (obj.nPolishLvSpecified)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32((global::System.Int32)obj.nPolishLv, writer);
         }
         if (obj.nStrengLvSpecified)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32((global::System.Int32)obj.nStrengLv, writer);
         }
         if (obj.nUpStepLvSpecified)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32((global::System.Int32)obj.nUpStepLv, writer);
         }
         if (obj.nGodSkillLvSpecified)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32((global::System.Int32)obj.nGodSkillLv, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -573,22 +573,22 @@ public sealed partial class ModelSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::AllTargetSpace.TargetInfo), obj.GetType());
         if (obj.nTypeSpecified)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32((global::System.Int32)obj.nType, writer);
         }
         if (obj.nLvSpecified)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32((global::System.Int32)obj.nLv, writer);
         }
         if (obj.nIDSpecified)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32((global::System.Int32)obj.nID, writer);
         }
         if (obj.nActLvSpecified)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32((global::System.Int32)obj.nActLv, writer);
         }
         // The string is written only when the flag is set and the value is non-null. A set flag
@@ -703,7 +703,7 @@ public sealed partial class ModelSerializer : TypeModel
     {
         if (obj.GetType() != typeof(global::AllTargetSpace.Msg_C2S_AllTarget_Notify_Active))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::AllTargetSpace.Msg_C2S_AllTarget_Notify_Active), obj.GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32((global::System.Int32)obj.nType, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -756,9 +756,9 @@ public sealed partial class ModelSerializer : TypeModel
     {
         if (obj.GetType() != typeof(global::amulet.S_C_Amuletpreview))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::amulet.S_C_Amuletpreview), obj.GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32((global::System.Int32)obj.achAmuletLvl, writer);
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32((global::System.Int32)obj.ownedAchPoint, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -820,9 +820,9 @@ public sealed partial class ModelSerializer : TypeModel
     {
         if (obj.GetType() != typeof(global::amulet.C_S_BuyAchievePoint))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::amulet.C_S_BuyAchievePoint), obj.GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32((global::System.Int32)obj.index, writer);
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32((global::System.Int32)obj.num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -885,7 +885,7 @@ public sealed partial class ModelSerializer : TypeModel
     {
         if (obj.GetType() != typeof(global::amulet.S_C_SendAmuletLevel))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::amulet.S_C_SendAmuletLevel), obj.GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32((global::System.Int32)obj.achAmuletLvl, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }

@@ -12,16 +12,16 @@ public sealed partial class ModelSerializer : TypeModel {
         // followed by 0x05. A negative value is sign-extended to 64 bits and takes ten bytes after
         // the header.
         int num1 = a.nPos;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num1, b);
         int num2 = a.nStonePos;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num2, b);
         int num3 = a.nFlag;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num3, b);
         int num4 = a.nConsumeIndex;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num4, b);
         // Unknown fields kept from an earlier Read are written after all known fields. The
         // receiver therefore sees them last, whatever their field numbers are.
@@ -106,19 +106,19 @@ public sealed partial class ModelSerializer : TypeModel {
         // The same rule applies here: all five ints are written unconditionally, in field-number
         // order 1 to 5.
         int num1 = a.nOperType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num1, b);
         int num2 = a.nStoneType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num2, b);
         int num3 = a.nResult;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num3, b);
         int num4 = a.nCurLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num4, b);
         int num5 = a.nEnchantExp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num5, b);
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
@@ -196,13 +196,13 @@ public sealed partial class ModelSerializer : TypeModel {
         // All three members are written even when zero, so every list entry has at least six bytes
         // of body plus its own header and length prefix.
         int num1 = a.copyId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num1, b);
         int num2 = a.can_enter;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num2, b);
         int num3 = a.Ispass;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num3, b);
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
@@ -340,7 +340,7 @@ public sealed partial class ModelSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(StoryCopy.Msg_C2S_GetCopyDetailInfo), a.GetType());
         // The request carries only copyId, and it is written even when 0.
         int num = a.copyId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
@@ -380,33 +380,33 @@ public sealed partial class ModelSerializer : TypeModel {
         if (a.GetType() != typeof(StoryCopy.Msg_S2C_GetCopyDetailInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(StoryCopy.Msg_S2C_GetCopyDetailInfo), a.GetType());
         int num1 = a.copyId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num1, b);
         int num2 = a.today_left_times;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num2, b);
         int num3 = a.today_total_times;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num3, b);
         int num4 = a.today_buy_times;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num4, b);
         int num5 = a.fast_pass_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num5, b);
         int num6 = a.can_enter;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num6, b);
         int num7 = a.can_sweep;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num7, b);
         int num8 = a.nBuyPrice;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num8, b);
         // The highest field number here is 9, so its header 9 << 3 = 72 still fits in one byte.
         // Field numbers above 15 would need a two-byte header.
         int num9 = a.nTipWindId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num9, b);
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
@@ -519,7 +519,7 @@ public sealed partial class ModelSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(StoryCopy.Msg_C2S_EnterCopy), a.GetType());
         // copyId is always written, so a value of 0 is sent explicitly rather than left out.
         int num = a.copyId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
@@ -668,7 +668,7 @@ public sealed partial class ModelSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(StoryCopy.Msg_C2S_SweepCopy), a.GetType());
         // copyId is always written here as well, including 0.
         int num = a.copyId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }

@@ -21,7 +21,7 @@ public sealed partial class ModelSerializer : TypeModel
         // This field is written even when it is 0, so the receiver always sees a header. A value
         // of 0 costs two bytes: the header 0x08 for field 1 as a varint, then 0x00.
         int integer = obj.nErrorId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // WriteInt32 sign-extends negative values, so -1 takes ten varint bytes, while 300 takes
         // two.
         ProtoWriter.WriteInt32(integer, dest);
@@ -90,7 +90,7 @@ public sealed partial class ModelSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(StoryCopy.Msg_C2S_DoubleSweepCopy), type);
         }
         int integer = obj.copyId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(integer, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -148,10 +148,10 @@ public sealed partial class ModelSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(TaskGuideDone.GuideDone), type);
         }
         int integer = obj.nID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(integer, dest);
         int num2 = obj.nDoneState;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -225,7 +225,7 @@ public sealed partial class ModelSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(TaskGuideDone.C_S_BeginGuide), type);
         }
         int integer = obj.nID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(integer, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -381,10 +381,10 @@ public sealed partial class ModelSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(TaskGuideDone.GuideState), type);
         }
         int integer = obj.nID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(integer, dest);
         int num2 = obj.nState;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -458,13 +458,13 @@ public sealed partial class ModelSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(TaskInfoSpace.ItemInfo), type);
         }
         int iItemid = obj.iItemid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(iItemid, dest);
         int iNum = obj.iNum;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(iNum, dest);
         int iJob = obj.iJob;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(iJob, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -552,10 +552,10 @@ public sealed partial class ModelSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(TaskInfoSpace.TaskInfo), type);
         }
         int iTaskType = obj.iTaskType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(iTaskType, dest);
         int iTaskState = obj.iTaskState;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(iTaskState, dest);
         // A null or empty iItems list emits no field-3 entries at all.
         List<TaskInfoSpace.ItemInfo> iItems = obj.iItems;
@@ -580,14 +580,14 @@ public sealed partial class ModelSerializer : TypeModel
         if (obj.iTaskFinNumSpecified)
         {
             int num4 = obj.iTaskFinNum;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num4, dest);
         }
         // Same presence rule for iTaskMaxNum under field 5.
         if (obj.iTaskMaxNumSpecified)
         {
             int num5 = obj.iTaskMaxNum;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num5, dest);
         }
         // Extension data goes last, after the optional fields.
@@ -729,10 +729,10 @@ public sealed partial class ModelSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(TaskInfoSpace.TaskStateEffect), type);
         }
         int nTaskID = obj.nTaskID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nTaskID, dest);
         int nTaskEffect = obj.nTaskEffect;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nTaskEffect, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -891,7 +891,7 @@ public sealed partial class ModelSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(TaskInfoSpace.Taskfuncinfo), type);
         }
         int nfuncid = obj.nfuncid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nfuncid, dest);
         string strname = obj.strname;
         // A null name omits field 2 entirely. An empty string is still written, as header 0x12 and
@@ -976,10 +976,10 @@ public sealed partial class ModelSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(TaskRunBusiness.ExtraAwardInfo), type);
         }
         int nRing = obj.nRing;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(nRing, dest);
         int num2 = obj.nState;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }

@@ -119,10 +119,10 @@ public sealed partial class ModelSerializer : TypeModel {
 		// Both fields are written unconditionally, zero values included. The header for field 1 as
 		// a varint is (1 << 3) | 0 = 0x08. A value of 300 then takes two bytes, 0xAC 0x02, while
 		// any negative int32 takes ten bytes.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(buttonId, dest);
 		int time = obj.nTime;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(time, dest);
 		// Retained unknown fields are appended after the known ones, so on the wire they always
 		// come last, whatever their original position was.
@@ -242,16 +242,16 @@ public sealed partial class ModelSerializer : TypeModel {
 		// titleInfo has no Specified flags, so all four fields are always written. After a round
 		// trip an unset field reads back the same as one set to zero.
 		int id = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(id, dest);
 		int state = obj.state;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(state, dest);
 		int osTime = obj.ostime;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(osTime, dest);
 		int labelType = obj.labelType;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(labelType, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -377,10 +377,10 @@ public sealed partial class ModelSerializer : TypeModel {
 		if (obj.GetType() != typeof(global::TitleSystem.labelRedPointInfo))
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::TitleSystem.labelRedPointInfo), obj.GetType());
 		int id = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(id, dest);
 		int num = obj.num;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -490,22 +490,22 @@ public sealed partial class ModelSerializer : TypeModel {
 		// nonzero.
 		if (obj.nButtonKeySpecified) {
 			int buttonKey = obj.nButtonKey;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(buttonKey, dest);
 		}
 		if (obj.nTreasureTypeSpecified) {
 			int treasureType = obj.nTreasureType;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(treasureType, dest);
 		}
 		if (obj.nNeedMoneySpecified) {
 			int needMoney = obj.nNeedMoney;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(needMoney, dest);
 		}
 		if (obj.nCountDownSpecified) {
 			int countDown = obj.nCountDown;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(countDown, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -634,12 +634,12 @@ public sealed partial class ModelSerializer : TypeModel {
 		// ItemInfo follows the ConsumeInfo rule: each field is written only when flagged.
 		if (obj.nItemIdSpecified) {
 			int itemId = obj.nItemId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemId, dest);
 		}
 		if (obj.nNumSpecified) {
 			int num = obj.nNum;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -761,12 +761,12 @@ public sealed partial class ModelSerializer : TypeModel {
 		// a name.
 		if (obj.nItemIdSpecified) {
 			int itemId = obj.nItemId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemId, dest);
 		}
 		if (obj.nNumSpecified) {
 			int num = obj.nNum;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);

@@ -85,7 +85,7 @@ public sealed partial class ModelSerializer : TypeModel
 		// stream entirely, unlike the always-written fields of the other messages.
 		if(obj.nTreasureDigFlagSpecified) {
 			var oval = obj.nTreasureDigFlag;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(oval, dest);
 		}
 		// Unknown fields captured by Read are written back here, so they survive a round trip.
@@ -145,14 +145,14 @@ public sealed partial class ModelSerializer : TypeModel
 			var tmp = obj.attri;
 			foreach(int arrayval in tmp) {
 				int val = arrayval;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		// nFailedTimes is always written, even when zero, because it is not gated by a Specified
 		// flag.
 		var obj2 = obj.nFailedTimes;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(obj2, dest);
 		// Unknown fields kept from an earlier read are re-emitted after the known ones.
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -193,7 +193,7 @@ public sealed partial class ModelSerializer : TypeModel
 						var token = ProtoBuf.ProtoReader.StartSubItem(source);
 						// HasSubValue stops at the end of the packed block, so an empty block adds
 						// nothing.
-						while(ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, source)) {
+						while(ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, source)) {
 							list.Add(source.ReadInt32());
 						}
 						// EndSubItem must pair with StartSubItem so the reader returns to the
@@ -240,13 +240,13 @@ public sealed partial class ModelSerializer : TypeModel
 		// All three results are written unconditionally, so zero values still occupy bytes on the
 		// wire.
 		var obj2 = obj.useflag;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(obj2, dest);
 		var oval = obj.nCrit;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(oval, dest);
 		var oval2 = obj.nFailedTimes;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(oval2, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -316,10 +316,10 @@ public sealed partial class ModelSerializer : TypeModel
 		}
 		// Grade and experience are always written, including zeros.
 		var oval = obj.nGrade;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(oval, dest);
 		var oval2 = obj.nVipExp;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(oval2, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -377,7 +377,7 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.VipLevelInfo), ((object)obj).GetType());
 		}
 		var obj2 = obj.nType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// The enum is written as its fixed wire number, not its underlying C# value. For example,
 		// VIP2 is always sent as 2, and an undefined value throws before any payload is written.
 		// The field header has already been written at that point, so the output is left
@@ -405,7 +405,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 		}
 		var oval = obj.nRemainDay;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(oval, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -492,7 +492,7 @@ public sealed partial class ModelSerializer : TypeModel
 		// Both enums are validated in turn. A bad nState throws after nType has already been
 		// written.
 		var obj2 = obj.nType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(obj2) {
 			case Vipwindow.VipLevelType.Common: {
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -516,7 +516,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 		}
 		var obj3 = obj.nState;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// Same fixed mapping for AwardState: OnNextDay 0, UnGot 1, Got 2.
 		switch(obj3) {
 			case Vipwindow.AwardState.OnNextDay: {
@@ -637,10 +637,10 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.GradeAwardInfo), ((object)obj).GetType());
 		}
 		var oval = obj.nGrade;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(oval, dest);
 		var obj2 = obj.nState;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// AwardState values outside the three known members throw instead of being sent.
 		switch(obj2) {
 			case Vipwindow.AwardState.OnNextDay: {
@@ -738,7 +738,7 @@ public sealed partial class ModelSerializer : TypeModel
 		}
 		// The time is always written, even when zero.
 		var oval = obj.time;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(oval, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -884,7 +884,7 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.c_s_buy_vip_level_req), ((object)obj).GetType());
 		}
 		var obj2 = obj.nType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Only the four known VipLevelType members can be sent in a purchase request. Any other
 		// value throws.
 		switch(obj2) {

@@ -14,10 +14,10 @@ public sealed partial class ModelSerializer : TypeModel {
 		int val = instance.iTaskID;
 		// Integer fields are written even when zero, so a zero always reaches the wire. A negative
 		// value is sign-extended to a ten-byte varint: -1 takes ten bytes, while 1 takes one.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val, dest);
 		int val0 = instance.iTaskNum;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val0, dest);
 		string val1 = instance.iGuildUrl;
 		// A null string is left off the wire entirely, and the reader then keeps the field's
@@ -97,7 +97,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype (typeof(IconWindowSpace.IconWindow), instance.GetType());
 		}
 		int val = instance.iIconid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -152,25 +152,25 @@ public sealed partial class ModelSerializer : TypeModel {
 			ProtoWriter.WriteString(val0, dest);
 		}
 		int val1 = instance.iJob;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val1, dest);
 		int val2 = instance.iGender;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val2, dest);
 		int val3 = instance.iLevel;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val3, dest);
 		int val4 = instance.iRebornLevel;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val4, dest);
 		int val5 = instance.iCE;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val5, dest);
 		int val6 = instance.iHeadIcon;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val6, dest);
 		int val7 = instance.iHeadBgIcon;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val7, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -480,7 +480,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			// unpacked form.
 			for (int ien = 0; ien < en.Count; ien++)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(en[ien], dest);
 			}
 		}
@@ -498,7 +498,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			IList<int> en = list1;
 			for (int ien = 0; ien < en.Count; ien++)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(en[ien], dest);
 			}
 		}
@@ -507,7 +507,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			IList<int> en = list2;
 			for (int ien = 0; ien < en.Count; ien++)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(en[ien], dest);
 			}
 		}
@@ -516,7 +516,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			IList<int> en = list3;
 			for (int ien = 0; ien < en.Count; ien++)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(en[ien], dest);
 			}
 		}
@@ -534,7 +534,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			IList<bool> en = list5;
 			for (int ien = 0; ien < en.Count; ien++)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				// Each bool is written as a one-byte varint, 0 or 1.
 				ProtoWriter.WriteBoolean(en[ien], dest);
 			}
@@ -576,7 +576,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					// up. For the values 3 and 300 in field 1, the unpacked bytes are 08 03 08 AC
 					// 02 and the packed bytes are 0A 03 03 AC 02. Both forms are read here, but
 					// Write always emits the unpacked form.
-					while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+					while (ProtoReader.HasSubValue(WireType.Variant, source)) {
 						val0.Add(source.ReadInt32());
 					}	ProtoReader.EndSubItem(token, source);
 					break;
@@ -613,7 +613,7 @@ public sealed partial class ModelSerializer : TypeModel {
 						} while (source.TryReadFieldHeader(val7));
 						break;
 					}	SubItemToken token0 = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+					while (ProtoReader.HasSubValue(WireType.Variant, source)) {
 						val6.Add(source.ReadInt32());
 					}	ProtoReader.EndSubItem(token0, source);
 					break;
@@ -634,7 +634,7 @@ public sealed partial class ModelSerializer : TypeModel {
 						} while (source.TryReadFieldHeader(val10));
 						break;
 					}	SubItemToken token1 = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+					while (ProtoReader.HasSubValue(WireType.Variant, source)) {
 						val9.Add(source.ReadInt32());
 					}	ProtoReader.EndSubItem(token1, source);
 					break;
@@ -655,7 +655,7 @@ public sealed partial class ModelSerializer : TypeModel {
 						} while (source.TryReadFieldHeader(val13));
 						break;
 					}	SubItemToken token2 = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+					while (ProtoReader.HasSubValue(WireType.Variant, source)) {
 						val12.Add(source.ReadInt32());
 					}	ProtoReader.EndSubItem(token2, source);
 					break;
@@ -690,7 +690,7 @@ public sealed partial class ModelSerializer : TypeModel {
 						} while (source.TryReadFieldHeader(val19));
 						break;
 					}	SubItemToken token3 = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+					while (ProtoReader.HasSubValue(WireType.Variant, source)) {
 						val18.Add(source.ReadBoolean());
 					}	ProtoReader.EndSubItem(token3, source);
 					break;
@@ -720,7 +720,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		if (instance.mCloseFlagSpecified)
 		{
 			int val = instance.mCloseFlag;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);

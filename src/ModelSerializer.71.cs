@@ -24,7 +24,7 @@ public sealed partial class ModelSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 					ProtoWriter.WriteInt32(current, b);
 				}
 			}
@@ -42,7 +42,7 @@ public sealed partial class ModelSerializer : TypeModel
 				while (enumerator2.MoveNext())
 				{
 					int current2 = enumerator2.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 					ProtoWriter.WriteInt32(current2, b);
 				}
 			}
@@ -56,7 +56,7 @@ public sealed partial class ModelSerializer : TypeModel
 		int level = a.level;
 		if (level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt32(level, b);
 		}
 		// Unknown fields captured on read are written back after the known ones, so data from
@@ -104,7 +104,7 @@ public sealed partial class ModelSerializer : TypeModel
 				else
 				{
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Varint, b))
+					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
 						list.Add(b.ReadInt32());
 					}
@@ -135,7 +135,7 @@ public sealed partial class ModelSerializer : TypeModel
 				else
 				{
 					SubItemToken token2 = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Varint, b))
+					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
 						list2.Add(b.ReadInt32());
 					}
@@ -185,31 +185,31 @@ public sealed partial class ModelSerializer : TypeModel
 		if (a.nQuestionIdSpecified)
 		{
 			int nQuestionId = a.nQuestionId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nQuestionId, b);
 		}
 		if (a.nCountDownSpecified)
 		{
 			int nCountDown = a.nCountDown;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nCountDown, b);
 		}
 		if (a.nSurplusQuestionSpecified)
 		{
 			int nSurplusQuestion = a.nSurplusQuestion;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nSurplusQuestion, b);
 		}
 		if (a.nQuestionIndexSpecified)
 		{
 			int nQuestionIndex = a.nQuestionIndex;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nQuestionIndex, b);
 		}
 		if (a.nHelpIdSpecified)
 		{
 			int nHelpId = a.nHelpId;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nHelpId, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -317,7 +317,7 @@ public sealed partial class ModelSerializer : TypeModel
 		if (a.nChooseResultSpecified)
 		{
 			int nChooseResult = a.nChooseResult;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nChooseResult, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -369,7 +369,7 @@ public sealed partial class ModelSerializer : TypeModel
 		if (a.nRightAnswerSpecified)
 		{
 			int nRightAnswer = a.nRightAnswer;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nRightAnswer, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -421,25 +421,25 @@ public sealed partial class ModelSerializer : TypeModel
 		if (a.nNeedRightOfKingSpecified)
 		{
 			int nNeedRightOfKing = a.nNeedRightOfKing;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nNeedRightOfKing, b);
 		}
 		if (a.nNeedRightOfGodSpecified)
 		{
 			int nNeedRightOfGod = a.nNeedRightOfGod;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nNeedRightOfGod, b);
 		}
 		if (a.nStateOfKingSpecified)
 		{
 			int nStateOfKing = a.nStateOfKing;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nStateOfKing, b);
 		}
 		if (a.nStateOfGodSpecified)
 		{
 			int nStateOfGod = a.nStateOfGod;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nStateOfGod, b);
 		}
 		// The nested message is length-prefixed as field 5. StartSubItem and EndSubItem must wrap
@@ -455,13 +455,13 @@ public sealed partial class ModelSerializer : TypeModel
 		if (a.nKingItemSpecified)
 		{
 			int nKingItem = a.nKingItem;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nKingItem, b);
 		}
 		if (a.nGodItemSpecified)
 		{
 			int nGodItem = a.nGodItem;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nGodItem, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -602,7 +602,7 @@ public sealed partial class ModelSerializer : TypeModel
 		if (a.nRightSpecified)
 		{
 			int nRight = a.nRight;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nRight, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -696,7 +696,7 @@ public sealed partial class ModelSerializer : TypeModel
 		if (a.nRankSpecified)
 		{
 			int nRank = a.nRank;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nRank, b);
 		}
 		// Both the Specified flag and a non-null value are required. A flagged null is skipped, so
@@ -831,13 +831,13 @@ public sealed partial class ModelSerializer : TypeModel
 		if (a.nItemIdSpecified)
 		{
 			int nItemId = a.nItemId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nItemId, b);
 		}
 		if (a.nNumSpecified)
 		{
 			int nNum = a.nNum;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nNum, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -904,13 +904,13 @@ public sealed partial class ModelSerializer : TypeModel
 		if (a.nItemIdSpecified)
 		{
 			int nItemId = a.nItemId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nItemId, b);
 		}
 		if (a.nNumSpecified)
 		{
 			int nNum = a.nNum;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(nNum, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);

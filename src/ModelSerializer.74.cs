@@ -97,7 +97,7 @@ public sealed partial class ModelSerializer : TypeModel
 					int current = enumerator.Current;
 					// Each value gets its own header, so the list is written unpacked; an empty or
 					// null list writes nothing.
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(current, dest);
 				}
 			}
@@ -143,7 +143,7 @@ public sealed partial class ModelSerializer : TypeModel
 				if (source.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						vecShuaTask.Add(source.ReadInt32());
 					}
@@ -171,7 +171,7 @@ public sealed partial class ModelSerializer : TypeModel
 	
 	private static void Write(copy.MateState obj, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// The wire values 0 to 3 must stay in step with the table in Read; any other member throws
 		// instead of writing a value.
 		if (obj == copy.MateState.FIGHT_MATE_NPC)
@@ -227,7 +227,7 @@ public sealed partial class ModelSerializer : TypeModel
 	
 	private static void Write(VipLevelType obj, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		if (obj == VipLevelType.VipLevel_Zero)
 		{
 			ProtoWriter.WriteInt32(0, dest);
@@ -279,7 +279,7 @@ public sealed partial class ModelSerializer : TypeModel
 	
 	private static void Write(AwardState obj, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		if (obj == AwardState._CanNot_Get)
 		{
 			ProtoWriter.WriteInt32(0, dest);

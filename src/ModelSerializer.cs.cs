@@ -11,7 +11,7 @@ public sealed partial class ModelSerializer : TypeModel {
     int num1 = obj.nDay;
     // The int field is written even when it is 0, so zero always appears on the wire. Field 1
     // varint gives header byte 08, and nDay = 5 encodes as 08 05.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     // Negative values take ten bytes as a varint, while values 0 to 127 take one.
     ProtoWriter.WriteInt32(num1, dest);
     // Extension data goes last, so unknown fields kept by an earlier Read are sent back unchanged.
@@ -62,7 +62,7 @@ public sealed partial class ModelSerializer : TypeModel {
       foreach (int num in idList) {
         // Each id is written with its own header (unpacked). A null list and an empty list both
         // produce no bytes, so the reader cannot tell them apart.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
     }
@@ -96,7 +96,7 @@ public sealed partial class ModelSerializer : TypeModel {
           // In the packed form, HasSubValue returns false once the length-prefixed block is used
           // up. A zero-length block adds nothing.
           SubItemToken token = ProtoReader.StartSubItem(source);
-          while (ProtoReader.HasSubValue(WireType.Varint, source))
+          while (ProtoReader.HasSubValue(WireType.Variant, source))
             intList.Add(source.ReadInt32());
           // EndSubItem requires the reader to sit exactly at the end of the block, so a block that
           // is cut short or overruns throws instead of misreading later fields.
@@ -120,11 +120,11 @@ public sealed partial class ModelSerializer : TypeModel {
     int num1 = obj.nID;
     // Fields are emitted in ascending field-number order. Read still accepts them in any order,
     // because each header is switched on.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num1, dest);
     int num2 = obj.nType;
     // Field 2 varint gives header byte 10 (0x10).
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num2, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }
@@ -428,18 +428,18 @@ public sealed partial class ModelSerializer : TypeModel {
     int nMountBossId = obj.nMountBossID;
     // All four ints are always written, including zeros. A zeroed sMountBossInfo therefore costs
     // eight bytes: 08 00 10 00 18 00 20 00.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nMountBossId, dest);
     int nReliveTime = obj.nReliveTime;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nReliveTime, dest);
     int nIsRefresh = obj.nIsRefresh;
     // Field 3 varint gives header byte 18 (0x18).
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nIsRefresh, dest);
     int num = obj.nDouble;
     // Field 4 varint gives header byte 20 (0x20).
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }
@@ -510,7 +510,7 @@ public sealed partial class ModelSerializer : TypeModel {
     }
     int nDay = obj.nDay;
     // Field 3 varint gives header byte 18 (0x18).
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nDay, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }
@@ -572,7 +572,7 @@ public sealed partial class ModelSerializer : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof (MountBoss.Msg_C2S_MountBoss_Notify_EnterScene), ((object) obj).GetType());
     // Written even when 0, so the receiver always sees an explicit boss id.
     int num = obj.nMountBossID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }
@@ -611,7 +611,7 @@ public sealed partial class ModelSerializer : TypeModel {
     // Same layout as Msg_C2S_MountBoss_Notify_EnterScene, a single always-written field 1, so the
     // bytes alone do not distinguish the two.
     int num = obj.nMountBossID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num, dest);
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
   }
