@@ -18,14 +18,14 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             int num = a.nTypeid;
             // A header is (field << 3) | wire type. Field 1 as a varint is the single byte 0x08,
             // so nTypeid = 300 encodes as 0x08 0xAC 0x02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // A negative value is sign-extended to 64 bits and takes 10 bytes as a varint.
             ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         if (a.zipNumSpecified)
         {
             int num = a.zipNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType) 0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         // Unknown fields captured by Read are emitted after the known ones, so a message
@@ -115,7 +115,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     GameActivity.IconPic current = enumerator.Current;
                     // Each element becomes its own field-1 entry, length-delimited. An empty list
                     // writes nothing, so it reads back the same as a null list.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
                     // StartSubItem reserves the length prefix and EndSubItem fills it in once the
                     // element's size is known, so the two calls must always be paired. Passing the
                     // instance lets the writer detect an element that contains itself.
@@ -198,7 +198,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         GameActivity.IconPic freshicon = a.Freshicon;
         if (freshicon != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) freshicon, b);
             ModelSerializer.Write(freshicon, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
@@ -263,21 +263,21 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         // nID and nPos have no Specified flag and are always written, zero included. nPic is
         // written only when non-null, and nCountDown only when flagged.
         int num1 = a.nID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 0, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num1, b);
         string nPic = a.nPic;
         if (nPic != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType) 2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
             ProtoBuf.ProtoWriter.WriteString(nPic, b);
         }
         int num2 = a.nPos;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType) 0, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(num2, b);
         if (a.nCountDownSpecified)
         {
             int num3 = a.nCountDown;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType) 0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num3, b);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
@@ -370,7 +370,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         GameActivity.UseInfo mNum1 = a.mNum;
         if (mNum1 != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) mNum1, b);
             ModelSerializer.Write(mNum1, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
@@ -381,20 +381,20 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             string strDes = a.strDes;
             if (strDes != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType) 2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
                 ProtoBuf.ProtoWriter.WriteString(strDes, b);
             }
         }
         if (a.nCountDownSpecified)
         {
             int num = a.nCountDown;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType) 0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         if (a.nLuckWheelTypeSpecified)
         {
             int num = a.nLuckWheelType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType) 0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         List<GameActivity.LuckWheelButtonInfo> listButtonInfo = a.listButtonInfo;
@@ -408,7 +408,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     GameActivity.LuckWheelButtonInfo current = enumerator.Current;
                     // The header for field 5 with wire type 2 is the byte 0x2A. Field numbers up
                     // to 15 fit in a one-byte header.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType) 2, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
                     ModelSerializer.Write(current, b);
                     ProtoBuf.ProtoWriter.EndSubItem(token, b);
@@ -422,7 +422,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if (a.nHaveMoneySpecified)
         {
             int num = a.nHaveMoney;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType) 0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         List<GameActivity.RecordInfo> listRecord = a.ListRecord;
@@ -434,7 +434,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     GameActivity.RecordInfo current = enumerator.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, (ProtoBuf.WireType) 2, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, b);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
                     ModelSerializer.Write(current, b);
                     ProtoBuf.ProtoWriter.EndSubItem(token, b);
@@ -454,7 +454,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 while (enumerator.MoveNext())
                 {
                     GameActivity.RewardInfo current = enumerator.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, (ProtoBuf.WireType) 2, b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, b);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
                     ModelSerializer.Write(current, b);
                     ProtoBuf.ProtoWriter.EndSubItem(token, b);
@@ -468,24 +468,24 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if (a.nMoneyTypeSpecified)
         {
             int num = a.nMoneyType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, (ProtoBuf.WireType) 0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         // Always written, even when zero. With field 10 as a varint the header byte is 0x50, so
         // nModelId = 1 encodes as 0x50 0x01.
         int nModelId = a.nModelId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, (ProtoBuf.WireType) 0, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(nModelId, b);
         if (a.nPondMoneySpecified)
         {
             int nPondMoney = a.nPondMoney;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, (ProtoBuf.WireType) 0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(nPondMoney, b);
         }
         GameActivity.UseInfo rExtraGift = a.rExtraGift;
         if (rExtraGift != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, (ProtoBuf.WireType) 2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, b);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) rExtraGift, b);
             ModelSerializer.Write(rExtraGift, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
@@ -494,7 +494,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         {
             int num = a.nPassFlash;
             // The header for field 13 as a varint is 0x68.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, (ProtoBuf.WireType) 0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
@@ -733,10 +733,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if ((object) ((object) a).GetType() != (object) typeof (GameActivity.C_S_ClickLuckWheel))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.C_S_ClickLuckWheel), ((object) a).GetType());
         int nButtonIndex = a.nButtonIndex;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 0, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(nButtonIndex, b);
         int nIconId = a.nIconId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType) 0, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(nIconId, b);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
     }
@@ -802,10 +802,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if ((object) ((object) a).GetType() != (object) typeof (GameActivity.RewardInfo))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.RewardInfo), ((object) a).GetType());
         int nRewardId = a.nRewardID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 0, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(nRewardId, b);
         int nRewardCount = a.nRewardCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType) 0, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(nRewardCount, b);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
     }
@@ -865,10 +865,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if ((object) ((object) a).GetType() != (object) typeof (GameActivity.LuckWheelButtonInfo))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.LuckWheelButtonInfo), ((object) a).GetType());
         int nTimes = a.nTimes;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 0, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(nTimes, b);
         int nNeedMoney = a.nNeedMoney;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType) 0, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(nNeedMoney, b);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
     }
@@ -936,20 +936,20 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             string strName = a.strName;
             if (strName != null)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType) 2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
                 ProtoBuf.ProtoWriter.WriteString(strName, b);
             }
         }
         if (a.nRewardSpecified)
         {
             int nReward = a.nReward;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType) 0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(nReward, b);
         }
         if (a.nCountSpecified)
         {
             int nCount = a.nCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType) 0, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(nCount, b);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
