@@ -33,7 +33,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     }
     // Unknown fields kept by Read are written back after the known ones. This lets a message pass
     // through this code without losing fields it does not understand.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -52,18 +52,18 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if (value == null)
         {
           value = new ChangeStronger.S_C_ChangeStrongeData();
-          ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         // Any field other than 1 is stored as extension data, not skipped, so Write can emit it
         // again.
-        reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+        reader.AppendExtensionData(value);
       }
       else
       {
         if (value == null)
         {
           value = new ChangeStronger.S_C_ChangeStrongeData();
-          ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         System.Collections.Generic.List<ChangeStronger.ChangeStrongerInfo> list = value.list;
         if (list == null)
@@ -88,7 +88,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       value = new ChangeStronger.S_C_ChangeStrongeData();
-      ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      ProtoBuf.ProtoReader.NoteObject(value, reader);
     }
     return value;
   }
@@ -125,7 +125,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     // Kept unknown fields go last, after all known fields.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -148,16 +148,16 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
               if (value == null)
               {
                 value = new CommonSpace.ChatItemInfo();
-                ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
               }
-              reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+              reader.AppendExtensionData(value);
             }
             else
             {
               if (value == null)
               {
                 value = new CommonSpace.ChatItemInfo();
-                ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
               }
               // The current tabSlave is passed in, so a repeated field 4 can fill the same object
               // instead of replacing it.
@@ -177,7 +177,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             if (value == null)
             {
               value = new CommonSpace.ChatItemInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+              ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             // The current tabItemInfo is passed in. ItemDespInfo's Read sets fields on a non-null
             // instance, so a second field 3 updates only the fields it carries.
@@ -196,7 +196,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             value = new CommonSpace.ChatItemInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
           }
           // Field 2 is read as a varint int32 and matches the WriteInt32 in Write. Changing one
           // side alone would misread the value.
@@ -209,7 +209,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if (value == null)
         {
           value = new CommonSpace.ChatItemInfo();
-          ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         int int32 = reader.ReadInt32();
         value.nID = int32;
@@ -218,7 +218,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       value = new CommonSpace.ChatItemInfo();
-      ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      ProtoBuf.ProtoReader.NoteObject(value, reader);
     }
     return value;
   }
@@ -296,7 +296,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(nWashFlag6, writer);
     // Kept unknown fields go after field 19.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -351,16 +351,16 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                                             if (value == null)
                                             {
                                               value = new CommonSpace.ItemDespInfo();
-                                              ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                                              ProtoBuf.ProtoReader.NoteObject(value, reader);
                                             }
-                                            reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+                                            reader.AppendExtensionData(value);
                                           }
                                           else
                                           {
                                             if (value == null)
                                             {
                                               value = new CommonSpace.ItemDespInfo();
-                                              ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                                              ProtoBuf.ProtoReader.NoteObject(value, reader);
                                             }
                                             int int32 = reader.ReadInt32();
                                             value.nWashFlag6 = int32;
@@ -371,7 +371,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                                           if (value == null)
                                           {
                                             value = new CommonSpace.ItemDespInfo();
-                                            ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(value, reader);
                                           }
                                           int int32 = reader.ReadInt32();
                                           value.nWashAdd6 = int32;
@@ -382,7 +382,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                                         if (value == null)
                                         {
                                           value = new CommonSpace.ItemDespInfo();
-                                          ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                                          ProtoBuf.ProtoReader.NoteObject(value, reader);
                                         }
                                         int int32 = reader.ReadInt32();
                                         value.nWashFlag5 = int32;
@@ -393,7 +393,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                                       if (value == null)
                                       {
                                         value = new CommonSpace.ItemDespInfo();
-                                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                                       }
                                       int int32 = reader.ReadInt32();
                                       value.nWashAdd5 = int32;
@@ -404,7 +404,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                                     if (value == null)
                                     {
                                       value = new CommonSpace.ItemDespInfo();
-                                      ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                                      ProtoBuf.ProtoReader.NoteObject(value, reader);
                                     }
                                     int int32 = reader.ReadInt32();
                                     value.nWashFlag4 = int32;
@@ -415,7 +415,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                                   if (value == null)
                                   {
                                     value = new CommonSpace.ItemDespInfo();
-                                    ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                                   }
                                   int int32 = reader.ReadInt32();
                                   value.nWashAdd4 = int32;
@@ -426,7 +426,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                                 if (value == null)
                                 {
                                   value = new CommonSpace.ItemDespInfo();
-                                  ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                                  ProtoBuf.ProtoReader.NoteObject(value, reader);
                                 }
                                 int int32 = reader.ReadInt32();
                                 value.nWashFlag3 = int32;
@@ -437,7 +437,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                               if (value == null)
                               {
                                 value = new CommonSpace.ItemDespInfo();
-                                ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                                ProtoBuf.ProtoReader.NoteObject(value, reader);
                               }
                               int int32 = reader.ReadInt32();
                               value.nWashAdd3 = int32;
@@ -448,7 +448,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             if (value == null)
                             {
                               value = new CommonSpace.ItemDespInfo();
-                              ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                              ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             int int32 = reader.ReadInt32();
                             value.nWashFlag2 = int32;
@@ -459,7 +459,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                           if (value == null)
                           {
                             value = new CommonSpace.ItemDespInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                            ProtoBuf.ProtoReader.NoteObject(value, reader);
                           }
                           int int32 = reader.ReadInt32();
                           value.nWashAdd2 = int32;
@@ -470,7 +470,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         if (value == null)
                         {
                           value = new CommonSpace.ItemDespInfo();
-                          ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                          ProtoBuf.ProtoReader.NoteObject(value, reader);
                         }
                         int int32 = reader.ReadInt32();
                         value.nWashFlag1 = int32;
@@ -481,7 +481,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                       if (value == null)
                       {
                         value = new CommonSpace.ItemDespInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                        ProtoBuf.ProtoReader.NoteObject(value, reader);
                       }
                       int int32 = reader.ReadInt32();
                       value.nWashAdd1 = int32;
@@ -492,7 +492,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (value == null)
                     {
                       value = new CommonSpace.ItemDespInfo();
-                      ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                      ProtoBuf.ProtoReader.NoteObject(value, reader);
                     }
                     int int32 = reader.ReadInt32();
                     value.nUpMagicDef = int32;
@@ -503,7 +503,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                   if (value == null)
                   {
                     value = new CommonSpace.ItemDespInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                    ProtoBuf.ProtoReader.NoteObject(value, reader);
                   }
                   int int32 = reader.ReadInt32();
                   value.nUpDef = int32;
@@ -514,7 +514,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 if (value == null)
                 {
                   value = new CommonSpace.ItemDespInfo();
-                  ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                  ProtoBuf.ProtoReader.NoteObject(value, reader);
                 }
                 int int32 = reader.ReadInt32();
                 value.nUpVitality = int32;
@@ -525,7 +525,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
               if (value == null)
               {
                 value = new CommonSpace.ItemDespInfo();
-                ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
               }
               int int32 = reader.ReadInt32();
               value.nUpPower = int32;
@@ -536,7 +536,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             if (value == null)
             {
               value = new CommonSpace.ItemDespInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+              ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             int int32 = reader.ReadInt32();
             value.nUpGrade = int32;
@@ -547,7 +547,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             value = new CommonSpace.ItemDespInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
           }
           int int32 = reader.ReadInt32();
           value.nPos = int32;
@@ -558,7 +558,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if (value == null)
         {
           value = new CommonSpace.ItemDespInfo();
-          ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         int int32 = reader.ReadInt32();
         value.nItemID = int32;
@@ -569,7 +569,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       value = new CommonSpace.ItemDespInfo();
-      ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      ProtoBuf.ProtoReader.NoteObject(value, reader);
     }
     return value;
   }
@@ -591,7 +591,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     int nNeedGrowth = value.nNeedGrowth;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt32(nNeedGrowth, writer);
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
   }
 
   /// <summary>
@@ -612,16 +612,16 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             if (value == null)
             {
               value = new CommonSpace.sSlaveSkillInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+              ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible) value);
+            reader.AppendExtensionData(value);
           }
           else
           {
             if (value == null)
             {
               value = new CommonSpace.sSlaveSkillInfo();
-              ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+              ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             int int32 = reader.ReadInt32();
             value.nNeedGrowth = int32;
@@ -632,7 +632,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
           if (value == null)
           {
             value = new CommonSpace.sSlaveSkillInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
           }
           int int32 = reader.ReadInt32();
           value.nSkillType = int32;
@@ -643,7 +643,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if (value == null)
         {
           value = new CommonSpace.sSlaveSkillInfo();
-          ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         int int32 = reader.ReadInt32();
         value.nSkillID = int32;
@@ -652,7 +652,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     if (value == null)
     {
       value = new CommonSpace.sSlaveSkillInfo();
-      ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      ProtoBuf.ProtoReader.NoteObject(value, reader);
     }
     return value;
   }

@@ -246,7 +246,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         // Unknown fields captured during a read are appended after all known fields. Readers
         // accept any field order, so this placement does not change how the data decodes.
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)slave, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(slave, writer);
     }
     /// <summary>
     /// Reads one sSlaveInfo message. A non-null argument is merged into, so fields absent from the
@@ -267,7 +267,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                     // A newly created object is registered with the reader before any field is
                     // assigned. The same create-and-register step is repeated in every case
                     // because any field number may arrive first.
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 // ReadInt32 accepts the varint that Write produces. A sign-extended ten-byte
@@ -280,7 +280,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 2:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -291,7 +291,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 3:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 string name = reader.ReadString();
@@ -305,7 +305,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 4:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -317,7 +317,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 5:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -327,7 +327,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 6:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -337,7 +337,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 7:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -347,7 +347,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 8:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -357,7 +357,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 9:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 bool isBattle = reader.ReadBoolean();
@@ -368,7 +368,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 10:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -378,7 +378,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 11:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -388,7 +388,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 12:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -398,7 +398,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 13:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -408,7 +408,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 14:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -418,7 +418,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 15:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -428,7 +428,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 16:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -438,7 +438,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 17:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -448,7 +448,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 18:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -458,7 +458,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 19:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -468,7 +468,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 20:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -478,7 +478,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 21:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -488,7 +488,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 22:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -498,7 +498,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 23:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -508,7 +508,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 24:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -518,7 +518,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 25:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -528,7 +528,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 26:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -538,7 +538,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 27:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -548,7 +548,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 28:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -558,7 +558,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 29:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -568,7 +568,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 30:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -578,7 +578,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 31:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -588,7 +588,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 32:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -598,7 +598,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 33:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -608,7 +608,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 34:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -618,7 +618,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 35:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -628,7 +628,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 36:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -638,7 +638,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 37:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -648,7 +648,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 38:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -658,7 +658,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 39:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -668,7 +668,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 40:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -678,7 +678,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 41:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 value = reader.ReadInt32();
@@ -688,7 +688,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 case 42:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
                 // New skills are appended after whatever the target list already holds. Reading
@@ -721,10 +721,10 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 default:
                 if (null == (object)slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)slave);
+                reader.AppendExtensionData(slave);
                 // This break only leaves the switch. The while loop still goes on to read the next
                 // header.
                 break;
@@ -734,7 +734,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         // and registered, so the result is never null.
         if (null == (object)slave) {
             CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             slave = created;
         }
         return slave;
@@ -772,6 +772,6 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         // Extension data goes last, mirroring the sSlaveInfo writer, so unknown item fields
         // survive a read-write cycle.
-        ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)item, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(item, writer);
     }
 }

@@ -38,7 +38,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             // Unknown field numbers are kept as raw extension data rather than dropped, and Write
             // appends them again. A message from a newer peer therefore survives a read and write
             // round trip.
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         // An empty message, or one whose sub-item holds no fields, still yields a new instance, so
         // this Read never returns null.
@@ -68,7 +68,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(danMuType, writer);
         // Extension data is appended after the known fields. On the wire, fields 1 and 2 always
         // come first and any kept unknown fields follow.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DanMu.C_S_SendDanMu Read(DanMu.C_S_SendDanMu obj, ProtoBuf.ProtoReader reader)
@@ -91,7 +91,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 continue;
             }
             if (obj == null) { obj = new DanMu.C_S_SendDanMu(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null) { obj = new DanMu.C_S_SendDanMu(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
@@ -105,7 +105,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         // The boolean goes out as a one-byte varint, 0 or 1, behind header 0x08, and it is written
         // even when false.
         ProtoBuf.ProtoWriter.WriteBoolean(success, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DanMu.S_C_SendDanMu Read(DanMu.S_C_SendDanMu obj, ProtoBuf.ProtoReader reader)
@@ -120,7 +120,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 continue;
             }
             if (obj == null) { obj = new DanMu.S_C_SendDanMu(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null) { obj = new DanMu.S_C_SendDanMu(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
@@ -141,7 +141,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             Write(flag, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DanMu.S_C_FreshCheckBox Read(DanMu.S_C_FreshCheckBox obj, ProtoBuf.ProtoReader reader)
@@ -162,7 +162,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 continue;
             }
             if (obj == null) { obj = new DanMu.S_C_FreshCheckBox(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null) { obj = new DanMu.S_C_FreshCheckBox(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
@@ -174,7 +174,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         bool block = obj.bBlock;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(block, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DanMu.BlockDanMu Read(DanMu.BlockDanMu obj, ProtoBuf.ProtoReader reader)
@@ -189,7 +189,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 continue;
             }
             if (obj == null) { obj = new DanMu.BlockDanMu(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null) { obj = new DanMu.BlockDanMu(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
@@ -201,7 +201,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int coolTime = obj.nCoolTime;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(coolTime, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DanMu.S_C_OpenTextArea Read(DanMu.S_C_OpenTextArea obj, ProtoBuf.ProtoReader reader)
@@ -216,7 +216,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 continue;
             }
             if (obj == null) { obj = new DanMu.S_C_OpenTextArea(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null) { obj = new DanMu.S_C_OpenTextArea(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
@@ -274,7 +274,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DayGoalsSpace.DayGoalsTotalInfo Read(DayGoalsSpace.DayGoalsTotalInfo obj, ProtoBuf.ProtoReader reader)
@@ -343,7 +343,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 continue;
             }
             if (obj == null) { obj = new DayGoalsSpace.DayGoalsTotalInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null) { obj = new DayGoalsSpace.DayGoalsTotalInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
@@ -355,7 +355,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int score = obj.nScore;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(score, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DayGoalsSpace.DayGoalsScore Read(DayGoalsSpace.DayGoalsScore obj, ProtoBuf.ProtoReader reader)
@@ -370,7 +370,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 continue;
             }
             if (obj == null) { obj = new DayGoalsSpace.DayGoalsScore(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null) { obj = new DayGoalsSpace.DayGoalsScore(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
@@ -382,7 +382,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int state = obj.nState;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(state, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DayGoalsSpace.DayGoalsState Read(DayGoalsSpace.DayGoalsState obj, ProtoBuf.ProtoReader reader)
@@ -397,7 +397,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 continue;
             }
             if (obj == null) { obj = new DayGoalsSpace.DayGoalsState(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null) { obj = new DayGoalsSpace.DayGoalsState(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
@@ -416,7 +416,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int lockValue = obj.nLock;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(lockValue, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DayGoalsSpace.DayGoalsLock Read(DayGoalsSpace.DayGoalsLock obj, ProtoBuf.ProtoReader reader)
@@ -437,7 +437,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 continue;
             }
             if (obj == null) { obj = new DayGoalsSpace.DayGoalsLock(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null) { obj = new DayGoalsSpace.DayGoalsLock(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
@@ -467,7 +467,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DayGoalsSpace.DayGoalsPageInfo Read(DayGoalsSpace.DayGoalsPageInfo obj, ProtoBuf.ProtoReader reader)
@@ -505,7 +505,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 continue;
             }
             if (obj == null) { obj = new DayGoalsSpace.DayGoalsPageInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null) { obj = new DayGoalsSpace.DayGoalsPageInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;
@@ -527,7 +527,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int state = obj.nState;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(state, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static DayGoalsSpace.DayGoalsSingleInfo Read(DayGoalsSpace.DayGoalsSingleInfo obj, ProtoBuf.ProtoReader reader)
@@ -554,7 +554,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 continue;
             }
             if (obj == null) { obj = new DayGoalsSpace.DayGoalsSingleInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null) { obj = new DayGoalsSpace.DayGoalsSingleInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
         return obj;

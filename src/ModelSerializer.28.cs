@@ -22,19 +22,19 @@ public sealed partial class ModelSerializer : TypeModel
             // the reader through NoteObject at that point. An instance passed in by the caller is
             // filled in place.
             if (a == null)
-               ProtoReader.NoteObject((object) (a = new funcsystem.C_S_UpgradeSkill()), b);
+               ProtoReader.NoteObject(a = new funcsystem.C_S_UpgradeSkill(), b);
             int num = b.ReadInt32();
             a.nSkillTypeID = num;
             continue;
          }
          if (a == null)
-            ProtoReader.NoteObject((object) (a = new funcsystem.C_S_UpgradeSkill()), b);
-         b.AppendExtensionData((IExtensible) a);
+            ProtoReader.NoteObject(a = new funcsystem.C_S_UpgradeSkill(), b);
+         b.AppendExtensionData(a);
       }
       // A message with no fields still yields a new, registered instance, so this reader's result
       // is not null.
       if (a == null)
-         ProtoReader.NoteObject((object) (a = new funcsystem.C_S_UpgradeSkill()), b);
+         ProtoReader.NoteObject(a = new funcsystem.C_S_UpgradeSkill(), b);
       return a;
    }
 
@@ -56,7 +56,7 @@ public sealed partial class ModelSerializer : TypeModel
       ProtoWriter.WriteInt32(num2, b);
       // Extension data comes last, so unknown fields kept from an earlier read are sent again
       // after the known ones.
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
    }
 
    private static funcsystem.C_S_ReqDirectUpOneStar Read(funcsystem.C_S_ReqDirectUpOneStar a, ProtoReader b)
@@ -70,13 +70,13 @@ public sealed partial class ModelSerializer : TypeModel
             if (field != 2)
             {
                if (a == null)
-                  ProtoReader.NoteObject((object) (a = new funcsystem.C_S_ReqDirectUpOneStar()), b);
-               b.AppendExtensionData((IExtensible) a);
+                  ProtoReader.NoteObject(a = new funcsystem.C_S_ReqDirectUpOneStar(), b);
+               b.AppendExtensionData(a);
             }
             else
             {
                if (a == null)
-                  ProtoReader.NoteObject((object) (a = new funcsystem.C_S_ReqDirectUpOneStar()), b);
+                  ProtoReader.NoteObject(a = new funcsystem.C_S_ReqDirectUpOneStar(), b);
                num = b.ReadInt32();
                a.nItemId = num;
             }
@@ -84,13 +84,13 @@ public sealed partial class ModelSerializer : TypeModel
          else
          {
             if (a == null)
-               ProtoReader.NoteObject((object) (a = new funcsystem.C_S_ReqDirectUpOneStar()), b);
+               ProtoReader.NoteObject(a = new funcsystem.C_S_ReqDirectUpOneStar(), b);
             num = b.ReadInt32();
             a.nUseNum = num;
          }
       }
       if (a == null)
-         ProtoReader.NoteObject((object) (a = new funcsystem.C_S_ReqDirectUpOneStar()), b);
+         ProtoReader.NoteObject(a = new funcsystem.C_S_ReqDirectUpOneStar(), b);
       return a;
    }
 
@@ -123,7 +123,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.EndSubItem(subItemToken, b);
          }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
    }
 
    private static FundNamespace.FundStateInfo Read(FundNamespace.FundStateInfo a, ProtoReader b)
@@ -139,13 +139,13 @@ public sealed partial class ModelSerializer : TypeModel
                if (field != 3)
                {
                   if (a == null)
-                     ProtoReader.NoteObject((object) (a = new FundNamespace.FundStateInfo()), b);
-                  b.AppendExtensionData((IExtensible) a);
+                     ProtoReader.NoteObject(a = new FundNamespace.FundStateInfo(), b);
+                  b.AppendExtensionData(a);
                }
                else
                {
                   if (a == null)
-                     ProtoReader.NoteObject((object) (a = new FundNamespace.FundStateInfo()), b);
+                     ProtoReader.NoteObject(a = new FundNamespace.FundStateInfo(), b);
                   List<FundNamespace.FundStateLevelInfo> fundStateLevelInfoList = a.vecLevelStateInfo;
                   if (fundStateLevelInfoList == null)
                      a.vecLevelStateInfo = fundStateLevelInfoList = new List<FundNamespace.FundStateLevelInfo>();
@@ -171,7 +171,7 @@ public sealed partial class ModelSerializer : TypeModel
             else
             {
                if (a == null)
-                  ProtoReader.NoteObject((object) (a = new FundNamespace.FundStateInfo()), b);
+                  ProtoReader.NoteObject(a = new FundNamespace.FundStateInfo(), b);
                num = b.ReadInt32();
                a.nFundState = num;
             }
@@ -179,13 +179,13 @@ public sealed partial class ModelSerializer : TypeModel
          else
          {
             if (a == null)
-               ProtoReader.NoteObject((object) (a = new FundNamespace.FundStateInfo()), b);
+               ProtoReader.NoteObject(a = new FundNamespace.FundStateInfo(), b);
             num = b.ReadInt32();
             a.nKey = num;
          }
       }
       if (a == null)
-         ProtoReader.NoteObject((object) (a = new FundNamespace.FundStateInfo()), b);
+         ProtoReader.NoteObject(a = new FundNamespace.FundStateInfo(), b);
       return a;
    }
 
@@ -199,7 +199,7 @@ public sealed partial class ModelSerializer : TypeModel
       int num2 = a.nState;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       ProtoWriter.WriteInt32(num2, b);
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
    }
 
    private static FundNamespace.FundStateLevelInfo Read(FundNamespace.FundStateLevelInfo a, ProtoReader b)
@@ -213,13 +213,13 @@ public sealed partial class ModelSerializer : TypeModel
             if (field != 2)
             {
                if (a == null)
-                  ProtoReader.NoteObject((object) (a = new FundNamespace.FundStateLevelInfo()), b);
-               b.AppendExtensionData((IExtensible) a);
+                  ProtoReader.NoteObject(a = new FundNamespace.FundStateLevelInfo(), b);
+               b.AppendExtensionData(a);
             }
             else
             {
                if (a == null)
-                  ProtoReader.NoteObject((object) (a = new FundNamespace.FundStateLevelInfo()), b);
+                  ProtoReader.NoteObject(a = new FundNamespace.FundStateLevelInfo(), b);
                num = b.ReadInt32();
                a.nState = num;
             }
@@ -227,13 +227,13 @@ public sealed partial class ModelSerializer : TypeModel
          else
          {
             if (a == null)
-               ProtoReader.NoteObject((object) (a = new FundNamespace.FundStateLevelInfo()), b);
+               ProtoReader.NoteObject(a = new FundNamespace.FundStateLevelInfo(), b);
             num = b.ReadInt32();
             a.nLevelID = num;
          }
       }
       if (a == null)
-         ProtoReader.NoteObject((object) (a = new FundNamespace.FundStateLevelInfo()), b);
+         ProtoReader.NoteObject(a = new FundNamespace.FundStateLevelInfo(), b);
       return a;
    }
 
@@ -249,7 +249,7 @@ public sealed partial class ModelSerializer : TypeModel
          ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
          ProtoWriter.WriteInt32(num, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
    }
 
    private static Fusionsystem.Fusionsystem Read(Fusionsystem.Fusionsystem a, ProtoReader b)
@@ -263,7 +263,7 @@ public sealed partial class ModelSerializer : TypeModel
          else
          {
             if (a == null)
-               ProtoReader.NoteObject((object) (a = new Fusionsystem.Fusionsystem()), b);
+               ProtoReader.NoteObject(a = new Fusionsystem.Fusionsystem(), b);
             int num = b.ReadInt32();
             a.windowparam = num;
             // Setting the flag on read means a value received from the wire is written out again
@@ -272,11 +272,11 @@ public sealed partial class ModelSerializer : TypeModel
             continue;
          }
          if (a == null)
-            ProtoReader.NoteObject((object) (a = new Fusionsystem.Fusionsystem()), b);
-         b.AppendExtensionData((IExtensible) a);
+            ProtoReader.NoteObject(a = new Fusionsystem.Fusionsystem(), b);
+         b.AppendExtensionData(a);
       }
       if (a == null)
-         ProtoReader.NoteObject((object) (a = new Fusionsystem.Fusionsystem()), b);
+         ProtoReader.NoteObject(a = new Fusionsystem.Fusionsystem(), b);
       return a;
    }
 
@@ -297,7 +297,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.EndSubItem(subItemToken, b);
          }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
    }
 
    private static GameActivity.NotifyActivitybt Read(GameActivity.NotifyActivitybt a, ProtoReader b)
@@ -311,7 +311,7 @@ public sealed partial class ModelSerializer : TypeModel
          else
          {
             if (a == null)
-               ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivitybt()), b);
+               ProtoReader.NoteObject(a = new GameActivity.NotifyActivitybt(), b);
             List<GameActivity.NotifybtInfo> notifybtInfoList = a.btList;
             if (notifybtInfoList == null)
                a.btList = notifybtInfoList = new List<GameActivity.NotifybtInfo>();
@@ -330,11 +330,11 @@ public sealed partial class ModelSerializer : TypeModel
             continue;
          }
          if (a == null)
-            ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivitybt()), b);
-         b.AppendExtensionData((IExtensible) a);
+            ProtoReader.NoteObject(a = new GameActivity.NotifyActivitybt(), b);
+         b.AppendExtensionData(a);
       }
       if (a == null)
-         ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivitybt()), b);
+         ProtoReader.NoteObject(a = new GameActivity.NotifyActivitybt(), b);
       return a;
    }
 
@@ -371,7 +371,7 @@ public sealed partial class ModelSerializer : TypeModel
          ModelSerializer.Write(goodInfo, b);
          ProtoWriter.EndSubItem(subItemToken, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
    }
 
    private static GameActivity.NotifyPanelInfo Read(GameActivity.NotifyPanelInfo a, ProtoReader b)
@@ -387,13 +387,13 @@ public sealed partial class ModelSerializer : TypeModel
                if (field != 3)
                {
                   if (a == null)
-                     ProtoReader.NoteObject((object) (a = new GameActivity.NotifyPanelInfo()), b);
-                  b.AppendExtensionData((IExtensible) a);
+                     ProtoReader.NoteObject(a = new GameActivity.NotifyPanelInfo(), b);
+                  b.AppendExtensionData(a);
                }
                else
                {
                   if (a == null)
-                     ProtoReader.NoteObject((object) (a = new GameActivity.NotifyPanelInfo()), b);
+                     ProtoReader.NoteObject(a = new GameActivity.NotifyPanelInfo(), b);
                   // The current goodInfo is passed to Read so that a second occurrence of field 3
                   // merges into the existing object, as protobuf does for a non-repeated
                   // sub-message. A null result leaves the property as it was.
@@ -409,7 +409,7 @@ public sealed partial class ModelSerializer : TypeModel
             else
             {
                if (a == null)
-                  ProtoReader.NoteObject((object) (a = new GameActivity.NotifyPanelInfo()), b);
+                  ProtoReader.NoteObject(a = new GameActivity.NotifyPanelInfo(), b);
                List<GameActivity.NotifyRewardInfo> notifyRewardInfoList = a.rewardInfo;
                if (notifyRewardInfoList == null)
                   a.rewardInfo = notifyRewardInfoList = new List<GameActivity.NotifyRewardInfo>();
@@ -430,7 +430,7 @@ public sealed partial class ModelSerializer : TypeModel
          else
          {
             if (a == null)
-               ProtoReader.NoteObject((object) (a = new GameActivity.NotifyPanelInfo()), b);
+               ProtoReader.NoteObject(a = new GameActivity.NotifyPanelInfo(), b);
             // This follows the same merge rule as field 3: repeated occurrences of field 1 update
             // one NotifyActivityInfo rather than replacing it.
             GameActivity.NotifyActivityInfo nInfo = a.nInfo;
@@ -443,7 +443,7 @@ public sealed partial class ModelSerializer : TypeModel
          }
       }
       if (a == null)
-         ProtoReader.NoteObject((object) (a = new GameActivity.NotifyPanelInfo()), b);
+         ProtoReader.NoteObject(a = new GameActivity.NotifyPanelInfo(), b);
       return a;
    }
 
@@ -500,7 +500,7 @@ public sealed partial class ModelSerializer : TypeModel
          ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
          ProtoWriter.WriteInt32(num2, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
    }
 
    /// <summary>
@@ -529,13 +529,13 @@ public sealed partial class ModelSerializer : TypeModel
                            if (field != 7)
                            {
                               if (a == null)
-                                 ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivityInfo()), b);
-                              b.AppendExtensionData((IExtensible) a);
+                                 ProtoReader.NoteObject(a = new GameActivity.NotifyActivityInfo(), b);
+                              b.AppendExtensionData(a);
                            }
                            else
                            {
                               if (a == null)
-                                 ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivityInfo()), b);
+                                 ProtoReader.NoteObject(a = new GameActivity.NotifyActivityInfo(), b);
                               num = b.ReadInt32();
                               a.openRankID = num;
                               a.openRankIDSpecified = true;
@@ -544,7 +544,7 @@ public sealed partial class ModelSerializer : TypeModel
                         else
                         {
                            if (a == null)
-                              ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivityInfo()), b);
+                              ProtoReader.NoteObject(a = new GameActivity.NotifyActivityInfo(), b);
                            num = b.ReadInt32();
                            a.openUID = num;
                            a.openUIDSpecified = true;
@@ -553,7 +553,7 @@ public sealed partial class ModelSerializer : TypeModel
                      else
                      {
                         if (a == null)
-                           ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivityInfo()), b);
+                           ProtoReader.NoteObject(a = new GameActivity.NotifyActivityInfo(), b);
                         num = b.ReadInt32();
                         // Field 5 has no flag on read either. When it is absent, nType keeps
                         // whatever the instance already held.
@@ -563,7 +563,7 @@ public sealed partial class ModelSerializer : TypeModel
                   else
                   {
                      if (a == null)
-                        ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivityInfo()), b);
+                        ProtoReader.NoteObject(a = new GameActivity.NotifyActivityInfo(), b);
                      str = b.ReadString();
                      // A null string leaves coinString unchanged, but the flag is still set
                      // afterwards.
@@ -575,7 +575,7 @@ public sealed partial class ModelSerializer : TypeModel
                else
                {
                   if (a == null)
-                     ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivityInfo()), b);
+                     ProtoReader.NoteObject(a = new GameActivity.NotifyActivityInfo(), b);
                   str = b.ReadString();
                   if (str != null)
                      a.nDesp = str;
@@ -585,7 +585,7 @@ public sealed partial class ModelSerializer : TypeModel
             else
             {
                if (a == null)
-                  ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivityInfo()), b);
+                  ProtoReader.NoteObject(a = new GameActivity.NotifyActivityInfo(), b);
                num = b.ReadInt32();
                a.nLeftTime = num;
                a.nLeftTimeSpecified = true;
@@ -594,14 +594,14 @@ public sealed partial class ModelSerializer : TypeModel
          else
          {
             if (a == null)
-               ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivityInfo()), b);
+               ProtoReader.NoteObject(a = new GameActivity.NotifyActivityInfo(), b);
             num = b.ReadInt32();
             a.nID = num;
             a.nIDSpecified = true;
          }
       }
       if (a == null)
-         ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivityInfo()), b);
+         ProtoReader.NoteObject(a = new GameActivity.NotifyActivityInfo(), b);
       return a;
    }
 
@@ -623,7 +623,7 @@ public sealed partial class ModelSerializer : TypeModel
          ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
          ProtoWriter.WriteInt32(num, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
    }
 
    private static GameActivity.NotifyActivityChange Read(GameActivity.NotifyActivityChange a, ProtoReader b)
@@ -637,13 +637,13 @@ public sealed partial class ModelSerializer : TypeModel
             if (field != 2)
             {
                if (a == null)
-                  ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivityChange()), b);
-               b.AppendExtensionData((IExtensible) a);
+                  ProtoReader.NoteObject(a = new GameActivity.NotifyActivityChange(), b);
+               b.AppendExtensionData(a);
             }
             else
             {
                if (a == null)
-                  ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivityChange()), b);
+                  ProtoReader.NoteObject(a = new GameActivity.NotifyActivityChange(), b);
                num = b.ReadInt32();
                a.nState = num;
                a.nStateSpecified = true;
@@ -652,14 +652,14 @@ public sealed partial class ModelSerializer : TypeModel
          else
          {
             if (a == null)
-               ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivityChange()), b);
+               ProtoReader.NoteObject(a = new GameActivity.NotifyActivityChange(), b);
             num = b.ReadInt32();
             a.nSubID = num;
             a.nSubIDSpecified = true;
          }
       }
       if (a == null)
-         ProtoReader.NoteObject((object) (a = new GameActivity.NotifyActivityChange()), b);
+         ProtoReader.NoteObject(a = new GameActivity.NotifyActivityChange(), b);
       return a;
    }
 
@@ -681,7 +681,7 @@ public sealed partial class ModelSerializer : TypeModel
          ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
          ProtoWriter.WriteInt32(num, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
    }
 
    private static GameActivity.C2S_ButtonClick Read(GameActivity.C2S_ButtonClick a, ProtoReader b)
@@ -695,13 +695,13 @@ public sealed partial class ModelSerializer : TypeModel
             if (field != 2)
             {
                if (a == null)
-                  ProtoReader.NoteObject((object) (a = new GameActivity.C2S_ButtonClick()), b);
-               b.AppendExtensionData((IExtensible) a);
+                  ProtoReader.NoteObject(a = new GameActivity.C2S_ButtonClick(), b);
+               b.AppendExtensionData(a);
             }
             else
             {
                if (a == null)
-                  ProtoReader.NoteObject((object) (a = new GameActivity.C2S_ButtonClick()), b);
+                  ProtoReader.NoteObject(a = new GameActivity.C2S_ButtonClick(), b);
                num = b.ReadInt32();
                a.nSubID = num;
                a.nSubIDSpecified = true;
@@ -710,14 +710,14 @@ public sealed partial class ModelSerializer : TypeModel
          else
          {
             if (a == null)
-               ProtoReader.NoteObject((object) (a = new GameActivity.C2S_ButtonClick()), b);
+               ProtoReader.NoteObject(a = new GameActivity.C2S_ButtonClick(), b);
             num = b.ReadInt32();
             a.nActType = num;
             a.nActTypeSpecified = true;
          }
       }
       if (a == null)
-         ProtoReader.NoteObject((object) (a = new GameActivity.C2S_ButtonClick()), b);
+         ProtoReader.NoteObject(a = new GameActivity.C2S_ButtonClick(), b);
       return a;
    }
 
@@ -739,6 +739,6 @@ public sealed partial class ModelSerializer : TypeModel
          ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
          ProtoWriter.WriteInt32(num, b);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData(a, b);
    }
 }

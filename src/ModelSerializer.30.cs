@@ -30,7 +30,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         }
         // Unknown fields captured by Read are emitted after the known ones, so a message
         // round-trips even with fields this model does not define.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -56,7 +56,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         // NoteObject registers the new instance with the reader before its fields
                         // are filled, so reference tracking can resolve later references back to
                         // it.
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num2 = b.ReadInt32();
@@ -69,7 +69,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.NotifyItemInfo instance = new GameActivity.NotifyItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num3 = b.ReadInt32();
@@ -80,12 +80,12 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.NotifyItemInfo instance = new GameActivity.NotifyItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     // Unrecognised field numbers are stored as extension data instead of being
                     // skipped, so they survive a read and write cycle.
-                    b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
@@ -94,7 +94,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if (a == null)
         {
             GameActivity.NotifyItemInfo instance = new GameActivity.NotifyItemInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+            ProtoBuf.ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;
@@ -130,7 +130,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 enumerator.Dispose();
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static GameActivity.NotifyIconPic Read(
@@ -146,7 +146,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.NotifyIconPic instance = new GameActivity.NotifyIconPic();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     List<GameActivity.IconPic> iconList = a.iconList;
@@ -173,17 +173,17 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.NotifyIconPic instance = new GameActivity.NotifyIconPic();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
         if (a == null)
         {
             GameActivity.NotifyIconPic instance = new GameActivity.NotifyIconPic();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+            ProtoBuf.ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;
@@ -203,7 +203,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             ModelSerializer.Write(freshicon, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static GameActivity.NotifySingleIcon Read(
@@ -219,7 +219,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.NotifySingleIcon instance = new GameActivity.NotifySingleIcon();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     GameActivity.IconPic freshicon = a.Freshicon;
@@ -240,17 +240,17 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.NotifySingleIcon instance = new GameActivity.NotifySingleIcon();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
         if (a == null)
         {
             GameActivity.NotifySingleIcon instance = new GameActivity.NotifySingleIcon();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+            ProtoBuf.ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;
@@ -280,7 +280,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num3, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static GameActivity.IconPic Read(GameActivity.IconPic a, ProtoBuf.ProtoReader b)
@@ -294,7 +294,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.IconPic instance = new GameActivity.IconPic();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num2 = b.ReadInt32();
@@ -304,7 +304,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.IconPic instance = new GameActivity.IconPic();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     // A string present on the wire replaces nPic. If the field is absent, nPic
@@ -320,7 +320,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.IconPic instance = new GameActivity.IconPic();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num3 = b.ReadInt32();
@@ -330,7 +330,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.IconPic instance = new GameActivity.IconPic();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num4 = b.ReadInt32();
@@ -343,17 +343,17 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.IconPic instance = new GameActivity.IconPic();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
         if (a == null)
         {
             GameActivity.IconPic instance = new GameActivity.IconPic();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+            ProtoBuf.ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;
@@ -497,7 +497,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static GameActivity.LuckWheelInfo Read(
@@ -513,7 +513,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     GameActivity.UseInfo mNum1 = a.mNum;
@@ -533,7 +533,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     string str = b.ReadString();
@@ -547,7 +547,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num2 = b.ReadInt32();
@@ -558,7 +558,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num3 = b.ReadInt32();
@@ -569,7 +569,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     List<GameActivity.LuckWheelButtonInfo> listButtonInfo = a.listButtonInfo;
@@ -592,7 +592,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num4 = b.ReadInt32();
@@ -603,7 +603,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     List<GameActivity.RecordInfo> listRecord = a.ListRecord;
@@ -624,7 +624,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     List<GameActivity.RewardInfo> listRewardInfo = a.ListRewardInfo;
@@ -645,7 +645,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num5 = b.ReadInt32();
@@ -656,7 +656,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num6 = b.ReadInt32();
@@ -666,7 +666,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num7 = b.ReadInt32();
@@ -677,7 +677,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     GameActivity.UseInfo rExtraGift = a.rExtraGift;
@@ -697,7 +697,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num8 = b.ReadInt32();
@@ -708,17 +708,17 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
         if (a == null)
         {
             GameActivity.LuckWheelInfo instance = new GameActivity.LuckWheelInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+            ProtoBuf.ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;
@@ -738,7 +738,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int nIconId = a.nIconId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(nIconId, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -758,7 +758,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.C_S_ClickLuckWheel instance = new GameActivity.C_S_ClickLuckWheel();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num2 = b.ReadInt32();
@@ -768,7 +768,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.C_S_ClickLuckWheel instance = new GameActivity.C_S_ClickLuckWheel();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num3 = b.ReadInt32();
@@ -778,17 +778,17 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.C_S_ClickLuckWheel instance = new GameActivity.C_S_ClickLuckWheel();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
         if (a == null)
         {
             GameActivity.C_S_ClickLuckWheel instance = new GameActivity.C_S_ClickLuckWheel();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+            ProtoBuf.ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;
@@ -807,7 +807,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int nRewardCount = a.nRewardCount;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(nRewardCount, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static GameActivity.RewardInfo Read(GameActivity.RewardInfo a, ProtoBuf.ProtoReader b)
@@ -821,7 +821,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.RewardInfo instance = new GameActivity.RewardInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num2 = b.ReadInt32();
@@ -831,7 +831,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.RewardInfo instance = new GameActivity.RewardInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num3 = b.ReadInt32();
@@ -841,17 +841,17 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.RewardInfo instance = new GameActivity.RewardInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
         if (a == null)
         {
             GameActivity.RewardInfo instance = new GameActivity.RewardInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+            ProtoBuf.ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;
@@ -870,7 +870,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int nNeedMoney = a.nNeedMoney;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(nNeedMoney, b);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static GameActivity.LuckWheelButtonInfo Read(
@@ -886,7 +886,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelButtonInfo instance = new GameActivity.LuckWheelButtonInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num2 = b.ReadInt32();
@@ -896,7 +896,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelButtonInfo instance = new GameActivity.LuckWheelButtonInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     int num3 = b.ReadInt32();
@@ -906,17 +906,17 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     if (a == null)
                     {
                         GameActivity.LuckWheelButtonInfo instance = new GameActivity.LuckWheelButtonInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+                        ProtoBuf.ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
         if (a == null)
         {
             GameActivity.LuckWheelButtonInfo instance = new GameActivity.LuckWheelButtonInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, b);
+            ProtoBuf.ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;
@@ -952,6 +952,6 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(nCount, b);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 }

@@ -21,12 +21,12 @@ public sealed partial class ModelSerializer :TypeModel
         // Unknown fields are kept as raw bytes on the instance, so the instance has to exist
         // first. A later Write re-emits those bytes after the known fields.
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_BookWedding()), source);
-        source.AppendExtensionData((IExtensible) instance);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_BookWedding(), source);
+        source.AppendExtensionData(instance);
         continue;
       }
       if (instance == null)
-        ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_BookWedding()), source);
+        ProtoReader.NoteObject(instance = new MarrySystem.S_C_BookWedding(), source);
       List<MarrySystem.BookWeddingInfo> listInfo = instance.listInfo;
       if (listInfo == null)
         instance.listInfo = listInfo = new List<MarrySystem.BookWeddingInfo>();
@@ -52,7 +52,7 @@ public sealed partial class ModelSerializer :TypeModel
     // An empty message never enters the loop, but a new instance is still returned. This method
     // never returns null.
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_BookWedding()), source);
+      ProtoReader.NoteObject(instance = new MarrySystem.S_C_BookWedding(), source);
     return instance;
   }
 
@@ -99,7 +99,7 @@ public sealed partial class ModelSerializer :TypeModel
     }
     // Extension data kept by Read is appended after the known fields. This lets fields this build
     // does not define survive a read-then-write.
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   static MarrySystem.BookWeddingInfo Read(MarrySystem.BookWeddingInfo instance, ProtoReader source)
@@ -110,7 +110,7 @@ public sealed partial class ModelSerializer :TypeModel
       if (num == 1)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.BookWeddingInfo()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.BookWeddingInfo(), source);
         // If field 1 appears more than once, each read overwrites the last, so the final value on
         // the wire wins. The same holds for every scalar field below.
         instance.nTimeIndex = source.ReadInt32();
@@ -118,7 +118,7 @@ public sealed partial class ModelSerializer :TypeModel
       else if (num == 2)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.BookWeddingInfo()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.BookWeddingInfo(), source);
         string str = source.ReadString();
         if (str != null)
           instance.strClock = str;
@@ -126,13 +126,13 @@ public sealed partial class ModelSerializer :TypeModel
       else if (num == 3)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.BookWeddingInfo()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.BookWeddingInfo(), source);
         instance.nState = source.ReadInt32();
       }
       else if (num == 4)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.BookWeddingInfo()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.BookWeddingInfo(), source);
         string str = source.ReadString();
         if (str != null)
           instance.strHusband = str;
@@ -142,7 +142,7 @@ public sealed partial class ModelSerializer :TypeModel
       else if (num == 5)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.BookWeddingInfo()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.BookWeddingInfo(), source);
         string str = source.ReadString();
         if (str != null)
           instance.strWife = str;
@@ -151,12 +151,12 @@ public sealed partial class ModelSerializer :TypeModel
       else
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.BookWeddingInfo()), source);
-        source.AppendExtensionData((IExtensible) instance);
+          ProtoReader.NoteObject(instance = new MarrySystem.BookWeddingInfo(), source);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new MarrySystem.BookWeddingInfo()), source);
+      ProtoReader.NoteObject(instance = new MarrySystem.BookWeddingInfo(), source);
     return instance;
   }
 
@@ -178,7 +178,7 @@ public sealed partial class ModelSerializer :TypeModel
     int nTimeIndex = instance.nTimeIndex;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nTimeIndex, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   static MarrySystem.C_S_ClickBook Read(MarrySystem.C_S_ClickBook instance, ProtoReader source)
@@ -189,13 +189,13 @@ public sealed partial class ModelSerializer :TypeModel
       if (num == 1)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.C_S_ClickBook()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.C_S_ClickBook(), source);
         instance.nWeddingType = source.ReadInt32();
       }
       else if (num == 2)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.C_S_ClickBook()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.C_S_ClickBook(), source);
         string str = source.ReadString();
         if (str != null)
           instance.strDate = str;
@@ -203,18 +203,18 @@ public sealed partial class ModelSerializer :TypeModel
       else if (num == 3)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.C_S_ClickBook()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.C_S_ClickBook(), source);
         instance.nTimeIndex = source.ReadInt32();
       }
       else
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.C_S_ClickBook()), source);
-        source.AppendExtensionData((IExtensible) instance);
+          ProtoReader.NoteObject(instance = new MarrySystem.C_S_ClickBook(), source);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new MarrySystem.C_S_ClickBook()), source);
+      ProtoReader.NoteObject(instance = new MarrySystem.C_S_ClickBook(), source);
     return instance;
   }
 
@@ -226,7 +226,7 @@ public sealed partial class ModelSerializer :TypeModel
     int weddingCountdown = instance.nWeddingCountdown;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(weddingCountdown, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   static MarrySystem.S_C_Ntfy_DisWeddingIcon Read(MarrySystem.S_C_Ntfy_DisWeddingIcon instance, ProtoReader source)
@@ -237,18 +237,18 @@ public sealed partial class ModelSerializer :TypeModel
       if (num == 1)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_Ntfy_DisWeddingIcon()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_Ntfy_DisWeddingIcon(), source);
         instance.nWeddingCountdown = source.ReadInt32();
       }
       else
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_Ntfy_DisWeddingIcon()), source);
-        source.AppendExtensionData((IExtensible) instance);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_Ntfy_DisWeddingIcon(), source);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_Ntfy_DisWeddingIcon()), source);
+      ProtoReader.NoteObject(instance = new MarrySystem.S_C_Ntfy_DisWeddingIcon(), source);
     return instance;
   }
 
@@ -300,7 +300,7 @@ public sealed partial class ModelSerializer :TypeModel
     // tag in one byte.
     ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nCountDown, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   static MarrySystem.S_C_WeddingCardPanel Read(MarrySystem.S_C_WeddingCardPanel instance, ProtoReader source)
@@ -311,13 +311,13 @@ public sealed partial class ModelSerializer :TypeModel
       if (num == 1)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_WeddingCardPanel()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_WeddingCardPanel(), source);
         instance.nWeddingType = source.ReadInt32();
       }
       else if (num == 2)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_WeddingCardPanel()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_WeddingCardPanel(), source);
         string str = source.ReadString();
         if (str != null)
           instance.strHusband = str;
@@ -325,7 +325,7 @@ public sealed partial class ModelSerializer :TypeModel
       else if (num == 3)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_WeddingCardPanel()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_WeddingCardPanel(), source);
         string str = source.ReadString();
         if (str != null)
           instance.strWife = str;
@@ -333,31 +333,31 @@ public sealed partial class ModelSerializer :TypeModel
       else if (num == 4)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_WeddingCardPanel()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_WeddingCardPanel(), source);
         instance.nHusbandJob = source.ReadInt32();
       }
       else if (num == 5)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_WeddingCardPanel()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_WeddingCardPanel(), source);
         instance.nWifeJob = source.ReadInt32();
       }
       else if (num == 6)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_WeddingCardPanel()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_WeddingCardPanel(), source);
         instance.nHusbandSex = source.ReadInt32();
       }
       else if (num == 7)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_WeddingCardPanel()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_WeddingCardPanel(), source);
         instance.nWifeSex = source.ReadInt32();
       }
       else if (num == 8)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_WeddingCardPanel()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_WeddingCardPanel(), source);
         string str = source.ReadString();
         if (str != null)
           instance.strDate = str;
@@ -365,7 +365,7 @@ public sealed partial class ModelSerializer :TypeModel
       else if (num == 9)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_WeddingCardPanel()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_WeddingCardPanel(), source);
         string str = source.ReadString();
         if (str != null)
           instance.strTime = str;
@@ -373,18 +373,18 @@ public sealed partial class ModelSerializer :TypeModel
       else if (num == 10)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_WeddingCardPanel()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_WeddingCardPanel(), source);
         instance.nCountDown = source.ReadInt32();
       }
       else
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_WeddingCardPanel()), source);
-        source.AppendExtensionData((IExtensible) instance);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_WeddingCardPanel(), source);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_WeddingCardPanel()), source);
+      ProtoReader.NoteObject(instance = new MarrySystem.S_C_WeddingCardPanel(), source);
     return instance;
   }
 
@@ -395,7 +395,7 @@ public sealed partial class ModelSerializer :TypeModel
     int nRelationType = instance.nRelationType;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nRelationType, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   static MarrySystem.C_S_Relationship_Panel Read(MarrySystem.C_S_Relationship_Panel instance, ProtoReader source)
@@ -406,18 +406,18 @@ public sealed partial class ModelSerializer :TypeModel
       if (num == 1)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.C_S_Relationship_Panel()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.C_S_Relationship_Panel(), source);
         instance.nRelationType = source.ReadInt32();
       }
       else
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.C_S_Relationship_Panel()), source);
-        source.AppendExtensionData((IExtensible) instance);
+          ProtoReader.NoteObject(instance = new MarrySystem.C_S_Relationship_Panel(), source);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new MarrySystem.C_S_Relationship_Panel()), source);
+      ProtoReader.NoteObject(instance = new MarrySystem.C_S_Relationship_Panel(), source);
     return instance;
   }
 
@@ -445,7 +445,7 @@ public sealed partial class ModelSerializer :TypeModel
         ProtoWriter.EndSubItem(token, dest);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   static MarrySystem.S_C_Relationship_Panel Read(MarrySystem.S_C_Relationship_Panel instance, ProtoReader source)
@@ -456,13 +456,13 @@ public sealed partial class ModelSerializer :TypeModel
       if (num == 1)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_Relationship_Panel()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_Relationship_Panel(), source);
         instance.nRelationType = source.ReadInt32();
       }
       else if (num == 2)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_Relationship_Panel()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_Relationship_Panel(), source);
         List<MarrySystem.Relationship_Data> relationshipDataList = instance.listRelationship;
         if (relationshipDataList == null)
           instance.listRelationship = relationshipDataList = new List<MarrySystem.Relationship_Data>();
@@ -482,12 +482,12 @@ public sealed partial class ModelSerializer :TypeModel
       else
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_Relationship_Panel()), source);
-        source.AppendExtensionData((IExtensible) instance);
+          ProtoReader.NoteObject(instance = new MarrySystem.S_C_Relationship_Panel(), source);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new MarrySystem.S_C_Relationship_Panel()), source);
+      ProtoReader.NoteObject(instance = new MarrySystem.S_C_Relationship_Panel(), source);
     return instance;
   }
 
@@ -530,7 +530,7 @@ public sealed partial class ModelSerializer :TypeModel
       ModelSerializer.Write(playerInfo, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   static MarrySystem.Relationship_Data Read(MarrySystem.Relationship_Data instance, ProtoReader source)
@@ -541,37 +541,37 @@ public sealed partial class ModelSerializer :TypeModel
       if (num == 1)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.Relationship_Data()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.Relationship_Data(), source);
         instance.ullRoleId = source.ReadUInt64();
       }
       else if (num == 2)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.Relationship_Data()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.Relationship_Data(), source);
         instance.nServerId = source.ReadInt32();
       }
       else if (num == 3)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.Relationship_Data()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.Relationship_Data(), source);
         instance.ullMateRoleId = source.ReadUInt64();
       }
       else if (num == 4)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.Relationship_Data()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.Relationship_Data(), source);
         instance.nIntimacy = source.ReadInt32();
       }
       else if (num == 5)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.Relationship_Data()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.Relationship_Data(), source);
         instance.nButtonState = source.ReadInt32();
       }
       else if (num == 6)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.Relationship_Data()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.Relationship_Data(), source);
         // The current sOnlineState is passed in, so a repeated field 6 merges into the same object
         // instead of replacing it. Only a non-null result is assigned back.
         MarrySystem.sOnlineState sOnlineState1 = instance.sOnlineState;
@@ -585,7 +585,7 @@ public sealed partial class ModelSerializer :TypeModel
       else if (num == 7)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.Relationship_Data()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.Relationship_Data(), source);
         // PlayerInfo follows the same merge rule: a second field-7 entry updates the existing
         // object.
         CommonSpace.PlayerFacadeInfo PlayerInfo = instance.PlayerInfo;
@@ -599,12 +599,12 @@ public sealed partial class ModelSerializer :TypeModel
       else
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.Relationship_Data()), source);
-        source.AppendExtensionData((IExtensible) instance);
+          ProtoReader.NoteObject(instance = new MarrySystem.Relationship_Data(), source);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new MarrySystem.Relationship_Data()), source);
+      ProtoReader.NoteObject(instance = new MarrySystem.Relationship_Data(), source);
     return instance;
   }
 
@@ -620,7 +620,7 @@ public sealed partial class ModelSerializer :TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
       ProtoWriter.WriteString(strTargetRoleId, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   static MarrySystem.C_S_Attention_Somebody Read(MarrySystem.C_S_Attention_Somebody instance, ProtoReader source)
@@ -631,7 +631,7 @@ public sealed partial class ModelSerializer :TypeModel
       if (num == 1)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.C_S_Attention_Somebody()), source);
+          ProtoReader.NoteObject(instance = new MarrySystem.C_S_Attention_Somebody(), source);
         string str = source.ReadString();
         if (str != null)
           instance.strTargetRoleId = str;
@@ -639,12 +639,12 @@ public sealed partial class ModelSerializer :TypeModel
       else
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new MarrySystem.C_S_Attention_Somebody()), source);
-        source.AppendExtensionData((IExtensible) instance);
+          ProtoReader.NoteObject(instance = new MarrySystem.C_S_Attention_Somebody(), source);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new MarrySystem.C_S_Attention_Somebody()), source);
+      ProtoReader.NoteObject(instance = new MarrySystem.C_S_Attention_Somebody(), source);
     return instance;
   }
 }

@@ -31,7 +31,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					}
 					// This consumes the whole unknown field from the stream. Dropping the call
 					// would leave its bytes unread and break every following header.
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
                 }
 				case 1:
@@ -99,7 +99,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			}
 			// Must come after all known fields. It re-emits whatever unknown fields were captured
 			// on read.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 	
 		/// <summary>
@@ -121,7 +121,7 @@ public sealed partial class ModelSerializer : TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(_obj, reader);
                         obj = _obj;
 					}
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
                 }
 				case 1:
@@ -208,7 +208,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.ProtoWriter.WriteString(obj.strWeary, writer);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 	
 		/// <summary>
@@ -230,7 +230,7 @@ public sealed partial class ModelSerializer : TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(_obj, reader);
                         obj = _obj;
 					}
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
                 }
 				case 1:
@@ -292,7 +292,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::OnLineMeditation.S_C_StartMeditation), obj.GetType());
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 	
 		/// <summary>
@@ -313,7 +313,7 @@ public sealed partial class ModelSerializer : TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(_obj, reader);
                         obj = _obj;
 					}
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
                 }
 				}
@@ -368,7 +368,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(nWorldLvScale, writer);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 	
 		/// <summary>
@@ -390,7 +390,7 @@ public sealed partial class ModelSerializer : TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(_obj, reader);
                         obj = _obj;
 					}
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
                 }
 				case 1:
@@ -497,7 +497,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			int nCountTime = obj.nCountTime;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(nCountTime, writer);
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 	
 		/// <summary>
@@ -519,7 +519,7 @@ public sealed partial class ModelSerializer : TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(_obj, reader);
                         obj = _obj;
 					}
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
                 }
 				case 1:
@@ -592,7 +592,7 @@ public sealed partial class ModelSerializer : TypeModel {
 					global::ProtoBuf.ProtoWriter.EndSubItem(resizeToken, writer);
 				}
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 	
 		/// <summary>
@@ -614,7 +614,7 @@ public sealed partial class ModelSerializer : TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(_obj, reader);
                         obj = _obj;
 					}
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
                 }
 				case 1:
@@ -682,7 +682,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			int nHeadBackground = obj.nHeadBackground;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(nHeadBackground, writer);
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
     /// <summary>
@@ -703,7 +703,7 @@ public sealed partial class ModelSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(_obj, reader);
                             obj = _obj;
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 case 1:
@@ -812,7 +812,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 global::ProtoBuf.ProtoWriter.EndSubItem(resizeToken, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -833,7 +833,7 @@ public sealed partial class ModelSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(_obj, reader);
                             obj = _obj;
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
                 case 1:
@@ -897,7 +897,7 @@ public sealed partial class ModelSerializer : TypeModel {
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PeakednessFight.Msg_C2S_SignUp), obj.GetType());
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -918,7 +918,7 @@ public sealed partial class ModelSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(_obj, reader);
                             obj = _obj;
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
             }
@@ -941,7 +941,7 @@ public sealed partial class ModelSerializer : TypeModel {
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PeakednessFight.Msg_C2S_CancelSignUp), obj.GetType());
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -963,7 +963,7 @@ public sealed partial class ModelSerializer : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(_obj, reader);
                             obj = _obj;
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
             }

@@ -22,7 +22,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
         // Unknown fields kept from an earlier read are emitted again after the known ones. This
         // way, passing a message on does not lose fields this model does not map.
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     private static global::Plugin.Msg_S2C_Hook_Send_Info Read(global::Plugin.Msg_S2C_Hook_Send_Info a, ProtoReader b)
     {
@@ -41,7 +41,7 @@ public sealed partial class ModelSerializer : TypeModel
                     // before its members are set. An instance passed in by the caller is updated
                     // in place, so reading into an existing object merges into it.
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Info(), b);
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 case 1:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Info(), b);
@@ -68,7 +68,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(value, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     private static global::Plugin.Msg_S2C_Hook_Send_Begin_Info Read(global::Plugin.Msg_S2C_Hook_Send_Begin_Info a, ProtoReader b)
     {
@@ -79,7 +79,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 default:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Begin_Info(), b);
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 case 1:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Begin_Info(), b);
@@ -111,7 +111,7 @@ public sealed partial class ModelSerializer : TypeModel
             // It is written even when false.
             ProtoWriter.WriteBoolean(value, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     private static global::Plugin.Msg_C2S_Hook_Change_Info Read(global::Plugin.Msg_C2S_Hook_Change_Info a, ProtoReader b)
     {
@@ -122,7 +122,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 default:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_C2S_Hook_Change_Info(), b);
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 case 1:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_C2S_Hook_Change_Info(), b);
@@ -164,7 +164,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(value, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     private static global::equippray.praysystem Read(global::equippray.praysystem a, ProtoReader b)
     {
@@ -175,7 +175,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 default:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.praysystem(), b);
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 case 1:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.praysystem(), b);
@@ -211,7 +211,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(value, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     private static global::equippray.praysystemresult Read(global::equippray.praysystemresult a, ProtoReader b)
     {
@@ -222,7 +222,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 default:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.praysystemresult(), b);
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 case 1:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.praysystemresult(), b);
@@ -267,7 +267,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteBoolean(value, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// A message that carries only field 3 still leaves nPos and the list untouched apart from
@@ -282,7 +282,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 default:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_C2S_Pary_Reset(), b);
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 case 1:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_C2S_Pary_Reset(), b);
@@ -356,7 +356,7 @@ public sealed partial class ModelSerializer : TypeModel
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     private static global::equippray.Msg_S2C_Pary_Reset Read(global::equippray.Msg_S2C_Pary_Reset a, ProtoReader b)
     {
@@ -367,7 +367,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 default:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_S2C_Pary_Reset(), b);
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 case 1:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_S2C_Pary_Reset(), b);
@@ -410,7 +410,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(value, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     private static global::PublicProtoSpace.OneInt Read(global::PublicProtoSpace.OneInt a, ProtoReader b)
     {
@@ -421,7 +421,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 default:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PublicProtoSpace.OneInt(), b);
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 case 1:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PublicProtoSpace.OneInt(), b);
@@ -449,7 +449,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(value, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     private static global::PushPanelNamespace.PushPanel Read(global::PushPanelNamespace.PushPanel a, ProtoReader b)
     {
@@ -460,7 +460,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 default:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushPanel(), b);
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 case 1:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushPanel(), b);
@@ -530,7 +530,7 @@ public sealed partial class ModelSerializer : TypeModel
                 ProtoWriter.WriteString(value, b);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     private static global::PushPanelNamespace.PushModel Read(global::PushPanelNamespace.PushModel a, ProtoReader b)
     {
@@ -541,7 +541,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 default:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 case 1:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
@@ -619,7 +619,7 @@ public sealed partial class ModelSerializer : TypeModel
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     private static global::qrhl.SevenStateInfo Read(global::qrhl.SevenStateInfo a, ProtoReader b)
     {
@@ -630,7 +630,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 default:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::qrhl.SevenStateInfo(), b);
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 case 1:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::qrhl.SevenStateInfo(), b);
@@ -676,7 +676,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(value, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     private static global::qrhl.OneStateInfo Read(global::qrhl.OneStateInfo a, ProtoReader b)
     {
@@ -687,7 +687,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 default:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::qrhl.OneStateInfo(), b);
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     break;
                 case 1:
                     if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::qrhl.OneStateInfo(), b);
@@ -719,6 +719,6 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(value, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 }

@@ -30,7 +30,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         }
                         // Unknown fields are buffered rather than skipped, so fields from a newer
                         // schema survive a read and write round trip.
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)x);
+                        source.AppendExtensionData(x);
                     }
                     else
                     {
@@ -109,7 +109,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         }
         // Extension data always goes last, after the known fields in ascending order. Unknown
         // fields therefore move to the end when a message is rewritten.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -129,7 +129,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(msg_S2C_SecretBoss_Notify_SecretBossInfo, source);
                     x = msg_S2C_SecretBoss_Notify_SecretBossInfo;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)x);
+                source.AppendExtensionData(x);
             }
             else
             {
@@ -180,7 +180,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int nSecretBossID = value.nSecretBossID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(nSecretBossID, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -200,7 +200,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(msg_C2S_SecretBoss_Notify_EnterScene, source);
                     x = msg_C2S_SecretBoss_Notify_EnterScene;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)x);
+                source.AppendExtensionData(x);
             }
             else
             {
@@ -235,7 +235,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int nSecretBossID = value.nSecretBossID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(nSecretBossID, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static SecretBoss.Msg_C2S_SecretBoss_Notify_EnterScene_Group Read(SecretBoss.Msg_C2S_SecretBoss_Notify_EnterScene_Group x, global::ProtoBuf.ProtoReader source)
@@ -251,7 +251,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(msg_C2S_SecretBoss_Notify_EnterScene_Group, source);
                     x = msg_C2S_SecretBoss_Notify_EnterScene_Group;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)x);
+                source.AppendExtensionData(x);
             }
             else
             {
@@ -298,7 +298,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -318,7 +318,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(msg_S2C_SecretBoss_LeadPanleInfo, source);
                     x = msg_S2C_SecretBoss_LeadPanleInfo;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)x);
+                source.AppendExtensionData(x);
             }
             else
             {
@@ -367,7 +367,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             Write(singleleadPanleInfo, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static SecretBoss.Msg_S2C_SecretBoss_SingleLeadPanleInfo Read(SecretBoss.Msg_S2C_SecretBoss_SingleLeadPanleInfo x, global::ProtoBuf.ProtoReader source)
@@ -383,7 +383,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(msg_S2C_SecretBoss_SingleLeadPanleInfo, source);
                     x = msg_S2C_SecretBoss_SingleLeadPanleInfo;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)x);
+                source.AppendExtensionData(x);
             }
             else
             {
@@ -428,7 +428,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int nVersion = value.nVersion;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(nVersion, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static SendVersion.S2C_SendVersion Read(SendVersion.S2C_SendVersion x, global::ProtoBuf.ProtoReader source)
@@ -444,7 +444,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(s2C_SendVersion, source);
                     x = s2C_SendVersion;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)x);
+                source.AppendExtensionData(x);
             }
             else
             {
@@ -482,7 +482,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         int nSure = value.nSure;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(nSure, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -504,7 +504,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(serverOperBack, source);
                         x = serverOperBack;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)x);
+                    source.AppendExtensionData(x);
                 }
                 else
                 {
@@ -597,7 +597,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             Write(nButton, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -625,7 +625,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                                     global::ProtoBuf.ProtoReader.NoteObject(panelInfo, source);
                                     x = panelInfo;
                                 }
-                                source.AppendExtensionData((global::ProtoBuf.IExtensible)x);
+                                source.AppendExtensionData(x);
                             }
                             else
                             {
@@ -749,7 +749,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(nState, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -769,7 +769,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(buttonState, source);
                     x = buttonState;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)x);
+                source.AppendExtensionData(x);
             }
             else
             {
@@ -815,7 +815,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -835,7 +835,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(hjwq, source);
                     x = hjwq;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)x);
+                source.AppendExtensionData(x);
             }
             else
             {
@@ -885,7 +885,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(operate_type, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -907,7 +907,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                         x = newItem;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)x);
+                    source.AppendExtensionData(x);
                 }
                 else
                 {

@@ -27,7 +27,7 @@ public sealed partial class ModelSerializer : TypeModel
           // NoteObject registers the new object with the reader before any of its fields are read,
           // so protobuf-net's reference tracking can resolve it. Creating the object without this
           // call would leave that bookkeeping out of step.
-          ProtoReader.NoteObject((object) sSlaveExtraData, source);
+          ProtoReader.NoteObject(sSlaveExtraData, source);
           instance = sSlaveExtraData;
         }
         string str = source.ReadString();
@@ -41,7 +41,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveExtraData sSlaveExtraData = new sSlaveExtraData();
-          ProtoReader.NoteObject((object) sSlaveExtraData, source);
+          ProtoReader.NoteObject(sSlaveExtraData, source);
           instance = sSlaveExtraData;
         }
         instance.nType = source.ReadInt32();
@@ -51,7 +51,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveExtraData sSlaveExtraData = new sSlaveExtraData();
-          ProtoReader.NoteObject((object) sSlaveExtraData, source);
+          ProtoReader.NoteObject(sSlaveExtraData, source);
           instance = sSlaveExtraData;
         }
         instance.nFeedValue = source.ReadInt32();
@@ -61,7 +61,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveExtraData sSlaveExtraData = new sSlaveExtraData();
-          ProtoReader.NoteObject((object) sSlaveExtraData, source);
+          ProtoReader.NoteObject(sSlaveExtraData, source);
           instance = sSlaveExtraData;
         }
         instance.nState = source.ReadInt32();
@@ -71,7 +71,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveExtraData sSlaveExtraData = new sSlaveExtraData();
-          ProtoReader.NoteObject((object) sSlaveExtraData, source);
+          ProtoReader.NoteObject(sSlaveExtraData, source);
           instance = sSlaveExtraData;
         }
         instance.nLevel = source.ReadInt32();
@@ -81,7 +81,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveExtraData sSlaveExtraData = new sSlaveExtraData();
-          ProtoReader.NoteObject((object) sSlaveExtraData, source);
+          ProtoReader.NoteObject(sSlaveExtraData, source);
           instance = sSlaveExtraData;
         }
         instance.nExp = source.ReadInt32();
@@ -91,7 +91,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveExtraData sSlaveExtraData = new sSlaveExtraData();
-          ProtoReader.NoteObject((object) sSlaveExtraData, source);
+          ProtoReader.NoteObject(sSlaveExtraData, source);
           instance = sSlaveExtraData;
         }
         instance.nCE = source.ReadInt32();
@@ -101,7 +101,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveExtraData sSlaveExtraData = new sSlaveExtraData();
-          ProtoReader.NoteObject((object) sSlaveExtraData, source);
+          ProtoReader.NoteObject(sSlaveExtraData, source);
           instance = sSlaveExtraData;
         }
         string str = source.ReadString();
@@ -114,7 +114,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveExtraData sSlaveExtraData = new sSlaveExtraData();
-          ProtoReader.NoteObject((object) sSlaveExtraData, source);
+          ProtoReader.NoteObject(sSlaveExtraData, source);
           instance = sSlaveExtraData;
         }
         instance.nID = source.ReadInt32();
@@ -124,7 +124,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveExtraData sSlaveExtraData = new sSlaveExtraData();
-          ProtoReader.NoteObject((object) sSlaveExtraData, source);
+          ProtoReader.NoteObject(sSlaveExtraData, source);
           instance = sSlaveExtraData;
         }
         instance.nSkillBattleState = source.ReadInt32();
@@ -134,7 +134,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveExtraData sSlaveExtraData = new sSlaveExtraData();
-          ProtoReader.NoteObject((object) sSlaveExtraData, source);
+          ProtoReader.NoteObject(sSlaveExtraData, source);
           instance = sSlaveExtraData;
         }
         instance.nSkillBattleTypeID = source.ReadInt32();
@@ -144,13 +144,13 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveExtraData sSlaveExtraData = new sSlaveExtraData();
-          ProtoReader.NoteObject((object) sSlaveExtraData, source);
+          ProtoReader.NoteObject(sSlaveExtraData, source);
           instance = sSlaveExtraData;
         }
         // Unknown field numbers are kept as extension data on the instance instead of being
         // skipped. A later Write can then emit them again, so fields this model does not know
         // survive a round trip.
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     // An empty message has no fields, so the loop body never runs. The object is created here so
@@ -158,7 +158,7 @@ public sealed partial class ModelSerializer : TypeModel
     if (instance == null)
     {
       sSlaveExtraData sSlaveExtraData = new sSlaveExtraData();
-      ProtoReader.NoteObject((object) sSlaveExtraData, source);
+      ProtoReader.NoteObject(sSlaveExtraData, source);
       instance = sSlaveExtraData;
     }
     return instance;
@@ -186,7 +186,7 @@ public sealed partial class ModelSerializer : TypeModel
     ProtoWriter.WriteInt32(nAttrValue, dest);
     // Extension data is written after the known fields, which puts back any unknown fields that
     // Read stored on this instance.
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static sSlaveAttrInfo Read(sSlaveAttrInfo instance, ProtoReader source)
@@ -199,7 +199,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveAttrInfo sSlaveAttrInfo = new sSlaveAttrInfo();
-          ProtoReader.NoteObject((object) sSlaveAttrInfo, source);
+          ProtoReader.NoteObject(sSlaveAttrInfo, source);
           instance = sSlaveAttrInfo;
         }
         instance.nAttrKey = source.ReadInt32();
@@ -209,7 +209,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveAttrInfo sSlaveAttrInfo = new sSlaveAttrInfo();
-          ProtoReader.NoteObject((object) sSlaveAttrInfo, source);
+          ProtoReader.NoteObject(sSlaveAttrInfo, source);
           instance = sSlaveAttrInfo;
         }
         instance.nAttrValue = source.ReadInt32();
@@ -219,16 +219,16 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveAttrInfo sSlaveAttrInfo = new sSlaveAttrInfo();
-          ProtoReader.NoteObject((object) sSlaveAttrInfo, source);
+          ProtoReader.NoteObject(sSlaveAttrInfo, source);
           instance = sSlaveAttrInfo;
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
     {
       sSlaveAttrInfo sSlaveAttrInfo = new sSlaveAttrInfo();
-      ProtoReader.NoteObject((object) sSlaveAttrInfo, source);
+      ProtoReader.NoteObject(sSlaveAttrInfo, source);
       instance = sSlaveAttrInfo;
     }
     return instance;
@@ -248,7 +248,7 @@ public sealed partial class ModelSerializer : TypeModel
     int nSkillLevel = instance.nSkillLevel;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nSkillLevel, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static sSlaveSkillInfo Read(sSlaveSkillInfo instance, ProtoReader source)
@@ -261,7 +261,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveSkillInfo sSlaveSkillInfo = new sSlaveSkillInfo();
-          ProtoReader.NoteObject((object) sSlaveSkillInfo, source);
+          ProtoReader.NoteObject(sSlaveSkillInfo, source);
           instance = sSlaveSkillInfo;
         }
         instance.nSkillID = source.ReadInt32();
@@ -271,7 +271,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveSkillInfo sSlaveSkillInfo = new sSlaveSkillInfo();
-          ProtoReader.NoteObject((object) sSlaveSkillInfo, source);
+          ProtoReader.NoteObject(sSlaveSkillInfo, source);
           instance = sSlaveSkillInfo;
         }
         instance.nSkillLevel = source.ReadInt32();
@@ -281,16 +281,16 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           sSlaveSkillInfo sSlaveSkillInfo = new sSlaveSkillInfo();
-          ProtoReader.NoteObject((object) sSlaveSkillInfo, source);
+          ProtoReader.NoteObject(sSlaveSkillInfo, source);
           instance = sSlaveSkillInfo;
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
     {
       sSlaveSkillInfo sSlaveSkillInfo = new sSlaveSkillInfo();
-      ProtoReader.NoteObject((object) sSlaveSkillInfo, source);
+      ProtoReader.NoteObject(sSlaveSkillInfo, source);
       instance = sSlaveSkillInfo;
     }
     return instance;
@@ -329,7 +329,7 @@ public sealed partial class ModelSerializer : TypeModel
         enumerator.Dispose();
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -346,17 +346,17 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_SendActSlaveInfo sSendActSlaveInfo = new S_C_SendActSlaveInfo();
-          ProtoReader.NoteObject((object) sSendActSlaveInfo, source);
+          ProtoReader.NoteObject(sSendActSlaveInfo, source);
           instance = sSendActSlaveInfo;
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
       else
       {
         if (instance == null)
         {
           S_C_SendActSlaveInfo sSendActSlaveInfo = new S_C_SendActSlaveInfo();
-          ProtoReader.NoteObject((object) sSendActSlaveInfo, source);
+          ProtoReader.NoteObject(sSendActSlaveInfo, source);
           instance = sSendActSlaveInfo;
         }
         List<sSlaveInfo> list = instance.slaveList;
@@ -384,7 +384,7 @@ public sealed partial class ModelSerializer : TypeModel
     if (instance == null)
     {
       S_C_SendActSlaveInfo sSendActSlaveInfo = new S_C_SendActSlaveInfo();
-      ProtoReader.NoteObject((object) sSendActSlaveInfo, source);
+      ProtoReader.NoteObject(sSendActSlaveInfo, source);
       instance = sSendActSlaveInfo;
     }
     return instance;
@@ -404,7 +404,7 @@ public sealed partial class ModelSerializer : TypeModel
     int nUseNum = instance.nUseNum;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nUseNum, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static C_S_ReqSlaveUpLevel Read(C_S_ReqSlaveUpLevel instance, ProtoReader source)
@@ -417,7 +417,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           C_S_ReqSlaveUpLevel reqSlaveUpLevel = new C_S_ReqSlaveUpLevel();
-          ProtoReader.NoteObject((object) reqSlaveUpLevel, source);
+          ProtoReader.NoteObject(reqSlaveUpLevel, source);
           instance = reqSlaveUpLevel;
         }
         instance.nSlaveID = source.ReadInt32();
@@ -427,7 +427,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           C_S_ReqSlaveUpLevel reqSlaveUpLevel = new C_S_ReqSlaveUpLevel();
-          ProtoReader.NoteObject((object) reqSlaveUpLevel, source);
+          ProtoReader.NoteObject(reqSlaveUpLevel, source);
           instance = reqSlaveUpLevel;
         }
         instance.nUseNum = source.ReadInt32();
@@ -437,16 +437,16 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           C_S_ReqSlaveUpLevel reqSlaveUpLevel = new C_S_ReqSlaveUpLevel();
-          ProtoReader.NoteObject((object) reqSlaveUpLevel, source);
+          ProtoReader.NoteObject(reqSlaveUpLevel, source);
           instance = reqSlaveUpLevel;
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
     {
       C_S_ReqSlaveUpLevel reqSlaveUpLevel = new C_S_ReqSlaveUpLevel();
-      ProtoReader.NoteObject((object) reqSlaveUpLevel, source);
+      ProtoReader.NoteObject(reqSlaveUpLevel, source);
       instance = reqSlaveUpLevel;
     }
     return instance;
@@ -496,7 +496,7 @@ public sealed partial class ModelSerializer : TypeModel
         enumerator.Dispose();
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -513,7 +513,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_ResSlaveUpLevelResult resSlaveUpLevelResult = new S_C_ResSlaveUpLevelResult();
-          ProtoReader.NoteObject((object) resSlaveUpLevelResult, source);
+          ProtoReader.NoteObject(resSlaveUpLevelResult, source);
           instance = resSlaveUpLevelResult;
         }
         instance.nSlaveID = source.ReadInt32();
@@ -523,7 +523,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_ResSlaveUpLevelResult resSlaveUpLevelResult = new S_C_ResSlaveUpLevelResult();
-          ProtoReader.NoteObject((object) resSlaveUpLevelResult, source);
+          ProtoReader.NoteObject(resSlaveUpLevelResult, source);
           instance = resSlaveUpLevelResult;
         }
         instance.nCurExp = source.ReadInt32();
@@ -533,7 +533,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_ResSlaveUpLevelResult resSlaveUpLevelResult = new S_C_ResSlaveUpLevelResult();
-          ProtoReader.NoteObject((object) resSlaveUpLevelResult, source);
+          ProtoReader.NoteObject(resSlaveUpLevelResult, source);
           instance = resSlaveUpLevelResult;
         }
         instance.nCurLevel = source.ReadInt32();
@@ -543,7 +543,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_ResSlaveUpLevelResult resSlaveUpLevelResult = new S_C_ResSlaveUpLevelResult();
-          ProtoReader.NoteObject((object) resSlaveUpLevelResult, source);
+          ProtoReader.NoteObject(resSlaveUpLevelResult, source);
           instance = resSlaveUpLevelResult;
         }
         // ReadBoolean reads the varint that Write emits as 0 or 1.
@@ -554,7 +554,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_ResSlaveUpLevelResult resSlaveUpLevelResult = new S_C_ResSlaveUpLevelResult();
-          ProtoReader.NoteObject((object) resSlaveUpLevelResult, source);
+          ProtoReader.NoteObject(resSlaveUpLevelResult, source);
           instance = resSlaveUpLevelResult;
         }
         instance.nCombatPower = source.ReadInt32();
@@ -564,7 +564,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_ResSlaveUpLevelResult resSlaveUpLevelResult = new S_C_ResSlaveUpLevelResult();
-          ProtoReader.NoteObject((object) resSlaveUpLevelResult, source);
+          ProtoReader.NoteObject(resSlaveUpLevelResult, source);
           instance = resSlaveUpLevelResult;
         }
         List<sSlaveAttrInfo> list = instance.slaveLevelAddAttrList;
@@ -586,16 +586,16 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_ResSlaveUpLevelResult resSlaveUpLevelResult = new S_C_ResSlaveUpLevelResult();
-          ProtoReader.NoteObject((object) resSlaveUpLevelResult, source);
+          ProtoReader.NoteObject(resSlaveUpLevelResult, source);
           instance = resSlaveUpLevelResult;
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
     {
       S_C_ResSlaveUpLevelResult resSlaveUpLevelResult = new S_C_ResSlaveUpLevelResult();
-      ProtoReader.NoteObject((object) resSlaveUpLevelResult, source);
+      ProtoReader.NoteObject(resSlaveUpLevelResult, source);
       instance = resSlaveUpLevelResult;
     }
     return instance;
@@ -614,7 +614,7 @@ public sealed partial class ModelSerializer : TypeModel
     int nFeedNum = instance.nFeedNum;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nFeedNum, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static C_S_ReqSlaveFeed Read(C_S_ReqSlaveFeed instance, ProtoReader source)
@@ -627,7 +627,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           C_S_ReqSlaveFeed sReqSlaveFeed = new C_S_ReqSlaveFeed();
-          ProtoReader.NoteObject((object) sReqSlaveFeed, source);
+          ProtoReader.NoteObject(sReqSlaveFeed, source);
           instance = sReqSlaveFeed;
         }
         instance.nSlaveID = source.ReadInt32();
@@ -637,7 +637,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           C_S_ReqSlaveFeed sReqSlaveFeed = new C_S_ReqSlaveFeed();
-          ProtoReader.NoteObject((object) sReqSlaveFeed, source);
+          ProtoReader.NoteObject(sReqSlaveFeed, source);
           instance = sReqSlaveFeed;
         }
         instance.nFeedNum = source.ReadInt32();
@@ -647,16 +647,16 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           C_S_ReqSlaveFeed sReqSlaveFeed = new C_S_ReqSlaveFeed();
-          ProtoReader.NoteObject((object) sReqSlaveFeed, source);
+          ProtoReader.NoteObject(sReqSlaveFeed, source);
           instance = sReqSlaveFeed;
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
     {
       C_S_ReqSlaveFeed sReqSlaveFeed = new C_S_ReqSlaveFeed();
-      ProtoReader.NoteObject((object) sReqSlaveFeed, source);
+      ProtoReader.NoteObject(sReqSlaveFeed, source);
       instance = sReqSlaveFeed;
     }
     return instance;
@@ -704,7 +704,7 @@ public sealed partial class ModelSerializer : TypeModel
         enumerator.Dispose();
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static S_C_ResSlaveFeedResult Read(S_C_ResSlaveFeedResult instance, ProtoReader source)
@@ -717,7 +717,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_ResSlaveFeedResult resSlaveFeedResult = new S_C_ResSlaveFeedResult();
-          ProtoReader.NoteObject((object) resSlaveFeedResult, source);
+          ProtoReader.NoteObject(resSlaveFeedResult, source);
           instance = resSlaveFeedResult;
         }
         instance.nSlaveID = source.ReadInt32();
@@ -727,7 +727,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_ResSlaveFeedResult resSlaveFeedResult = new S_C_ResSlaveFeedResult();
-          ProtoReader.NoteObject((object) resSlaveFeedResult, source);
+          ProtoReader.NoteObject(resSlaveFeedResult, source);
           instance = resSlaveFeedResult;
         }
         instance.nCurFeedValue = source.ReadInt32();
@@ -737,7 +737,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_ResSlaveFeedResult resSlaveFeedResult = new S_C_ResSlaveFeedResult();
-          ProtoReader.NoteObject((object) resSlaveFeedResult, source);
+          ProtoReader.NoteObject(resSlaveFeedResult, source);
           instance = resSlaveFeedResult;
         }
         instance.nQuality = source.ReadInt32();
@@ -747,7 +747,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_ResSlaveFeedResult resSlaveFeedResult = new S_C_ResSlaveFeedResult();
-          ProtoReader.NoteObject((object) resSlaveFeedResult, source);
+          ProtoReader.NoteObject(resSlaveFeedResult, source);
           instance = resSlaveFeedResult;
         }
         instance.nCombatPower = source.ReadInt32();
@@ -757,7 +757,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_ResSlaveFeedResult resSlaveFeedResult = new S_C_ResSlaveFeedResult();
-          ProtoReader.NoteObject((object) resSlaveFeedResult, source);
+          ProtoReader.NoteObject(resSlaveFeedResult, source);
           instance = resSlaveFeedResult;
         }
         List<sSlaveAttrInfo> list = instance.addFeedAttrList;
@@ -781,16 +781,16 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           S_C_ResSlaveFeedResult resSlaveFeedResult = new S_C_ResSlaveFeedResult();
-          ProtoReader.NoteObject((object) resSlaveFeedResult, source);
+          ProtoReader.NoteObject(resSlaveFeedResult, source);
           instance = resSlaveFeedResult;
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
     {
       S_C_ResSlaveFeedResult resSlaveFeedResult = new S_C_ResSlaveFeedResult();
-      ProtoReader.NoteObject((object) resSlaveFeedResult, source);
+      ProtoReader.NoteObject(resSlaveFeedResult, source);
       instance = resSlaveFeedResult;
     }
     return instance;
@@ -807,7 +807,7 @@ public sealed partial class ModelSerializer : TypeModel
     int nSlaveId = instance.nSlaveID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nSlaveId, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static C_S_ReqSlaveFollow Read(C_S_ReqSlaveFollow instance, ProtoReader source)
@@ -820,7 +820,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           C_S_ReqSlaveFollow cReqSlaveFollow = new C_S_ReqSlaveFollow();
-          ProtoReader.NoteObject((object) cReqSlaveFollow, source);
+          ProtoReader.NoteObject(cReqSlaveFollow, source);
           instance = cReqSlaveFollow;
         }
         int num2 = source.ReadInt32();
@@ -831,16 +831,16 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           C_S_ReqSlaveFollow cReqSlaveFollow = new C_S_ReqSlaveFollow();
-          ProtoReader.NoteObject((object) cReqSlaveFollow, source);
+          ProtoReader.NoteObject(cReqSlaveFollow, source);
           instance = cReqSlaveFollow;
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
     {
       C_S_ReqSlaveFollow cReqSlaveFollow = new C_S_ReqSlaveFollow();
-      ProtoReader.NoteObject((object) cReqSlaveFollow, source);
+      ProtoReader.NoteObject(cReqSlaveFollow, source);
       instance = cReqSlaveFollow;
     }
     return instance;
@@ -853,7 +853,7 @@ public sealed partial class ModelSerializer : TypeModel
     int nSlaveId = instance.nSlaveID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nSlaveId, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static C_S_ReqSlaveRegain Read(C_S_ReqSlaveRegain instance, ProtoReader source)
@@ -866,7 +866,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           C_S_ReqSlaveRegain reqSlaveRegain = new C_S_ReqSlaveRegain();
-          ProtoReader.NoteObject((object) reqSlaveRegain, source);
+          ProtoReader.NoteObject(reqSlaveRegain, source);
           instance = reqSlaveRegain;
         }
         int num2 = source.ReadInt32();
@@ -877,16 +877,16 @@ public sealed partial class ModelSerializer : TypeModel
         if (instance == null)
         {
           C_S_ReqSlaveRegain reqSlaveRegain = new C_S_ReqSlaveRegain();
-          ProtoReader.NoteObject((object) reqSlaveRegain, source);
+          ProtoReader.NoteObject(reqSlaveRegain, source);
           instance = reqSlaveRegain;
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
     {
       C_S_ReqSlaveRegain reqSlaveRegain = new C_S_ReqSlaveRegain();
-      ProtoReader.NoteObject((object) reqSlaveRegain, source);
+      ProtoReader.NoteObject(reqSlaveRegain, source);
       instance = reqSlaveRegain;
     }
     return instance;

@@ -22,7 +22,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 						// The instance is created only when the first field arrives. NoteObject
 						// registers it with the reader before any field is stored into it.
 						global::Slave.C_S_UndressSlaveEquip c_S_UndressSlaveEquip = new global::Slave.C_S_UndressSlaveEquip();
-						ProtoBuf.ProtoReader.NoteObject((object)c_S_UndressSlaveEquip, source);
+						ProtoBuf.ProtoReader.NoteObject(c_S_UndressSlaveEquip, source);
 						obj = c_S_UndressSlaveEquip;
 					}
 					num2 = source.ReadInt32();
@@ -33,7 +33,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						global::Slave.C_S_UndressSlaveEquip c_S_UndressSlaveEquip2 = new global::Slave.C_S_UndressSlaveEquip();
-						ProtoBuf.ProtoReader.NoteObject((object)c_S_UndressSlaveEquip2, source);
+						ProtoBuf.ProtoReader.NoteObject(c_S_UndressSlaveEquip2, source);
 						obj = c_S_UndressSlaveEquip2;
 					}
 					// Unknown field numbers are kept as extension data, not dropped, so a later
@@ -46,7 +46,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					global::Slave.C_S_UndressSlaveEquip c_S_UndressSlaveEquip3 = new global::Slave.C_S_UndressSlaveEquip();
-					ProtoBuf.ProtoReader.NoteObject((object)c_S_UndressSlaveEquip3, source);
+					ProtoBuf.ProtoReader.NoteObject(c_S_UndressSlaveEquip3, source);
 					obj = c_S_UndressSlaveEquip3;
 				}
 				num2 = source.ReadInt32();
@@ -57,7 +57,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			global::Slave.C_S_UndressSlaveEquip c_S_UndressSlaveEquip4 = new global::Slave.C_S_UndressSlaveEquip();
-			ProtoBuf.ProtoReader.NoteObject((object)c_S_UndressSlaveEquip4, source);
+			ProtoBuf.ProtoReader.NoteObject(c_S_UndressSlaveEquip4, source);
 			obj = c_S_UndressSlaveEquip4;
 		}
 		return obj;
@@ -81,7 +81,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(nPosition, dest);
 		// Retained unknown fields always come after the known ones.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)(global::Slave.C_S_ReqSlaveEquipLockOrUnlock)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	/// <summary>
@@ -97,7 +97,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					global::Slave.C_S_ReqSlaveEquipLockOrUnlock c_S_ReqSlaveEquipLockOrUnlock = new global::Slave.C_S_ReqSlaveEquipLockOrUnlock();
-					ProtoBuf.ProtoReader.NoteObject((object)c_S_ReqSlaveEquipLockOrUnlock, source);
+					ProtoBuf.ProtoReader.NoteObject(c_S_ReqSlaveEquipLockOrUnlock, source);
 					obj = c_S_ReqSlaveEquipLockOrUnlock;
 				}
 				source.AppendExtensionData(obj);
@@ -106,7 +106,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 			if (obj == null)
 			{
 				global::Slave.C_S_ReqSlaveEquipLockOrUnlock c_S_ReqSlaveEquipLockOrUnlock2 = new global::Slave.C_S_ReqSlaveEquipLockOrUnlock();
-				ProtoBuf.ProtoReader.NoteObject((object)c_S_ReqSlaveEquipLockOrUnlock2, source);
+				ProtoBuf.ProtoReader.NoteObject(c_S_ReqSlaveEquipLockOrUnlock2, source);
 				obj = c_S_ReqSlaveEquipLockOrUnlock2;
 			}
 			int num2 = source.ReadInt32();
@@ -115,7 +115,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			global::Slave.C_S_ReqSlaveEquipLockOrUnlock c_S_ReqSlaveEquipLockOrUnlock3 = new global::Slave.C_S_ReqSlaveEquipLockOrUnlock();
-			ProtoBuf.ProtoReader.NoteObject((object)c_S_ReqSlaveEquipLockOrUnlock3, source);
+			ProtoBuf.ProtoReader.NoteObject(c_S_ReqSlaveEquipLockOrUnlock3, source);
 			obj = c_S_ReqSlaveEquipLockOrUnlock3;
 		}
 		return obj;
@@ -137,7 +137,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		int nCE = obj.nCE;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(nCE, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)(global::Slave.S_C_SlaveCEChange)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	/// <summary>
@@ -157,7 +157,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						global::Slave.S_C_SlaveCEChange s_C_SlaveCEChange = new global::Slave.S_C_SlaveCEChange();
-						ProtoBuf.ProtoReader.NoteObject((object)s_C_SlaveCEChange, source);
+						ProtoBuf.ProtoReader.NoteObject(s_C_SlaveCEChange, source);
 						obj = s_C_SlaveCEChange;
 					}
 					num2 = source.ReadInt32();
@@ -168,7 +168,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						global::Slave.S_C_SlaveCEChange s_C_SlaveCEChange2 = new global::Slave.S_C_SlaveCEChange();
-						ProtoBuf.ProtoReader.NoteObject((object)s_C_SlaveCEChange2, source);
+						ProtoBuf.ProtoReader.NoteObject(s_C_SlaveCEChange2, source);
 						obj = s_C_SlaveCEChange2;
 					}
 					source.AppendExtensionData(obj);
@@ -179,7 +179,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					global::Slave.S_C_SlaveCEChange s_C_SlaveCEChange3 = new global::Slave.S_C_SlaveCEChange();
-					ProtoBuf.ProtoReader.NoteObject((object)s_C_SlaveCEChange3, source);
+					ProtoBuf.ProtoReader.NoteObject(s_C_SlaveCEChange3, source);
 					obj = s_C_SlaveCEChange3;
 				}
 				num2 = source.ReadInt32();
@@ -189,7 +189,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			global::Slave.S_C_SlaveCEChange s_C_SlaveCEChange4 = new global::Slave.S_C_SlaveCEChange();
-			ProtoBuf.ProtoReader.NoteObject((object)s_C_SlaveCEChange4, source);
+			ProtoBuf.ProtoReader.NoteObject(s_C_SlaveCEChange4, source);
 			obj = s_C_SlaveCEChange4;
 		}
 		return obj;
@@ -211,7 +211,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		int nSetState = obj.nSetState;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(nSetState, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)(global::Slave.C_S_ReqChangeBattleSkillState)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	/// <summary>
@@ -230,7 +230,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						global::Slave.C_S_ReqChangeBattleSkillState c_S_ReqChangeBattleSkillState = new global::Slave.C_S_ReqChangeBattleSkillState();
-						ProtoBuf.ProtoReader.NoteObject((object)c_S_ReqChangeBattleSkillState, source);
+						ProtoBuf.ProtoReader.NoteObject(c_S_ReqChangeBattleSkillState, source);
 						obj = c_S_ReqChangeBattleSkillState;
 					}
 					num2 = source.ReadInt32();
@@ -241,7 +241,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						global::Slave.C_S_ReqChangeBattleSkillState c_S_ReqChangeBattleSkillState2 = new global::Slave.C_S_ReqChangeBattleSkillState();
-						ProtoBuf.ProtoReader.NoteObject((object)c_S_ReqChangeBattleSkillState2, source);
+						ProtoBuf.ProtoReader.NoteObject(c_S_ReqChangeBattleSkillState2, source);
 						obj = c_S_ReqChangeBattleSkillState2;
 					}
 					source.AppendExtensionData(obj);
@@ -252,7 +252,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					global::Slave.C_S_ReqChangeBattleSkillState c_S_ReqChangeBattleSkillState3 = new global::Slave.C_S_ReqChangeBattleSkillState();
-					ProtoBuf.ProtoReader.NoteObject((object)c_S_ReqChangeBattleSkillState3, source);
+					ProtoBuf.ProtoReader.NoteObject(c_S_ReqChangeBattleSkillState3, source);
 					obj = c_S_ReqChangeBattleSkillState3;
 				}
 				num2 = source.ReadInt32();
@@ -262,7 +262,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			global::Slave.C_S_ReqChangeBattleSkillState c_S_ReqChangeBattleSkillState4 = new global::Slave.C_S_ReqChangeBattleSkillState();
-			ProtoBuf.ProtoReader.NoteObject((object)c_S_ReqChangeBattleSkillState4, source);
+			ProtoBuf.ProtoReader.NoteObject(c_S_ReqChangeBattleSkillState4, source);
 			obj = c_S_ReqChangeBattleSkillState4;
 		}
 		return obj;
@@ -287,7 +287,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		int nSkillBattleTypeID = obj.nSkillBattleTypeID;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(nSkillBattleTypeID, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)(global::Slave.S_C_SlaveBattleSkillState)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	/// <summary>
@@ -308,7 +308,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 						if (obj == null)
 						{
 							global::Slave.S_C_SlaveBattleSkillState s_C_SlaveBattleSkillState = new global::Slave.S_C_SlaveBattleSkillState();
-							ProtoBuf.ProtoReader.NoteObject((object)s_C_SlaveBattleSkillState, source);
+							ProtoBuf.ProtoReader.NoteObject(s_C_SlaveBattleSkillState, source);
 							obj = s_C_SlaveBattleSkillState;
 						}
 						num2 = source.ReadInt32();
@@ -319,7 +319,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 						if (obj == null)
 						{
 							global::Slave.S_C_SlaveBattleSkillState s_C_SlaveBattleSkillState2 = new global::Slave.S_C_SlaveBattleSkillState();
-							ProtoBuf.ProtoReader.NoteObject((object)s_C_SlaveBattleSkillState2, source);
+							ProtoBuf.ProtoReader.NoteObject(s_C_SlaveBattleSkillState2, source);
 							obj = s_C_SlaveBattleSkillState2;
 						}
 						source.AppendExtensionData(obj);
@@ -330,7 +330,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						global::Slave.S_C_SlaveBattleSkillState s_C_SlaveBattleSkillState3 = new global::Slave.S_C_SlaveBattleSkillState();
-						ProtoBuf.ProtoReader.NoteObject((object)s_C_SlaveBattleSkillState3, source);
+						ProtoBuf.ProtoReader.NoteObject(s_C_SlaveBattleSkillState3, source);
 						obj = s_C_SlaveBattleSkillState3;
 					}
 					num2 = source.ReadInt32();
@@ -342,7 +342,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					global::Slave.S_C_SlaveBattleSkillState s_C_SlaveBattleSkillState4 = new global::Slave.S_C_SlaveBattleSkillState();
-					ProtoBuf.ProtoReader.NoteObject((object)s_C_SlaveBattleSkillState4, source);
+					ProtoBuf.ProtoReader.NoteObject(s_C_SlaveBattleSkillState4, source);
 					obj = s_C_SlaveBattleSkillState4;
 				}
 				num2 = source.ReadInt32();
@@ -352,7 +352,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			global::Slave.S_C_SlaveBattleSkillState s_C_SlaveBattleSkillState5 = new global::Slave.S_C_SlaveBattleSkillState();
-			ProtoBuf.ProtoReader.NoteObject((object)s_C_SlaveBattleSkillState5, source);
+			ProtoBuf.ProtoReader.NoteObject(s_C_SlaveBattleSkillState5, source);
 			obj = s_C_SlaveBattleSkillState5;
 		}
 		return obj;
@@ -377,7 +377,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		int nQuality = obj.nQuality;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(nQuality, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)(global::Slave.FetterSlaveNode)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static global::Slave.FetterSlaveNode Read(global::Slave.FetterSlaveNode obj, ProtoBuf.ProtoReader source)
@@ -395,7 +395,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 						if (obj == null)
 						{
 							global::Slave.FetterSlaveNode fetterSlaveNode = new global::Slave.FetterSlaveNode();
-							ProtoBuf.ProtoReader.NoteObject((object)fetterSlaveNode, source);
+							ProtoBuf.ProtoReader.NoteObject(fetterSlaveNode, source);
 							obj = fetterSlaveNode;
 						}
 						num2 = source.ReadInt32();
@@ -406,7 +406,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 						if (obj == null)
 						{
 							global::Slave.FetterSlaveNode fetterSlaveNode2 = new global::Slave.FetterSlaveNode();
-							ProtoBuf.ProtoReader.NoteObject((object)fetterSlaveNode2, source);
+							ProtoBuf.ProtoReader.NoteObject(fetterSlaveNode2, source);
 							obj = fetterSlaveNode2;
 						}
 						source.AppendExtensionData(obj);
@@ -417,7 +417,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						global::Slave.FetterSlaveNode fetterSlaveNode3 = new global::Slave.FetterSlaveNode();
-						ProtoBuf.ProtoReader.NoteObject((object)fetterSlaveNode3, source);
+						ProtoBuf.ProtoReader.NoteObject(fetterSlaveNode3, source);
 						obj = fetterSlaveNode3;
 					}
 					num2 = source.ReadInt32();
@@ -429,7 +429,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					global::Slave.FetterSlaveNode fetterSlaveNode4 = new global::Slave.FetterSlaveNode();
-					ProtoBuf.ProtoReader.NoteObject((object)fetterSlaveNode4, source);
+					ProtoBuf.ProtoReader.NoteObject(fetterSlaveNode4, source);
 					obj = fetterSlaveNode4;
 				}
 				num2 = source.ReadInt32();
@@ -439,7 +439,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			global::Slave.FetterSlaveNode fetterSlaveNode5 = new global::Slave.FetterSlaveNode();
-			ProtoBuf.ProtoReader.NoteObject((object)fetterSlaveNode5, source);
+			ProtoBuf.ProtoReader.NoteObject(fetterSlaveNode5, source);
 			obj = fetterSlaveNode5;
 		}
 		return obj;
@@ -488,7 +488,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				enumerator.Dispose();
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)(global::Slave.FetterStarNode)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static global::Slave.FetterStarNode Read(global::Slave.FetterStarNode obj, ProtoBuf.ProtoReader source)
@@ -506,7 +506,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 						if (obj == null)
 						{
 							global::Slave.FetterStarNode fetterStarNode = new global::Slave.FetterStarNode();
-							ProtoBuf.ProtoReader.NoteObject((object)fetterStarNode, source);
+							ProtoBuf.ProtoReader.NoteObject(fetterStarNode, source);
 							obj = fetterStarNode;
 						}
 						global::System.Collections.Generic.List<global::Slave.FetterSlaveNode> list = obj.slaveList;
@@ -537,7 +537,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 						if (obj == null)
 						{
 							global::Slave.FetterStarNode fetterStarNode2 = new global::Slave.FetterStarNode();
-							ProtoBuf.ProtoReader.NoteObject((object)fetterStarNode2, source);
+							ProtoBuf.ProtoReader.NoteObject(fetterStarNode2, source);
 							obj = fetterStarNode2;
 						}
 						source.AppendExtensionData(obj);
@@ -548,7 +548,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						global::Slave.FetterStarNode fetterStarNode3 = new global::Slave.FetterStarNode();
-						ProtoBuf.ProtoReader.NoteObject((object)fetterStarNode3, source);
+						ProtoBuf.ProtoReader.NoteObject(fetterStarNode3, source);
 						obj = fetterStarNode3;
 					}
 					num2 = source.ReadInt32();
@@ -560,7 +560,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					global::Slave.FetterStarNode fetterStarNode4 = new global::Slave.FetterStarNode();
-					ProtoBuf.ProtoReader.NoteObject((object)fetterStarNode4, source);
+					ProtoBuf.ProtoReader.NoteObject(fetterStarNode4, source);
 					obj = fetterStarNode4;
 				}
 				num2 = source.ReadInt32();
@@ -570,7 +570,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			global::Slave.FetterStarNode fetterStarNode5 = new global::Slave.FetterStarNode();
-			ProtoBuf.ProtoReader.NoteObject((object)fetterStarNode5, source);
+			ProtoBuf.ProtoReader.NoteObject(fetterStarNode5, source);
 			obj = fetterStarNode5;
 		}
 		return obj;
@@ -606,7 +606,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				enumerator.Dispose();
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)(global::Slave.RaceNode)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static global::Slave.RaceNode Read(global::Slave.RaceNode obj, ProtoBuf.ProtoReader source)
@@ -619,7 +619,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					global::Slave.RaceNode raceNode = new global::Slave.RaceNode();
-					ProtoBuf.ProtoReader.NoteObject((object)raceNode, source);
+					ProtoBuf.ProtoReader.NoteObject(raceNode, source);
 					obj = raceNode;
 				}
 				source.AppendExtensionData(obj);
@@ -628,7 +628,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 			if (obj == null)
 			{
 				global::Slave.RaceNode raceNode2 = new global::Slave.RaceNode();
-				ProtoBuf.ProtoReader.NoteObject((object)raceNode2, source);
+				ProtoBuf.ProtoReader.NoteObject(raceNode2, source);
 				obj = raceNode2;
 			}
 			global::System.Collections.Generic.List<global::Slave.FetterStarNode> list = obj.starList;
@@ -652,7 +652,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			global::Slave.RaceNode raceNode3 = new global::Slave.RaceNode();
-			ProtoBuf.ProtoReader.NoteObject((object)raceNode3, source);
+			ProtoBuf.ProtoReader.NoteObject(raceNode3, source);
 			obj = raceNode3;
 		}
 		return obj;
@@ -670,7 +670,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		int nRaceType = obj.nRaceType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(nRaceType, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)(global::Slave.C_S_Get_Fetter_Race_Data)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static global::Slave.C_S_Get_Fetter_Race_Data Read(global::Slave.C_S_Get_Fetter_Race_Data obj, ProtoBuf.ProtoReader source)
@@ -683,7 +683,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					global::Slave.C_S_Get_Fetter_Race_Data c_S_Get_Fetter_Race_Data = new global::Slave.C_S_Get_Fetter_Race_Data();
-					ProtoBuf.ProtoReader.NoteObject((object)c_S_Get_Fetter_Race_Data, source);
+					ProtoBuf.ProtoReader.NoteObject(c_S_Get_Fetter_Race_Data, source);
 					obj = c_S_Get_Fetter_Race_Data;
 				}
 				source.AppendExtensionData(obj);
@@ -692,7 +692,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 			if (obj == null)
 			{
 				global::Slave.C_S_Get_Fetter_Race_Data c_S_Get_Fetter_Race_Data2 = new global::Slave.C_S_Get_Fetter_Race_Data();
-				ProtoBuf.ProtoReader.NoteObject((object)c_S_Get_Fetter_Race_Data2, source);
+				ProtoBuf.ProtoReader.NoteObject(c_S_Get_Fetter_Race_Data2, source);
 				obj = c_S_Get_Fetter_Race_Data2;
 			}
 			int num2 = source.ReadInt32();
@@ -701,7 +701,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			global::Slave.C_S_Get_Fetter_Race_Data c_S_Get_Fetter_Race_Data3 = new global::Slave.C_S_Get_Fetter_Race_Data();
-			ProtoBuf.ProtoReader.NoteObject((object)c_S_Get_Fetter_Race_Data3, source);
+			ProtoBuf.ProtoReader.NoteObject(c_S_Get_Fetter_Race_Data3, source);
 			obj = c_S_Get_Fetter_Race_Data3;
 		}
 		return obj;
@@ -746,7 +746,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				enumerator.Dispose();
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)(global::Slave.S_C_Fetter_Race_Data_Res)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static global::Slave.S_C_Fetter_Race_Data_Res Read(global::Slave.S_C_Fetter_Race_Data_Res obj, ProtoBuf.ProtoReader source)
@@ -761,7 +761,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						global::Slave.S_C_Fetter_Race_Data_Res s_C_Fetter_Race_Data_Res = new global::Slave.S_C_Fetter_Race_Data_Res();
-						ProtoBuf.ProtoReader.NoteObject((object)s_C_Fetter_Race_Data_Res, source);
+						ProtoBuf.ProtoReader.NoteObject(s_C_Fetter_Race_Data_Res, source);
 						obj = s_C_Fetter_Race_Data_Res;
 					}
 					source.AppendExtensionData(obj);
@@ -771,7 +771,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						global::Slave.S_C_Fetter_Race_Data_Res s_C_Fetter_Race_Data_Res2 = new global::Slave.S_C_Fetter_Race_Data_Res();
-						ProtoBuf.ProtoReader.NoteObject((object)s_C_Fetter_Race_Data_Res2, source);
+						ProtoBuf.ProtoReader.NoteObject(s_C_Fetter_Race_Data_Res2, source);
 						obj = s_C_Fetter_Race_Data_Res2;
 					}
 					global::System.Collections.Generic.List<int> list = obj.nRedPoint;
@@ -809,7 +809,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					global::Slave.S_C_Fetter_Race_Data_Res s_C_Fetter_Race_Data_Res3 = new global::Slave.S_C_Fetter_Race_Data_Res();
-					ProtoBuf.ProtoReader.NoteObject((object)s_C_Fetter_Race_Data_Res3, source);
+					ProtoBuf.ProtoReader.NoteObject(s_C_Fetter_Race_Data_Res3, source);
 					obj = s_C_Fetter_Race_Data_Res3;
 				}
 				// The existing info is passed to Read, so a second field 1 in the same message
@@ -830,7 +830,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			global::Slave.S_C_Fetter_Race_Data_Res s_C_Fetter_Race_Data_Res4 = new global::Slave.S_C_Fetter_Race_Data_Res();
-			ProtoBuf.ProtoReader.NoteObject((object)s_C_Fetter_Race_Data_Res4, source);
+			ProtoBuf.ProtoReader.NoteObject(s_C_Fetter_Race_Data_Res4, source);
 			obj = s_C_Fetter_Race_Data_Res4;
 		}
 		return obj;
@@ -852,7 +852,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		int nStar = obj.nStar;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(nStar, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)(global::Slave.C_S_Fetter_Upgrade)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	/// <summary>
@@ -872,7 +872,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						global::Slave.C_S_Fetter_Upgrade c_S_Fetter_Upgrade = new global::Slave.C_S_Fetter_Upgrade();
-						ProtoBuf.ProtoReader.NoteObject((object)c_S_Fetter_Upgrade, source);
+						ProtoBuf.ProtoReader.NoteObject(c_S_Fetter_Upgrade, source);
 						obj = c_S_Fetter_Upgrade;
 					}
 					num2 = source.ReadInt32();
@@ -883,7 +883,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					if (obj == null)
 					{
 						global::Slave.C_S_Fetter_Upgrade c_S_Fetter_Upgrade2 = new global::Slave.C_S_Fetter_Upgrade();
-						ProtoBuf.ProtoReader.NoteObject((object)c_S_Fetter_Upgrade2, source);
+						ProtoBuf.ProtoReader.NoteObject(c_S_Fetter_Upgrade2, source);
 						obj = c_S_Fetter_Upgrade2;
 					}
 					source.AppendExtensionData(obj);
@@ -894,7 +894,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				if (obj == null)
 				{
 					global::Slave.C_S_Fetter_Upgrade c_S_Fetter_Upgrade3 = new global::Slave.C_S_Fetter_Upgrade();
-					ProtoBuf.ProtoReader.NoteObject((object)c_S_Fetter_Upgrade3, source);
+					ProtoBuf.ProtoReader.NoteObject(c_S_Fetter_Upgrade3, source);
 					obj = c_S_Fetter_Upgrade3;
 				}
 				num2 = source.ReadInt32();
@@ -904,7 +904,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		if (obj == null)
 		{
 			global::Slave.C_S_Fetter_Upgrade c_S_Fetter_Upgrade4 = new global::Slave.C_S_Fetter_Upgrade();
-			ProtoBuf.ProtoReader.NoteObject((object)c_S_Fetter_Upgrade4, source);
+			ProtoBuf.ProtoReader.NoteObject(c_S_Fetter_Upgrade4, source);
 			obj = c_S_Fetter_Upgrade4;
 		}
 		return obj;
@@ -963,6 +963,6 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		// Unknown fields retained from an earlier read are written last, after field 4.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(object)(global::Slave.S_C_Fetter_Upgrade_Res)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }

@@ -118,7 +118,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         // Fields this type does not know are kept as raw extension data rather
                         // than dropped. The matching Write appends them back, so a newer field
                         // survives a read-then-write round trip.
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -172,7 +172,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             }
             // Unknown fields kept by Read are written after the known fields. Field order on the
             // wire does not affect decoding.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__type, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(__type, writer);
         }
         /// <summary>
         /// Reads S_C_SpiritEquipAllAttr. Field 1 is a repeated singleAttribe, and everything else
@@ -217,7 +217,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -251,7 +251,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             // A negative value such as -1 takes ten bytes on the wire, because int32 varints are
             // sign-extended to 64 bits.
             ProtoBuf.ProtoWriter.WriteInt32(attribeValue, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__type, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(__type, writer);
         }
         /// <summary>
         /// Reads one singleAttribe. A field missing from the input leaves the member at whatever
@@ -286,7 +286,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -311,7 +311,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             int position = __type.position;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(position, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__type, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(__type, writer);
         }
         /// <summary>
         /// Reads C_S_ReqPurify. An empty message yields a default instance, not null.
@@ -336,7 +336,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -362,7 +362,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             int isSuccess = __type.isSuccess;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(isSuccess, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__type, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(__type, writer);
         }
         /// <summary>
         /// Reads S_C_PurifySuccessInfo. Any int is accepted for isSuccess, and no range is enforced
@@ -388,7 +388,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -426,7 +426,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     i++;
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__type, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(__type, writer);
         }
         /// <summary>
         /// Reads S_C_SpiritEquipHoleInfo. Elements are added in wire order, and duplicates of the
@@ -466,7 +466,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -494,7 +494,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             int state = __type.state;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(state, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__type, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(__type, writer);
         }
         /// <summary>
         /// Reads one singleHoleInfo. If the same field number appears twice, the later value
@@ -529,7 +529,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -567,7 +567,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     i++;
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__type, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(__type, writer);
         }
         /// <summary>
         /// Reads S_C_ActiveSpiritPetList. Kept unknown fields from this level are stored on the
@@ -608,7 +608,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -645,7 +645,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(nTime, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__type, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(__type, writer);
         }
         /// <summary>
         /// Reads one SpiritPetInfo. If field 3 is absent, nTimeSpecified is left as the constructor
@@ -692,7 +692,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -717,7 +717,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             int typeID = __type.typeID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(typeID, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__type, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(__type, writer);
         }
         /// <summary>
         /// Reads C_S_ReqActivateSpiritPet. An empty message gives typeID at its constructor value.
@@ -742,7 +742,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -767,7 +767,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             int typeID = __type.typeID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(typeID, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__type, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(__type, writer);
         }
         /// <summary>
         /// Reads C_S_ReqChangeSpiritPetAppearance. Other field numbers are kept as extension data.
@@ -792,7 +792,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -817,7 +817,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             int typeID = __type.typeID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(typeID, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__type, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(__type, writer);
         }
         /// <summary>
         /// Reads S_C_ExpireWindow. Repeated field 1 leaves the last typeID read.
@@ -842,7 +842,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }
@@ -880,7 +880,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     i++;
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)__type, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(__type, writer);
         }
         /// <summary>
         /// Reads ActivitybtList. Field 1 elements arrive in wire order, and all other field numbers
@@ -921,7 +921,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                 }
             }

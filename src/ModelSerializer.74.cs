@@ -24,7 +24,7 @@ public sealed partial class ModelSerializer : TypeModel
 				if (result == null)
 				{
 					NpcContent vipLevelBase = new NpcContent();
-					ProtoReader.NoteObject((object) vipLevelBase, source);
+					ProtoReader.NoteObject(vipLevelBase, source);
 					result = vipLevelBase;
 				}
 				tag = source.ReadInt32();
@@ -34,7 +34,7 @@ public sealed partial class ModelSerializer : TypeModel
 				if (result == null)
 				{
 					NpcContent vipLevelBase2 = new NpcContent();
-					ProtoReader.NoteObject((object) vipLevelBase2, source);
+					ProtoReader.NoteObject(vipLevelBase2, source);
 					result = vipLevelBase2;
 				}
 				List<NpcTask> iTasks = result.iTasks;
@@ -61,18 +61,18 @@ public sealed partial class ModelSerializer : TypeModel
 				if (result == null)
 				{
 					NpcContent vipLevelBase3 = new NpcContent();
-					ProtoReader.NoteObject((object) vipLevelBase3, source);
+					ProtoReader.NoteObject(vipLevelBase3, source);
 					result = vipLevelBase3;
 				}
 				// Unknown field numbers are kept as extension data instead of being dropped.
-				source.AppendExtensionData((IExtensible) result);
+				source.AppendExtensionData(result);
 				continue;
 			}
 		}
 		if (result == null)
 		{
 			NpcContent vipLevelBase4 = new NpcContent();
-			ProtoReader.NoteObject((object) vipLevelBase4, source);
+			ProtoReader.NoteObject(vipLevelBase4, source);
 			result = vipLevelBase4;
 		}
 		return result;
@@ -107,7 +107,7 @@ public sealed partial class ModelSerializer : TypeModel
 			}
 		}
 		// Extension data captured on read is written back, so unknown fields survive a round trip.
-		ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	
 	private static BjzgTaskShuaEff Read(BjzgTaskShuaEff result, ProtoReader source)
@@ -120,17 +120,17 @@ public sealed partial class ModelSerializer : TypeModel
 				if (result == null)
 				{
 					BjzgTaskShuaEff vipLevelBase = new BjzgTaskShuaEff();
-					ProtoReader.NoteObject((object) vipLevelBase, source);
+					ProtoReader.NoteObject(vipLevelBase, source);
 					result = vipLevelBase;
 				}
-				source.AppendExtensionData((IExtensible) result);
+				source.AppendExtensionData(result);
 			}
 			else
 			{
 				if (result == null)
 				{
 					BjzgTaskShuaEff vipLevelBase2 = new BjzgTaskShuaEff();
-					ProtoReader.NoteObject((object) vipLevelBase2, source);
+					ProtoReader.NoteObject(vipLevelBase2, source);
 					result = vipLevelBase2;
 				}
 				List<int> vecShuaTask = result.vecShuaTask;
@@ -163,7 +163,7 @@ public sealed partial class ModelSerializer : TypeModel
 		if (result == null)
 		{
 			BjzgTaskShuaEff vipLevelBase3 = new BjzgTaskShuaEff();
-			ProtoReader.NoteObject((object) vipLevelBase3, source);
+			ProtoReader.NoteObject(vipLevelBase3, source);
 			result = vipLevelBase3;
 		}
 		return result;

@@ -19,7 +19,7 @@ public sealed partial class ModelSerializer : TypeModel {
                             // Registering the new object with the reader before filling it lets
                             // reference tracking in the reader see it. This happens the moment the
                             // object exists.
-                            ProtoReader.NoteObject((object)(instance = new global::BossAttention.Msg_S_C_Boss_Attention_Action_Res()), source);
+                            ProtoReader.NoteObject(instance = new global::BossAttention.Msg_S_C_Boss_Attention_Action_Res(), source);
                         }
                         int val = source.ReadInt32();
                         instance.nType = val;
@@ -27,7 +27,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 2: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::BossAttention.Msg_S_C_Boss_Attention_Action_Res()), source);
+                            ProtoReader.NoteObject(instance = new global::BossAttention.Msg_S_C_Boss_Attention_Action_Res(), source);
                         }
                         // The nested message is read inside its own length-delimited window. The
                         // current value of data is passed in, so a second occurrence of field 2
@@ -46,16 +46,16 @@ public sealed partial class ModelSerializer : TypeModel {
                 // followed by a write.
                 default:
                     if (instance == null) {
-                        ProtoReader.NoteObject((object)(instance = new global::BossAttention.Msg_S_C_Boss_Attention_Action_Res()), source);
+                        ProtoReader.NoteObject(instance = new global::BossAttention.Msg_S_C_Boss_Attention_Action_Res(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
         // An empty message, or one with no fields, still yields a non-null instance with default
         // values.
         if (instance == null) {
-            ProtoReader.NoteObject((object)(instance = new global::BossAttention.Msg_S_C_Boss_Attention_Action_Res()), source);
+            ProtoReader.NoteObject(instance = new global::BossAttention.Msg_S_C_Boss_Attention_Action_Res(), source);
         }
         return (global::BossAttention.Msg_S_C_Boss_Attention_Action_Res)instance;
     }
@@ -84,7 +84,7 @@ public sealed partial class ModelSerializer : TypeModel {
         }
         // Preserved unknown fields are appended after the known ones, so field order on the wire
         // is known fields first.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     static global::BossAttention.Msg_S_C_Boss_Refresh_Notice Read(global::BossAttention.Msg_S_C_Boss_Refresh_Notice instance, ProtoReader source) {
@@ -93,7 +93,7 @@ public sealed partial class ModelSerializer : TypeModel {
             switch (num) {
                 case 1: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::BossAttention.Msg_S_C_Boss_Refresh_Notice()), source);
+                            ProtoReader.NoteObject(instance = new global::BossAttention.Msg_S_C_Boss_Refresh_Notice(), source);
                         }
                         int val = source.ReadInt32();
                         instance.nType = val;
@@ -101,7 +101,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 2: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::BossAttention.Msg_S_C_Boss_Refresh_Notice()), source);
+                            ProtoReader.NoteObject(instance = new global::BossAttention.Msg_S_C_Boss_Refresh_Notice(), source);
                         }
                         int val = source.ReadInt32();
                         instance.nBossID = val;
@@ -109,14 +109,14 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 default:
                     if (instance == null) {
-                        ProtoReader.NoteObject((object)(instance = new global::BossAttention.Msg_S_C_Boss_Refresh_Notice()), source);
+                        ProtoReader.NoteObject(instance = new global::BossAttention.Msg_S_C_Boss_Refresh_Notice(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
         if (instance == null) {
-            ProtoReader.NoteObject((object)(instance = new global::BossAttention.Msg_S_C_Boss_Refresh_Notice()), source);
+            ProtoReader.NoteObject(instance = new global::BossAttention.Msg_S_C_Boss_Refresh_Notice(), source);
         }
         return (global::BossAttention.Msg_S_C_Boss_Refresh_Notice)instance;
     }
@@ -141,7 +141,7 @@ public sealed partial class ModelSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     static global::BossMeet.S_C_BossInfo Read(global::BossMeet.S_C_BossInfo instance, ProtoReader source) {
@@ -150,7 +150,7 @@ public sealed partial class ModelSerializer : TypeModel {
             switch (num) {
                 case 1: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::BossMeet.S_C_BossInfo()), source);
+                            ProtoReader.NoteObject(instance = new global::BossMeet.S_C_BossInfo(), source);
                         }
                         int val = source.ReadInt32();
                         instance.id = val;
@@ -158,7 +158,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 2: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::BossMeet.S_C_BossInfo()), source);
+                            ProtoReader.NoteObject(instance = new global::BossMeet.S_C_BossInfo(), source);
                         }
                         int val = source.ReadInt32();
                         instance.nBossLevel = val;
@@ -166,14 +166,14 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 default:
                     if (instance == null) {
-                        ProtoReader.NoteObject((object)(instance = new global::BossMeet.S_C_BossInfo()), source);
+                        ProtoReader.NoteObject(instance = new global::BossMeet.S_C_BossInfo(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
         if (instance == null) {
-            ProtoReader.NoteObject((object)(instance = new global::BossMeet.S_C_BossInfo()), source);
+            ProtoReader.NoteObject(instance = new global::BossMeet.S_C_BossInfo(), source);
         }
         return (global::BossMeet.S_C_BossInfo)instance;
     }
@@ -231,7 +231,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 ProtoWriter.WriteString(value, dest);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -244,7 +244,7 @@ public sealed partial class ModelSerializer : TypeModel {
             switch (num) {
                 case 1: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.Bosswindow()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.Bosswindow(), source);
                         }
                         List<int> _list;
                         if ((_list = instance.windowparam) == null) {
@@ -273,7 +273,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 2: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.Bosswindow()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.Bosswindow(), source);
                         }
                         // The existing name object is handed to the nested reader, so repeated
                         // occurrences of field 2 merge rather than overwrite. StartSubItem and
@@ -289,7 +289,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 3: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.Bosswindow()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.Bosswindow(), source);
                         }
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         global::Bosswindow.BossIndex val = Read(instance.nBossId, source);
@@ -301,7 +301,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 4: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.Bosswindow()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.Bosswindow(), source);
                         }
                         string val = source.ReadString();
                         if (val != null) {
@@ -311,7 +311,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 5: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.Bosswindow()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.Bosswindow(), source);
                         }
                         // The specified flag is set even when the read string is null. After a
                         // round trip, Write then emits field 5 whenever a non-null value is
@@ -327,14 +327,14 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 default:
                     if (instance == null) {
-                        ProtoReader.NoteObject((object)(instance = new global::Bosswindow.Bosswindow()), source);
+                        ProtoReader.NoteObject(instance = new global::Bosswindow.Bosswindow(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
         if (instance == null) {
-            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.Bosswindow()), source);
+            ProtoReader.NoteObject(instance = new global::Bosswindow.Bosswindow(), source);
         }
         return (global::Bosswindow.Bosswindow)instance;
     }
@@ -367,7 +367,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     static global::Bosswindow.BossIndex Read(global::Bosswindow.BossIndex instance, ProtoReader source) {
@@ -376,7 +376,7 @@ public sealed partial class ModelSerializer : TypeModel {
             switch (num) {
                 case 1: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.BossIndex()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.BossIndex(), source);
                         }
                         List<int> _list;
                         if ((_list = instance.bossId) == null) {
@@ -402,7 +402,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 2: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.BossIndex()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.BossIndex(), source);
                         }
                         List<bool> _list;
                         if ((_list = instance.bPass) == null) {
@@ -427,14 +427,14 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 default:
                     if (instance == null) {
-                        ProtoReader.NoteObject((object)(instance = new global::Bosswindow.BossIndex()), source);
+                        ProtoReader.NoteObject(instance = new global::Bosswindow.BossIndex(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
         if (instance == null) {
-            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.BossIndex()), source);
+            ProtoReader.NoteObject(instance = new global::Bosswindow.BossIndex(), source);
         }
         return (global::Bosswindow.BossIndex)instance;
     }
@@ -460,7 +460,7 @@ public sealed partial class ModelSerializer : TypeModel {
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -473,7 +473,7 @@ public sealed partial class ModelSerializer : TypeModel {
             switch (num) {
                 case 2: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.Killer()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.Killer(), source);
                         }
                         List<string> _list;
                         if ((_list = instance.strKiller) == null) {
@@ -492,14 +492,14 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 default:
                     if (instance == null) {
-                        ProtoReader.NoteObject((object)(instance = new global::Bosswindow.Killer()), source);
+                        ProtoReader.NoteObject(instance = new global::Bosswindow.Killer(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
         if (instance == null) {
-            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.Killer()), source);
+            ProtoReader.NoteObject(instance = new global::Bosswindow.Killer(), source);
         }
         return (global::Bosswindow.Killer)instance;
     }
@@ -546,7 +546,7 @@ public sealed partial class ModelSerializer : TypeModel {
             Write(value2, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     static global::Bosswindow.JiXian Read(global::Bosswindow.JiXian instance, ProtoReader source) {
@@ -555,7 +555,7 @@ public sealed partial class ModelSerializer : TypeModel {
             switch (num) {
                 case 1: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.JiXian()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.JiXian(), source);
                         }
                         int val = source.ReadInt32();
                         instance.level = val;
@@ -566,7 +566,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 2: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.JiXian()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.JiXian(), source);
                         }
                         int val = source.ReadInt32();
                         instance.nRemainEnterNum = val;
@@ -575,7 +575,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 3: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.JiXian()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.JiXian(), source);
                         }
                         int val = source.ReadInt32();
                         instance.nRemainAssistNum = val;
@@ -584,7 +584,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 4: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.JiXian()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.JiXian(), source);
                         }
                         // As in the boss window, a repeated field 4 merges into the existing name
                         // object. Field 5 does the same for nBossId.
@@ -598,7 +598,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 5: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.JiXian()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.JiXian(), source);
                         }
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         global::Bosswindow.BossIndex val = Read(instance.nBossId, source);
@@ -610,14 +610,14 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 default:
                     if (instance == null) {
-                        ProtoReader.NoteObject((object)(instance = new global::Bosswindow.JiXian()), source);
+                        ProtoReader.NoteObject(instance = new global::Bosswindow.JiXian(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
         if (instance == null) {
-            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.JiXian()), source);
+            ProtoReader.NoteObject(instance = new global::Bosswindow.JiXian(), source);
         }
         return (global::Bosswindow.JiXian)instance;
     }
@@ -653,7 +653,7 @@ public sealed partial class ModelSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -666,7 +666,7 @@ public sealed partial class ModelSerializer : TypeModel {
             switch (num) {
                 case 1: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.VipBossInfo()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.VipBossInfo(), source);
                         }
                         int val = source.ReadInt32();
                         instance.nBossID = val;
@@ -674,7 +674,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 2: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.VipBossInfo()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.VipBossInfo(), source);
                         }
                         int val = source.ReadInt32();
                         instance.nCount = val;
@@ -682,7 +682,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 3: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.VipBossInfo()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.VipBossInfo(), source);
                         }
                         bool val = source.ReadBoolean();
                         instance.bNeedCost = val;
@@ -691,7 +691,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 4: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.VipBossInfo()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.VipBossInfo(), source);
                         }
                         int val = source.ReadInt32();
                         instance.nRedPoint = val;
@@ -700,14 +700,14 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 default:
                     if (instance == null) {
-                        ProtoReader.NoteObject((object)(instance = new global::Bosswindow.VipBossInfo()), source);
+                        ProtoReader.NoteObject(instance = new global::Bosswindow.VipBossInfo(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
         if (instance == null) {
-            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.VipBossInfo()), source);
+            ProtoReader.NoteObject(instance = new global::Bosswindow.VipBossInfo(), source);
         }
         return (global::Bosswindow.VipBossInfo)instance;
     }
@@ -741,7 +741,7 @@ public sealed partial class ModelSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -754,7 +754,7 @@ public sealed partial class ModelSerializer : TypeModel {
             switch (num) {
                 case 1: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.S_C_VipBoss_List()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.S_C_VipBoss_List(), source);
                         }
                         List<global::Bosswindow.VipBossInfo> _list;
                         if ((_list = instance.list) == null) {
@@ -778,7 +778,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 case 2: {
                         if (instance == null) {
-                            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.S_C_VipBoss_List()), source);
+                            ProtoReader.NoteObject(instance = new global::Bosswindow.S_C_VipBoss_List(), source);
                         }
                         int val = source.ReadInt32();
                         instance.nCount = val;
@@ -787,14 +787,14 @@ public sealed partial class ModelSerializer : TypeModel {
                     continue;
                 default:
                     if (instance == null) {
-                        ProtoReader.NoteObject((object)(instance = new global::Bosswindow.S_C_VipBoss_List()), source);
+                        ProtoReader.NoteObject(instance = new global::Bosswindow.S_C_VipBoss_List(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
         if (instance == null) {
-            ProtoReader.NoteObject((object)(instance = new global::Bosswindow.S_C_VipBoss_List()), source);
+            ProtoReader.NoteObject(instance = new global::Bosswindow.S_C_VipBoss_List(), source);
         }
         return (global::Bosswindow.S_C_VipBoss_List)instance;
     }

@@ -15,7 +15,7 @@ public sealed partial class ModelSerializer : TypeModel {
     // Negative values take ten bytes as a varint, while values 0 to 127 take one.
     ProtoWriter.WriteInt32(num1, dest);
     // Extension data goes last, so unknown fields kept by an earlier Read are sent back unchanged.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static Misc.Msg_S_C_ServerStartDay Read(
@@ -32,22 +32,22 @@ public sealed partial class ModelSerializer : TypeModel {
           // place. NoteObject registers the new instance with the reader before any field is
           // stored.
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Misc.Msg_S_C_ServerStartDay()), source);
+            ProtoReader.NoteObject(obj = new Misc.Msg_S_C_ServerStartDay(), source);
           int num2 = source.ReadInt32();
           obj.nDay = num2;
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Misc.Msg_S_C_ServerStartDay()), source);
+            ProtoReader.NoteObject(obj = new Misc.Msg_S_C_ServerStartDay(), source);
           // Unrecognized field numbers are kept in extension data rather than dropped. This lets
           // fields added on the other side survive a read and a rewrite.
-          source.AppendExtensionData((IExtensible) obj);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     // A message with no fields still yields a new instance, so Read never returns null.
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new Misc.Msg_S_C_ServerStartDay()), source);
+      ProtoReader.NoteObject(obj = new Misc.Msg_S_C_ServerStartDay(), source);
     return obj;
   }
 
@@ -66,7 +66,7 @@ public sealed partial class ModelSerializer : TypeModel {
         ProtoWriter.WriteInt32(num, dest);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static Misc.Msg_S_C_Send_Finish_Story_ID Read(
@@ -78,7 +78,7 @@ public sealed partial class ModelSerializer : TypeModel {
       switch (num1) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Misc.Msg_S_C_Send_Finish_Story_ID()), source);
+            ProtoReader.NoteObject(obj = new Misc.Msg_S_C_Send_Finish_Story_ID(), source);
           // When obj.idList already holds a list, new values are added after its existing entries
           // rather than replacing them.
           List<int> intList = obj.idList ??= new List<int>();
@@ -104,13 +104,13 @@ public sealed partial class ModelSerializer : TypeModel {
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Misc.Msg_S_C_Send_Finish_Story_ID()), source);
-          source.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new Misc.Msg_S_C_Send_Finish_Story_ID(), source);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new Misc.Msg_S_C_Send_Finish_Story_ID()), source);
+      ProtoReader.NoteObject(obj = new Misc.Msg_S_C_Send_Finish_Story_ID(), source);
     return obj;
   }
 
@@ -126,7 +126,7 @@ public sealed partial class ModelSerializer : TypeModel {
     // Field 2 varint gives header byte 10 (0x10).
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num2, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static Misc.Msg_C_S_Notify_Story_Process Read(
@@ -138,25 +138,25 @@ public sealed partial class ModelSerializer : TypeModel {
       switch (num1) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Misc.Msg_C_S_Notify_Story_Process()), source);
+            ProtoReader.NoteObject(obj = new Misc.Msg_C_S_Notify_Story_Process(), source);
           int num2 = source.ReadInt32();
           obj.nID = num2;
           continue;
         case 2:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Misc.Msg_C_S_Notify_Story_Process()), source);
+            ProtoReader.NoteObject(obj = new Misc.Msg_C_S_Notify_Story_Process(), source);
           int num3 = source.ReadInt32();
           obj.nType = num3;
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Misc.Msg_C_S_Notify_Story_Process()), source);
-          source.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new Misc.Msg_C_S_Notify_Story_Process(), source);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new Misc.Msg_C_S_Notify_Story_Process()), source);
+      ProtoReader.NoteObject(obj = new Misc.Msg_C_S_Notify_Story_Process(), source);
     return obj;
   }
 
@@ -172,7 +172,7 @@ public sealed partial class ModelSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
       ProtoWriter.WriteString(addr, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static Misc.Msg_S_C_Third_Part_Skip_addr Read(
@@ -184,7 +184,7 @@ public sealed partial class ModelSerializer : TypeModel {
       switch (num) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Misc.Msg_S_C_Third_Part_Skip_addr()), source);
+            ProtoReader.NoteObject(obj = new Misc.Msg_S_C_Third_Part_Skip_addr(), source);
           string str = source.ReadString();
           // Only a non-null result is stored, so an existing addr is never overwritten with null.
           if (str != null) {
@@ -194,13 +194,13 @@ public sealed partial class ModelSerializer : TypeModel {
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Misc.Msg_S_C_Third_Part_Skip_addr()), source);
-          source.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new Misc.Msg_S_C_Third_Part_Skip_addr(), source);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new Misc.Msg_S_C_Third_Part_Skip_addr()), source);
+      ProtoReader.NoteObject(obj = new Misc.Msg_S_C_Third_Part_Skip_addr(), source);
     return obj;
   }
 
@@ -215,7 +215,7 @@ public sealed partial class ModelSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
       ProtoWriter.WriteString(param, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static Misc.Msg_S_C_Recharge_Callback_Param Read(
@@ -227,7 +227,7 @@ public sealed partial class ModelSerializer : TypeModel {
       switch (num) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Misc.Msg_S_C_Recharge_Callback_Param()), source);
+            ProtoReader.NoteObject(obj = new Misc.Msg_S_C_Recharge_Callback_Param(), source);
           // Only a non-null result is stored, so an earlier param value stays in place otherwise.
           string str = source.ReadString();
           if (str != null) {
@@ -237,13 +237,13 @@ public sealed partial class ModelSerializer : TypeModel {
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Misc.Msg_S_C_Recharge_Callback_Param()), source);
-          source.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new Misc.Msg_S_C_Recharge_Callback_Param(), source);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new Misc.Msg_S_C_Recharge_Callback_Param()), source);
+      ProtoReader.NoteObject(obj = new Misc.Msg_S_C_Recharge_Callback_Param(), source);
     return obj;
   }
 
@@ -256,7 +256,7 @@ public sealed partial class ModelSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
       ProtoWriter.WriteString(targetRoleId, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static Mount.Msg_C2S_Mount_Notify_Love Read(
@@ -268,7 +268,7 @@ public sealed partial class ModelSerializer : TypeModel {
       switch (num) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Mount.Msg_C2S_Mount_Notify_Love()), source);
+            ProtoReader.NoteObject(obj = new Mount.Msg_C2S_Mount_Notify_Love(), source);
           string str = source.ReadString();
           if (str != null) {
             obj.strTargetRoleID = str;
@@ -277,13 +277,13 @@ public sealed partial class ModelSerializer : TypeModel {
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Mount.Msg_C2S_Mount_Notify_Love()), source);
-          source.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new Mount.Msg_C2S_Mount_Notify_Love(), source);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new Mount.Msg_C2S_Mount_Notify_Love()), source);
+      ProtoReader.NoteObject(obj = new Mount.Msg_C2S_Mount_Notify_Love(), source);
     return obj;
   }
 
@@ -302,7 +302,7 @@ public sealed partial class ModelSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
       ProtoWriter.WriteString(roleName, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static Mount.Msg_S2C_Mount_Be_Notify_Love Read(
@@ -314,7 +314,7 @@ public sealed partial class ModelSerializer : TypeModel {
       switch (num) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Mount.Msg_S2C_Mount_Be_Notify_Love()), source);
+            ProtoReader.NoteObject(obj = new Mount.Msg_S2C_Mount_Be_Notify_Love(), source);
           string str1 = source.ReadString();
           // break here leaves only the switch. The while loop still reads the next header, the
           // same as continue in the other readers.
@@ -324,7 +324,7 @@ public sealed partial class ModelSerializer : TypeModel {
           break;
         case 2:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Mount.Msg_S2C_Mount_Be_Notify_Love()), source);
+            ProtoReader.NoteObject(obj = new Mount.Msg_S2C_Mount_Be_Notify_Love(), source);
           string str2 = source.ReadString();
           if (str2 == null)
             break;
@@ -332,13 +332,13 @@ public sealed partial class ModelSerializer : TypeModel {
           break;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Mount.Msg_S2C_Mount_Be_Notify_Love()), source);
-          source.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new Mount.Msg_S2C_Mount_Be_Notify_Love(), source);
+          source.AppendExtensionData(obj);
           break;
       }
     }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new Mount.Msg_S2C_Mount_Be_Notify_Love()), source);
+      ProtoReader.NoteObject(obj = new Mount.Msg_S2C_Mount_Be_Notify_Love(), source);
     return obj;
   }
 
@@ -352,7 +352,7 @@ public sealed partial class ModelSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
       ProtoWriter.WriteString(roleId, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static Mount.Msg_C2S_Mount_Agree_Love Read(
@@ -364,7 +364,7 @@ public sealed partial class ModelSerializer : TypeModel {
       switch (num) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Mount.Msg_C2S_Mount_Agree_Love()), source);
+            ProtoReader.NoteObject(obj = new Mount.Msg_C2S_Mount_Agree_Love(), source);
           string str = source.ReadString();
           if (str != null) {
             obj.strInviteRoleID = str;
@@ -373,13 +373,13 @@ public sealed partial class ModelSerializer : TypeModel {
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Mount.Msg_C2S_Mount_Agree_Love()), source);
-          source.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new Mount.Msg_C2S_Mount_Agree_Love(), source);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new Mount.Msg_C2S_Mount_Agree_Love()), source);
+      ProtoReader.NoteObject(obj = new Mount.Msg_C2S_Mount_Agree_Love(), source);
     return obj;
   }
 
@@ -391,7 +391,7 @@ public sealed partial class ModelSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
       ProtoWriter.WriteString(roleId, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static Mount.Msg_C2S_Mount_Forbid_Love Read(
@@ -403,7 +403,7 @@ public sealed partial class ModelSerializer : TypeModel {
       switch (num) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Mount.Msg_C2S_Mount_Forbid_Love()), source);
+            ProtoReader.NoteObject(obj = new Mount.Msg_C2S_Mount_Forbid_Love(), source);
           string str = source.ReadString();
           if (str != null) {
             obj.strInviteRoleID = str;
@@ -412,13 +412,13 @@ public sealed partial class ModelSerializer : TypeModel {
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Mount.Msg_C2S_Mount_Forbid_Love()), source);
-          source.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new Mount.Msg_C2S_Mount_Forbid_Love(), source);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new Mount.Msg_C2S_Mount_Forbid_Love()), source);
+      ProtoReader.NoteObject(obj = new Mount.Msg_C2S_Mount_Forbid_Love(), source);
     return obj;
   }
 
@@ -441,7 +441,7 @@ public sealed partial class ModelSerializer : TypeModel {
     // Field 4 varint gives header byte 20 (0x20).
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static MountBoss.sMountBossInfo Read(MountBoss.sMountBossInfo obj, ProtoBuf.ProtoReader source) {
@@ -450,38 +450,38 @@ public sealed partial class ModelSerializer : TypeModel {
       switch (num1) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new MountBoss.sMountBossInfo()), source);
+            ProtoReader.NoteObject(obj = new MountBoss.sMountBossInfo(), source);
           // A repeated field 1 overwrites the earlier value, so the last one read wins.
           int num2 = source.ReadInt32();
           obj.nMountBossID = num2;
           continue;
         case 2:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new MountBoss.sMountBossInfo()), source);
+            ProtoReader.NoteObject(obj = new MountBoss.sMountBossInfo(), source);
           int num3 = source.ReadInt32();
           obj.nReliveTime = num3;
           continue;
         case 3:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new MountBoss.sMountBossInfo()), source);
+            ProtoReader.NoteObject(obj = new MountBoss.sMountBossInfo(), source);
           int num4 = source.ReadInt32();
           obj.nIsRefresh = num4;
           continue;
         case 4:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new MountBoss.sMountBossInfo()), source);
+            ProtoReader.NoteObject(obj = new MountBoss.sMountBossInfo(), source);
           int num5 = source.ReadInt32();
           obj.nDouble = num5;
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new MountBoss.sMountBossInfo()), source);
-          source.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new MountBoss.sMountBossInfo(), source);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new MountBoss.sMountBossInfo()), source);
+      ProtoReader.NoteObject(obj = new MountBoss.sMountBossInfo(), source);
     return obj;
   }
 
@@ -512,7 +512,7 @@ public sealed partial class ModelSerializer : TypeModel {
     // Field 3 varint gives header byte 18 (0x18).
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nDay, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo Read(
@@ -524,7 +524,7 @@ public sealed partial class ModelSerializer : TypeModel {
       switch (num1) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo()), source);
+            ProtoReader.NoteObject(obj = new MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo(), source);
           // As with idList, decoded entries are added to an existing MountBossInfo list rather
           // than replacing it.
           List<MountBoss.sMountBossInfo> sMountBossInfoList = obj.MountBossInfo ??= new List<MountBoss.sMountBossInfo>();
@@ -541,7 +541,7 @@ public sealed partial class ModelSerializer : TypeModel {
           continue;
         case 2:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo()), source);
+            ProtoReader.NoteObject(obj = new MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo(), source);
           // A null result leaves any earlier strWeary in place.
           string str = source.ReadString();
           if (str != null) {
@@ -551,19 +551,19 @@ public sealed partial class ModelSerializer : TypeModel {
           continue;
         case 3:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo()), source);
+            ProtoReader.NoteObject(obj = new MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo(), source);
           int num2 = source.ReadInt32();
           obj.nDay = num2;
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo()), source);
-          source.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo(), source);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo()), source);
+      ProtoReader.NoteObject(obj = new MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo(), source);
     return obj;
   }
 
@@ -574,7 +574,7 @@ public sealed partial class ModelSerializer : TypeModel {
     int num = obj.nMountBossID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static MountBoss.Msg_C2S_MountBoss_Notify_EnterScene Read(
@@ -586,19 +586,19 @@ public sealed partial class ModelSerializer : TypeModel {
       switch (num1) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new MountBoss.Msg_C2S_MountBoss_Notify_EnterScene()), source);
+            ProtoReader.NoteObject(obj = new MountBoss.Msg_C2S_MountBoss_Notify_EnterScene(), source);
           int num2 = source.ReadInt32();
           obj.nMountBossID = num2;
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new MountBoss.Msg_C2S_MountBoss_Notify_EnterScene()), source);
-          source.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new MountBoss.Msg_C2S_MountBoss_Notify_EnterScene(), source);
+          source.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new MountBoss.Msg_C2S_MountBoss_Notify_EnterScene()), source);
+      ProtoReader.NoteObject(obj = new MountBoss.Msg_C2S_MountBoss_Notify_EnterScene(), source);
     return obj;
   }
 
@@ -613,6 +613,6 @@ public sealed partial class ModelSerializer : TypeModel {
     int num = obj.nMountBossID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(num, dest);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+    ProtoWriter.AppendExtensionData(obj, dest);
   }
 }

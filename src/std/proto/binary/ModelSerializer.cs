@@ -30,7 +30,7 @@
                             // Unknown field numbers are kept as extension data instead of being
                             // dropped, so a later Write can emit them again. The cast requires the
                             // message type to implement IExtensible.
-                            reader.AppendExtensionData((global::ProtoBuf.IExtensible)actual);
+                            reader.AppendExtensionData(actual);
                             break;
                         }
                     case 1:
@@ -217,7 +217,7 @@
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
             // Unknown fields kept from an earlier Read are written last, after all known fields.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads a page of goods. Fields 2 to 4 left absent keep whatever value the instance
@@ -237,7 +237,7 @@
                                 actual = new global::ConsignmentAuction.SCMsg_Goods_Ntfy();
                                 global::ProtoBuf.ProtoReader.NoteObject(actual, reader);
                             }
-                            reader.AppendExtensionData((global::ProtoBuf.IExtensible)actual);
+                            reader.AppendExtensionData(actual);
                             break;
                         }
                     case 1:
@@ -348,7 +348,7 @@
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reading a param sets its Specified flag, so writing the result back reproduces the same
@@ -368,7 +368,7 @@
                                 actual = new global::ConsignmentAuction.SCMsg_Event();
                                 global::ProtoBuf.ProtoReader.NoteObject(actual, reader);
                             }
-                            reader.AppendExtensionData((global::ProtoBuf.IExtensible)actual);
+                            reader.AppendExtensionData(actual);
                             break;
                         }
                     case 1:
@@ -451,7 +451,7 @@
                     global::ProtoBuf.ProtoWriter.EndSubItem(tmp7, writer);
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::ConsignmentAuction.SCMsg_Events_Ntfy Read(global::ConsignmentAuction.SCMsg_Events_Ntfy actual, global::ProtoBuf.ProtoReader reader)
         {
@@ -467,7 +467,7 @@
                                 actual = new global::ConsignmentAuction.SCMsg_Events_Ntfy();
                                 global::ProtoBuf.ProtoReader.NoteObject(actual, reader);
                             }
-                            reader.AppendExtensionData((global::ProtoBuf.IExtensible)actual);
+                            reader.AppendExtensionData(actual);
                             break;
                         }
                     case 1:
@@ -531,7 +531,7 @@
             int val2 = obj.iNume;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::ConsignmentAuction.GoodsPutawayNumInfo Read(global::ConsignmentAuction.GoodsPutawayNumInfo actual, global::ProtoBuf.ProtoReader reader)
         {
@@ -547,7 +547,7 @@
                                 actual = new global::ConsignmentAuction.GoodsPutawayNumInfo();
                                 global::ProtoBuf.ProtoReader.NoteObject(actual, reader);
                             }
-                            reader.AppendExtensionData((global::ProtoBuf.IExtensible)actual);
+                            reader.AppendExtensionData(actual);
                             break;
                         }
                     case 1:
@@ -603,7 +603,7 @@
                     global::ProtoBuf.ProtoWriter.EndSubItem(tmp7, writer);
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static global::ConsignmentAuction.SCMsg_Goods_Putaway_Num Read(global::ConsignmentAuction.SCMsg_Goods_Putaway_Num actual, global::ProtoBuf.ProtoReader reader)
         {
@@ -619,7 +619,7 @@
                                 actual = new global::ConsignmentAuction.SCMsg_Goods_Putaway_Num();
                                 global::ProtoBuf.ProtoReader.NoteObject(actual, reader);
                             }
-                            reader.AppendExtensionData((global::ProtoBuf.IExtensible)actual);
+                            reader.AppendExtensionData(actual);
                             break;
                         }
                     case 1:
@@ -680,7 +680,7 @@
             int val = obj.iListLen;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Accepts the int list in either encoding, plus the scalar iListLen under field 2.
@@ -699,7 +699,7 @@
                                 actual = new global::ConsignmentAuction.SCMsg_RunBusinessRedPoint();
                                 global::ProtoBuf.ProtoReader.NoteObject(actual, reader);
                             }
-                            reader.AppendExtensionData((global::ProtoBuf.IExtensible)actual);
+                            reader.AppendExtensionData(actual);
                             break;
                         }
                     case 1:
@@ -823,7 +823,7 @@
                 global::ProtoBuf.ProtoWriter.WriteInt32(val7, writer);
             }
             // Extension data from an earlier read is appended after all known fields.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
 
