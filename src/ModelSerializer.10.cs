@@ -7,7 +7,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 	  Bosswindow.BossHurtRank typedObj = obj;
 	  // Exact type match required: subclasses are rejected, because this writer knows only this
 	  // type's fields.
-	  if((object)typedObj.GetType() != (object)typeof(Bosswindow.BossHurtRank)) {
+	  if(typedObj.GetType() != typeof(Bosswindow.BossHurtRank)) {
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.BossHurtRank), typedObj.GetType());
 	  }
 	  if(typedObj.nIndex != null) {
@@ -130,7 +130,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 
 	private static void Write(Bosswindow.BossCopyInfo obj, ProtoBuf.ProtoWriter writer) {
 	  Bosswindow.BossCopyInfo typedObj = obj;
-	  if((object)typedObj.GetType() != (object)typeof(Bosswindow.BossCopyInfo)) {
+	  if(typedObj.GetType() != typeof(Bosswindow.BossCopyInfo)) {
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.BossCopyInfo), typedObj.GetType());
 	  }
 	  int typed_nCopyTypeID = typedObj.nCopyTypeID;
@@ -200,7 +200,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 
 	private static void Write(Bosswindow.ItemInfo obj, ProtoBuf.ProtoWriter writer) {
 	  Bosswindow.ItemInfo typedObj = obj;
-	  if((object)typedObj.GetType() != (object)typeof(Bosswindow.ItemInfo)) {
+	  if(typedObj.GetType() != typeof(Bosswindow.ItemInfo)) {
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.ItemInfo), typedObj.GetType());
 	  }
 	  int typed_nItemID = typedObj.nItemID;
@@ -240,7 +240,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 
 	private static void Write(Bosswindow.S_C_Private_Boss_List obj, ProtoBuf.ProtoWriter writer) {
 	  Bosswindow.S_C_Private_Boss_List typedObj = obj;
-	  if((object)typedObj.GetType() != (object)typeof(Bosswindow.S_C_Private_Boss_List)) {
+	  if(typedObj.GetType() != typeof(Bosswindow.S_C_Private_Boss_List)) {
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.S_C_Private_Boss_List), typedObj.GetType());
 	  }
 	  // Each element is written through a length-prefixed sub-item. StartSubItem and EndSubItem
@@ -316,7 +316,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 
 	private static void Write(Bosswindow.Msg_S2C_WorldBoss_PanelListInfo obj, ProtoBuf.ProtoWriter writer) {
 	  Bosswindow.Msg_S2C_WorldBoss_PanelListInfo typedObj = obj;
-	  if((object)typedObj.GetType() != (object)typeof(Bosswindow.Msg_S2C_WorldBoss_PanelListInfo)) {
+	  if(typedObj.GetType() != typeof(Bosswindow.Msg_S2C_WorldBoss_PanelListInfo)) {
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.Msg_S2C_WorldBoss_PanelListInfo), typedObj.GetType());
 	  }
 	  // Only null skips the field; an empty string is still written.
@@ -349,7 +349,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 
 	private static void Write(Bulletin.Msg_S2C_Bulletin_SendBulletinInfo obj, ProtoBuf.ProtoWriter writer) {
 	  Bulletin.Msg_S2C_Bulletin_SendBulletinInfo typedObj = obj;
-	  if((object)typedObj.GetType() != (object)typeof(Bulletin.Msg_S2C_Bulletin_SendBulletinInfo)) {
+	  if(typedObj.GetType() != typeof(Bulletin.Msg_S2C_Bulletin_SendBulletinInfo)) {
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bulletin.Msg_S2C_Bulletin_SendBulletinInfo), typedObj.GetType());
 	  }
 	  // Written without a presence check, so a default instance still produces three fields.
@@ -399,7 +399,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 
 	private static void Write(Bulletin.Msg_C2S_Bulletin_getaward obj, ProtoBuf.ProtoWriter writer) {
 	  Bulletin.Msg_C2S_Bulletin_getaward typedObj = obj;
-	  if((object)typedObj.GetType() != (object)typeof(Bulletin.Msg_C2S_Bulletin_getaward)) {
+	  if(typedObj.GetType() != typeof(Bulletin.Msg_C2S_Bulletin_getaward)) {
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bulletin.Msg_C2S_Bulletin_getaward), typedObj.GetType());
 	  }
 	  int typed_nBulletinid = typedObj.nBulletinid;
@@ -430,7 +430,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 
 	private static void Write(CareerFirstRecharge.DisplayInfo obj, ProtoBuf.ProtoWriter writer) {
 	  CareerFirstRecharge.DisplayInfo typedObj = obj;
-	  if((object)typedObj.GetType() != (object)typeof(CareerFirstRecharge.DisplayInfo)) {
+	  if(typedObj.GetType() != typeof(CareerFirstRecharge.DisplayInfo)) {
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CareerFirstRecharge.DisplayInfo), typedObj.GetType());
 	  }
 	  if(typedObj.listAwardInfo != null) {
@@ -487,7 +487,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 
 	private static void Write(CareerFirstRecharge.AwardInfo obj, ProtoBuf.ProtoWriter writer) {
 	  CareerFirstRecharge.AwardInfo typedObj = obj;
-	  if((object)typedObj.GetType() != (object)typeof(CareerFirstRecharge.AwardInfo)) {
+	  if(typedObj.GetType() != typeof(CareerFirstRecharge.AwardInfo)) {
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CareerFirstRecharge.AwardInfo), typedObj.GetType());
 	  }
 	  // A field cleared by assigning 0 is omitted here.
@@ -534,7 +534,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 
 	private static void Write(ChangeStronger.ChangeStrongerInfo obj, ProtoBuf.ProtoWriter writer) {
 	  ChangeStronger.ChangeStrongerInfo typedObj = obj;
-	  if((object)typedObj.GetType() != (object)typeof(ChangeStronger.ChangeStrongerInfo)) {
+	  if(typedObj.GetType() != typeof(ChangeStronger.ChangeStrongerInfo)) {
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeStronger.ChangeStrongerInfo), typedObj.GetType());
 	  }
 	  // Both fields are always sent, matching the class, which has no Specified flags.

@@ -10,7 +10,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is accepted. A subclass would have fields this writer never emits, so it
     // is rejected rather than written partly.
-    bool flag = (object) value.GetType() == (object) typeof (ChangeStronger.S_C_ChangeStrongeData);
+    bool flag = value.GetType() == typeof (ChangeStronger.S_C_ChangeStrongeData);
     if (!flag)
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ChangeStronger.S_C_ChangeStrongeData), value.GetType());
     // A null list and an empty list both write no bytes, so the reader cannot tell them apart.
@@ -99,7 +99,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(CommonSpace.ChatItemInfo value, ProtoBuf.ProtoWriter writer)
   {
-    bool flag = (object) value.GetType() == (object) typeof (CommonSpace.ChatItemInfo);
+    bool flag = value.GetType() == typeof (CommonSpace.ChatItemInfo);
     if (!flag)
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CommonSpace.ChatItemInfo), value.GetType());
     int nId = value.nID;
@@ -229,7 +229,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(CommonSpace.ItemDespInfo value, ProtoBuf.ProtoWriter writer)
   {
-    bool flag = (object) value.GetType() == (object) typeof (CommonSpace.ItemDespInfo);
+    bool flag = value.GetType() == typeof (CommonSpace.ItemDespInfo);
     if (!flag)
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CommonSpace.ItemDespInfo), value.GetType());
     // A negative int32 is sign-extended to 64 bits as a varint, so it takes 10 bytes instead of 1
@@ -579,7 +579,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(CommonSpace.sSlaveSkillInfo value, ProtoBuf.ProtoWriter writer)
   {
-    bool flag = (object) value.GetType() == (object) typeof (CommonSpace.sSlaveSkillInfo);
+    bool flag = value.GetType() == typeof (CommonSpace.sSlaveSkillInfo);
     if (!flag)
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CommonSpace.sSlaveSkillInfo), value.GetType());
     int nSkillId = value.nSkillID;

@@ -11,7 +11,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(CommonSpace.sSlaveInfo slave, ProtoBuf.ProtoWriter writer) {
         // Only the exact sSlaveInfo type is accepted. A subclass would have members this writer
         // does not know about, so it throws instead of silently dropping them.
-        if ((object)slave.GetType() != (object)typeof(CommonSpace.sSlaveInfo)) {
+        if (slave.GetType() != typeof(CommonSpace.sSlaveInfo)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CommonSpace.sSlaveInfo), slave.GetType());
         }
         // Fields 1 and 2 have no Specified flag and are always written, even when zero. Each costs
@@ -237,7 +237,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.String, writer);
                 // The sub-item token records where the length prefix goes. It must be closed by
                 // EndSubItem with the same writer before anything else is written at this level.
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)skill, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(skill, writer);
                 // The skill is written through the sSlaveSkillInfo overload. It applies its own
                 // exact-type check, so a null entry in the list fails there, not here.
                 Write(skill, writer);
@@ -262,7 +262,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
             int value;
             switch (field) {
                 case 1:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     // A newly created object is registered with the reader before any field is
                     // assigned. The same create-and-register step is repeated in every case
@@ -278,7 +278,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nIndex = value;
                 continue;
                 case 2:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -289,7 +289,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nLockState = value;
                 continue;
                 case 3:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -303,7 +303,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.strNameSpecified = true;
                 continue;
                 case 4:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -315,7 +315,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nTypeSpecified = true;
                 continue;
                 case 5:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -325,7 +325,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nScoreSpecified = true;
                 continue;
                 case 6:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -335,7 +335,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nResIDSpecified = true;
                 continue;
                 case 7:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -345,7 +345,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nLevelSpecified = true;
                 continue;
                 case 8:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -355,7 +355,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nFSCountSpecified = true;
                 continue;
                 case 9:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -366,7 +366,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.bIsBattleSpecified = true;
                 continue;
                 case 10:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -376,7 +376,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nAtkTypeSpecified = true;
                 continue;
                 case 11:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -386,7 +386,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nExpSpecified = true;
                 continue;
                 case 12:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -396,7 +396,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nMaxExpSpecified = true;
                 continue;
                 case 13:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -406,7 +406,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nGrowthSpecified = true;
                 continue;
                 case 14:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -416,7 +416,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nMaxGrowthSpecified = true;
                 continue;
                 case 15:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -426,7 +426,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nHpSpecified = true;
                 continue;
                 case 16:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -436,7 +436,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nMaxHpSpecified = true;
                 continue;
                 case 17:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -446,7 +446,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nAttackSpdSpecified = true;
                 continue;
                 case 18:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -456,7 +456,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nMaxAttackSpdSpecified = true;
                 continue;
                 case 19:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -466,7 +466,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nAttackSpecified = true;
                 continue;
                 case 20:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -476,7 +476,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nMaxAttackSpecified = true;
                 continue;
                 case 21:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -486,7 +486,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nDefenceSpecified = true;
                 continue;
                 case 22:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -496,7 +496,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nMaxDefenceSpecified = true;
                 continue;
                 case 23:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -506,7 +506,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nAccuracySpecified = true;
                 continue;
                 case 24:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -516,7 +516,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nMaxAccuracySpecified = true;
                 continue;
                 case 25:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -526,7 +526,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nDodgeSpecified = true;
                 continue;
                 case 26:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -536,7 +536,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nMaxDodgeSpecified = true;
                 continue;
                 case 27:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -546,7 +546,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nCritSpecified = true;
                 continue;
                 case 28:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -556,7 +556,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nMaxCritSpecified = true;
                 continue;
                 case 29:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -566,7 +566,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nAntiCritSpecified = true;
                 continue;
                 case 30:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -576,7 +576,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nMaxAntiCritSpecified = true;
                 continue;
                 case 31:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -586,7 +586,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nIconIDSpecified = true;
                 continue;
                 case 32:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -596,7 +596,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nKeySpecified = true;
                 continue;
                 case 33:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -606,7 +606,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nAttrHpSpecified = true;
                 continue;
                 case 34:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -616,7 +616,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nAttrAttackSpdSpecified = true;
                 continue;
                 case 35:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -626,7 +626,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nAttrAttackSpecified = true;
                 continue;
                 case 36:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -636,7 +636,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nAttrDefenceSpecified = true;
                 continue;
                 case 37:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -646,7 +646,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nAttrAccuracySpecified = true;
                 continue;
                 case 38:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -656,7 +656,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nAttrDodgeSpecified = true;
                 continue;
                 case 39:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -666,7 +666,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nAttrCritSpecified = true;
                 continue;
                 case 40:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -676,7 +676,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nAttrAntiCritSpecified = true;
                 continue;
                 case 41:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -686,7 +686,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 slave.nIgnoreDefenceRateSpecified = true;
                 continue;
                 case 42:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -719,7 +719,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
                 // discarded. This lets a record round-trip through this client without losing
                 // fields it does not model.
                 default:
-                if (null == (object)slave) {
+                if (null == slave) {
                     CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     slave = created;
@@ -732,7 +732,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
         }
         // An empty message reaches here with no object created yet. An instance is still produced
         // and registered, so the result is never null.
-        if (null == (object)slave) {
+        if (null == slave) {
             CommonSpace.sSlaveInfo created = new CommonSpace.sSlaveInfo();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             slave = created;
@@ -744,7 +744,7 @@ public sealed partial class ModelSerializer : global::ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(CommonSpace.ItemNode item, ProtoBuf.ProtoWriter writer) {
         // The same exact-type rule as for sSlaveInfo applies: subclasses are rejected.
-        if ((object)item.GetType() != (object)typeof(CommonSpace.ItemNode)) {
+        if (item.GetType() != typeof(CommonSpace.ItemNode)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CommonSpace.ItemNode), item.GetType());
         }
         // Field 1 has no Specified flag. A zero item ID is still sent as 0x08 0x00.

@@ -85,7 +85,7 @@ public sealed partial class ModelSerializer : TypeModel
 	{
 		// The exact-type check rejects subclasses, because this writer only knows the fields of
 		// this one type and would silently drop any a subclass adds.
-		if(((object)instance).GetType() != typeof(copy.C_S_Get_Brief_Info)) TypeModel.ThrowUnexpectedSubtype(typeof(copy.C_S_Get_Brief_Info), ((object)instance).GetType());
+		if(instance.GetType() != typeof(copy.C_S_Get_Brief_Info)) TypeModel.ThrowUnexpectedSubtype(typeof(copy.C_S_Get_Brief_Info), instance.GetType());
 		var tmp = instance.nCopyTypeID;
 		// Field 1 has no Specified flag, so it is always written, even when zero. The reader can
 		// therefore never tell a zero from an absent value.
@@ -121,7 +121,7 @@ public sealed partial class ModelSerializer : TypeModel
 	}
     private static void Write(copy.S_C_Brief_Info instance, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)instance).GetType() != typeof(copy.S_C_Brief_Info)) TypeModel.ThrowUnexpectedSubtype(typeof(copy.S_C_Brief_Info), ((object)instance).GetType());
+		if(instance.GetType() != typeof(copy.S_C_Brief_Info)) TypeModel.ThrowUnexpectedSubtype(typeof(copy.S_C_Brief_Info), instance.GetType());
 		var tmp = instance.nCopyTypeID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp, dest);
@@ -285,7 +285,7 @@ public sealed partial class ModelSerializer : TypeModel
 	}
     private static void Write(copy.C_S_Enter_Copy instance, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)instance).GetType() != typeof(copy.C_S_Enter_Copy)) TypeModel.ThrowUnexpectedSubtype(typeof(copy.C_S_Enter_Copy), ((object)instance).GetType());
+		if(instance.GetType() != typeof(copy.C_S_Enter_Copy)) TypeModel.ThrowUnexpectedSubtype(typeof(copy.C_S_Enter_Copy), instance.GetType());
 		var tmp = instance.nCopyTypeID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp, dest);
@@ -331,7 +331,7 @@ public sealed partial class ModelSerializer : TypeModel
 	}
     private static void Write(copy.C_S_Sweep_Copy_Req instance, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)instance).GetType() != typeof(copy.C_S_Sweep_Copy_Req)) TypeModel.ThrowUnexpectedSubtype(typeof(copy.C_S_Sweep_Copy_Req), ((object)instance).GetType());
+		if(instance.GetType() != typeof(copy.C_S_Sweep_Copy_Req)) TypeModel.ThrowUnexpectedSubtype(typeof(copy.C_S_Sweep_Copy_Req), instance.GetType());
 		var tmp = instance.nCopyTypeID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp, dest);
@@ -376,7 +376,7 @@ public sealed partial class ModelSerializer : TypeModel
 	}
     private static void Write(copy.S_C_Sweep_Copy_Res instance, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)instance).GetType() != typeof(copy.S_C_Sweep_Copy_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(copy.S_C_Sweep_Copy_Res), ((object)instance).GetType());
+		if(instance.GetType() != typeof(copy.S_C_Sweep_Copy_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(copy.S_C_Sweep_Copy_Res), instance.GetType());
 		var tmp = instance.nCopyTypeID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp, dest);
@@ -453,7 +453,7 @@ public sealed partial class ModelSerializer : TypeModel
 	{
 		// This message declares no fields of its own. Only extension data is written, and an
 		// instance with none produces an empty body.
-		if(((object)instance).GetType() != typeof(copy.S_C_Buy_Marry_Copy_Gain_Scale_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(copy.S_C_Buy_Marry_Copy_Gain_Scale_Res), ((object)instance).GetType());
+		if(instance.GetType() != typeof(copy.S_C_Buy_Marry_Copy_Gain_Scale_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(copy.S_C_Buy_Marry_Copy_Gain_Scale_Res), instance.GetType());
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 			
@@ -473,7 +473,7 @@ public sealed partial class ModelSerializer : TypeModel
 	}
     private static void Write(Cornucopia.mainPanel instance, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)instance).GetType() != typeof(Cornucopia.mainPanel)) TypeModel.ThrowUnexpectedSubtype(typeof(Cornucopia.mainPanel), ((object)instance).GetType());
+		if(instance.GetType() != typeof(Cornucopia.mainPanel)) TypeModel.ThrowUnexpectedSubtype(typeof(Cornucopia.mainPanel), instance.GetType());
 		// listTimes is written first as field 1. Each entry is a length-delimited sub-message
 		// encoded by the disTimes writer.
 		var tmpList = instance.listTimes;
@@ -569,7 +569,7 @@ public sealed partial class ModelSerializer : TypeModel
 	}
     private static void Write(Cornucopia.disTimes instance, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)instance).GetType() != typeof(Cornucopia.disTimes)) TypeModel.ThrowUnexpectedSubtype(typeof(Cornucopia.disTimes), ((object)instance).GetType());
+		if(instance.GetType() != typeof(Cornucopia.disTimes)) TypeModel.ThrowUnexpectedSubtype(typeof(Cornucopia.disTimes), instance.GetType());
 		// Both fields are optional. An entry with neither flag set is written as an empty
 		// sub-message of length 0.
 		if(instance.nIdSpecified)

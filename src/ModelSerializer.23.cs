@@ -38,7 +38,7 @@ public sealed partial class ModelSerializer : TypeModel
   {
     // Only the exact type is accepted. A subclass would be rejected here because only this type's
     // fields would be written and the rest would be lost.
-    if (((object)obj).GetType() != typeof(FlowerSystem.S_C_Send_Flower_Val)) TypeModel.ThrowUnexpectedSubtype(typeof(FlowerSystem.S_C_Send_Flower_Val), ((object)obj).GetType());
+    if (obj.GetType() != typeof(FlowerSystem.S_C_Send_Flower_Val)) TypeModel.ThrowUnexpectedSubtype(typeof(FlowerSystem.S_C_Send_Flower_Val), obj.GetType());
     int nFlowerVal = obj.nFlowerVal;
     // Field numbers and wire types must match the peer's definition. A negative int32 written as a
     // varint takes 10 bytes, for example -1, while values 0 to 127 take 1 byte.
@@ -70,7 +70,7 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(FriendProto.S_C_SendAllRequestInfo obj, ProtoWriter writer)
   {
-    if (((object)obj).GetType() != typeof(FriendProto.S_C_SendAllRequestInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(FriendProto.S_C_SendAllRequestInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(FriendProto.S_C_SendAllRequestInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(FriendProto.S_C_SendAllRequestInfo), obj.GetType());
     List<FriendProto.sRequestInfo> listInfo = obj.listInfo;
     // The enumerator is disposed in finally so it is released even if a nested Write throws.
     if (listInfo != null) { List<FriendProto.sRequestInfo>.Enumerator enumerator = listInfo.GetEnumerator(); try { while (enumerator.MoveNext()) { FriendProto.sRequestInfo item = enumerator.Current; ProtoWriter.WriteFieldHeader(1, WireType.String, writer); SubItemToken __value = ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoWriter.EndSubItem(__value, writer); } } finally { enumerator.Dispose(); } }
@@ -103,7 +103,7 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(FriendProto.sRequestInfo obj, ProtoWriter writer)
   {
-    if (((object)obj).GetType() != typeof(FriendProto.sRequestInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(FriendProto.sRequestInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(FriendProto.sRequestInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(FriendProto.sRequestInfo), obj.GetType());
     CommonSpace.PlayerFacadeInfo playerInfo = obj.PlayerInfo;
     // StartSubItem and EndSubItem must pair around the nested Write. The token carries the length
     // prefix for the nested message.
@@ -144,7 +144,7 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(FriendProto.C_S_HandleRequest obj, ProtoWriter writer)
   {
-    if (((object)obj).GetType() != typeof(FriendProto.C_S_HandleRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(FriendProto.C_S_HandleRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(FriendProto.C_S_HandleRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(FriendProto.C_S_HandleRequest), obj.GetType());
     string strTargetRoleID = obj.strTargetRoleID;
     // A null role id omits field 1. On read, an absent field leaves strTargetRoleID at whatever
     // value the object already held.
@@ -188,7 +188,7 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(FuBenDisplayInfo.DisPlay obj, ProtoWriter writer)
   {
-    if (((object)obj).GetType() != typeof(FuBenDisplayInfo.DisPlay)) TypeModel.ThrowUnexpectedSubtype(typeof(FuBenDisplayInfo.DisPlay), ((object)obj).GetType());
+    if (obj.GetType() != typeof(FuBenDisplayInfo.DisPlay)) TypeModel.ThrowUnexpectedSubtype(typeof(FuBenDisplayInfo.DisPlay), obj.GetType());
     List<int> mAwards = obj.mAwards;
     // Awards are written unpacked, with one field-1 header per value. Three awards give three
     // header and value pairs.
@@ -250,7 +250,7 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(FuBenDisplayInfo.PassFlag obj, ProtoWriter writer)
   {
-    if (((object)obj).GetType() != typeof(FuBenDisplayInfo.PassFlag)) TypeModel.ThrowUnexpectedSubtype(typeof(FuBenDisplayInfo.PassFlag), ((object)obj).GetType());
+    if (obj.GetType() != typeof(FuBenDisplayInfo.PassFlag)) TypeModel.ThrowUnexpectedSubtype(typeof(FuBenDisplayInfo.PassFlag), obj.GetType());
     if (obj.mPassSpecified)
     {
         int mPass = obj.mPass;
@@ -280,7 +280,7 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(FuBenDisplayInfo.LeftDisInfo obj, ProtoWriter writer)
   {
-    if (((object)obj).GetType() != typeof(FuBenDisplayInfo.LeftDisInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(FuBenDisplayInfo.LeftDisInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(FuBenDisplayInfo.LeftDisInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(FuBenDisplayInfo.LeftDisInfo), obj.GetType());
     List<string> mSchedule = obj.mSchedule;
     // A null item inside the list reaches WriteString as it stands. Only the list itself is
     // null-checked here.
@@ -311,7 +311,7 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(FuBenDisplayInfo.MonRound obj, ProtoWriter writer)
   {
-    if (((object)obj).GetType() != typeof(FuBenDisplayInfo.MonRound)) TypeModel.ThrowUnexpectedSubtype(typeof(FuBenDisplayInfo.MonRound), ((object)obj).GetType());
+    if (obj.GetType() != typeof(FuBenDisplayInfo.MonRound)) TypeModel.ThrowUnexpectedSubtype(typeof(FuBenDisplayInfo.MonRound), obj.GetType());
     if (obj.mRoundSpecified)
     {
         int mRound = obj.mRound;
@@ -342,7 +342,7 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(FuBenDisplayInfo.MonFlag obj, ProtoWriter writer)
   {
-    if (((object)obj).GetType() != typeof(FuBenDisplayInfo.MonFlag)) TypeModel.ThrowUnexpectedSubtype(typeof(FuBenDisplayInfo.MonFlag), ((object)obj).GetType());
+    if (obj.GetType() != typeof(FuBenDisplayInfo.MonFlag)) TypeModel.ThrowUnexpectedSubtype(typeof(FuBenDisplayInfo.MonFlag), obj.GetType());
     if (obj.mMonSpecified)
     {
         int mMon = obj.mMon;
@@ -381,7 +381,7 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(FuBenDisplayInfo.WindowTip_1 obj, ProtoWriter writer)
   {
-    if (((object)obj).GetType() != typeof(FuBenDisplayInfo.WindowTip_1)) TypeModel.ThrowUnexpectedSubtype(typeof(FuBenDisplayInfo.WindowTip_1), ((object)obj).GetType());
+    if (obj.GetType() != typeof(FuBenDisplayInfo.WindowTip_1)) TypeModel.ThrowUnexpectedSubtype(typeof(FuBenDisplayInfo.WindowTip_1), obj.GetType());
     if (obj.strTitleSpecified) { string strTitle = obj.strTitle; if (strTitle != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer); ProtoWriter.WriteString(strTitle, writer); } }
     if (obj.strLabelSpecified) { string strLabel = obj.strLabel; if (strLabel != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(strLabel, writer); } }
     if (obj.strButtonParamSpecified) { string strButtonParam = obj.strButtonParam; if (strButtonParam != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, writer); ProtoWriter.WriteString(strButtonParam, writer); } }

@@ -42,8 +42,8 @@ public sealed partial class ModelSerializer : TypeModel
    {
       // Only the exact type is accepted. A subclass could carry fields this writer does not emit,
       // so it is rejected with ThrowUnexpectedSubtype.
-      if (((object) a).GetType() != typeof (funcsystem.C_S_ReqDirectUpOneStar))
-         TypeModel.ThrowUnexpectedSubtype(typeof (funcsystem.C_S_ReqDirectUpOneStar), ((object) a).GetType());
+      if (a.GetType() != typeof (funcsystem.C_S_ReqDirectUpOneStar))
+         TypeModel.ThrowUnexpectedSubtype(typeof (funcsystem.C_S_ReqDirectUpOneStar), a.GetType());
       // Both fields are written unconditionally, so zero values still go on the wire. The header
       // for field 1 as a varint is (1 << 3) | 0 = 0x08, and for field 2 it is 0x10.
       int num1 = a.nUseNum;
@@ -100,8 +100,8 @@ public sealed partial class ModelSerializer : TypeModel
    /// </summary>
    private static void Write(FundNamespace.FundStateInfo a, ProtoWriter b)
    {
-      if (((object) a).GetType() != typeof (FundNamespace.FundStateInfo))
-         TypeModel.ThrowUnexpectedSubtype(typeof (FundNamespace.FundStateInfo), ((object) a).GetType());
+      if (a.GetType() != typeof (FundNamespace.FundStateInfo))
+         TypeModel.ThrowUnexpectedSubtype(typeof (FundNamespace.FundStateInfo), a.GetType());
       int num1 = a.nKey;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(num1, b);
@@ -118,7 +118,7 @@ public sealed partial class ModelSerializer : TypeModel
             // Each element is its own length-delimited record with header (3 << 3) | 2 = 0x1A.
             // StartSubItem and EndSubItem supply the length prefix around the nested fields.
             ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem((object) fundStateLevelInfo, b);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(fundStateLevelInfo, b);
             ModelSerializer.Write(fundStateLevelInfo, b);
             ProtoWriter.EndSubItem(subItemToken, b);
          }
@@ -191,8 +191,8 @@ public sealed partial class ModelSerializer : TypeModel
 
    private static void Write(FundNamespace.FundStateLevelInfo a, ProtoWriter b)
    {
-      if (((object) a).GetType() != typeof (FundNamespace.FundStateLevelInfo))
-         TypeModel.ThrowUnexpectedSubtype(typeof (FundNamespace.FundStateLevelInfo), ((object) a).GetType());
+      if (a.GetType() != typeof (FundNamespace.FundStateLevelInfo))
+         TypeModel.ThrowUnexpectedSubtype(typeof (FundNamespace.FundStateLevelInfo), a.GetType());
       int num1 = a.nLevelID;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       ProtoWriter.WriteInt32(num1, b);
@@ -239,8 +239,8 @@ public sealed partial class ModelSerializer : TypeModel
 
    private static void Write(Fusionsystem.Fusionsystem a, ProtoWriter b)
    {
-      if (((object) a).GetType() != typeof (Fusionsystem.Fusionsystem))
-         TypeModel.ThrowUnexpectedSubtype(typeof (Fusionsystem.Fusionsystem), ((object) a).GetType());
+      if (a.GetType() != typeof (Fusionsystem.Fusionsystem))
+         TypeModel.ThrowUnexpectedSubtype(typeof (Fusionsystem.Fusionsystem), a.GetType());
       // The Specified flag, not the value, decides whether field 1 is sent. A windowparam of 0
       // with the flag set is written, and a nonzero one with the flag clear is left out.
       if (a.windowparamSpecified)
@@ -282,8 +282,8 @@ public sealed partial class ModelSerializer : TypeModel
 
    private static void Write(GameActivity.NotifyActivitybt a, ProtoWriter b)
    {
-      if (((object) a).GetType() != typeof (GameActivity.NotifyActivitybt))
-         TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifyActivitybt), ((object) a).GetType());
+      if (a.GetType() != typeof (GameActivity.NotifyActivitybt))
+         TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifyActivitybt), a.GetType());
       List<GameActivity.NotifybtInfo> notifybtInfoList = a.btList;
       if (notifybtInfoList != null)
       {
@@ -292,7 +292,7 @@ public sealed partial class ModelSerializer : TypeModel
             // Each button entry is a separate length-delimited field-1 record with header 0x0A.
             // There is no packed form for sub-messages.
             ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem((object) notifybtInfo, b);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(notifybtInfo, b);
             ModelSerializer.Write(notifybtInfo, b);
             ProtoWriter.EndSubItem(subItemToken, b);
          }
@@ -340,14 +340,14 @@ public sealed partial class ModelSerializer : TypeModel
 
    private static void Write(GameActivity.NotifyPanelInfo a, ProtoWriter b)
    {
-      if (((object) a).GetType() != typeof (GameActivity.NotifyPanelInfo))
-         TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifyPanelInfo), ((object) a).GetType());
+      if (a.GetType() != typeof (GameActivity.NotifyPanelInfo))
+         TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifyPanelInfo), a.GetType());
       GameActivity.NotifyActivityInfo nInfo = a.nInfo;
       if (nInfo != null)
       {
          // nInfo is optional. When it is null, field 1 is left out entirely.
          ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-         SubItemToken subItemToken = ProtoWriter.StartSubItem((object) nInfo, b);
+         SubItemToken subItemToken = ProtoWriter.StartSubItem(nInfo, b);
          ModelSerializer.Write(nInfo, b);
          ProtoWriter.EndSubItem(subItemToken, b);
       }
@@ -358,7 +358,7 @@ public sealed partial class ModelSerializer : TypeModel
          {
             // Reward entries use header (2 << 3) | 2 = 0x12, one record per list element.
             ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem((object) notifyRewardInfo, b);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(notifyRewardInfo, b);
             ModelSerializer.Write(notifyRewardInfo, b);
             ProtoWriter.EndSubItem(subItemToken, b);
          }
@@ -367,7 +367,7 @@ public sealed partial class ModelSerializer : TypeModel
       if (goodInfo != null)
       {
          ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-         SubItemToken subItemToken = ProtoWriter.StartSubItem((object) goodInfo, b);
+         SubItemToken subItemToken = ProtoWriter.StartSubItem(goodInfo, b);
          ModelSerializer.Write(goodInfo, b);
          ProtoWriter.EndSubItem(subItemToken, b);
       }
@@ -449,8 +449,8 @@ public sealed partial class ModelSerializer : TypeModel
 
    private static void Write(GameActivity.NotifyActivityInfo a, ProtoWriter b)
    {
-      if (((object) a).GetType() != typeof (GameActivity.NotifyActivityInfo))
-         TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifyActivityInfo), ((object) a).GetType());
+      if (a.GetType() != typeof (GameActivity.NotifyActivityInfo))
+         TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifyActivityInfo), a.GetType());
       if (a.nIDSpecified)
       {
          int num = a.nID;
@@ -607,8 +607,8 @@ public sealed partial class ModelSerializer : TypeModel
 
    private static void Write(GameActivity.NotifyActivityChange a, ProtoWriter b)
    {
-      if (((object) a).GetType() != typeof (GameActivity.NotifyActivityChange))
-         TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifyActivityChange), ((object) a).GetType());
+      if (a.GetType() != typeof (GameActivity.NotifyActivityChange))
+         TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifyActivityChange), a.GetType());
       // A nState of 0 is still sent when nStateSpecified is true, so the flag is what tells a zero
       // state apart from an absent one.
       if (a.nSubIDSpecified)
@@ -665,8 +665,8 @@ public sealed partial class ModelSerializer : TypeModel
 
    private static void Write(GameActivity.C2S_ButtonClick a, ProtoWriter b)
    {
-      if (((object) a).GetType() != typeof (GameActivity.C2S_ButtonClick))
-         TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.C2S_ButtonClick), ((object) a).GetType());
+      if (a.GetType() != typeof (GameActivity.C2S_ButtonClick))
+         TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.C2S_ButtonClick), a.GetType());
       // Each field is sent only when its flag is set. An instance with neither flag set writes
       // only its extension data.
       if (a.nActTypeSpecified)
@@ -723,8 +723,8 @@ public sealed partial class ModelSerializer : TypeModel
 
    private static void Write(GameActivity.C2S_BuyItem a, ProtoWriter b)
    {
-      if (((object) a).GetType() != typeof (GameActivity.C2S_BuyItem))
-         TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.C2S_BuyItem), ((object) a).GetType());
+      if (a.GetType() != typeof (GameActivity.C2S_BuyItem))
+         TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.C2S_BuyItem), a.GetType());
       // nID and nBuyNum are both optional on the wire. A clear flag omits the field even when the
       // value is nonzero.
       if (a.nIDSpecified)

@@ -11,8 +11,8 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived instance throws, because this method knows
         // only the fields declared here and would silently drop any others.
-        if ((object) ((object) a).GetType() != (object) typeof (GameActivity.NotifyItemInfo))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifyItemInfo), ((object) a).GetType());
+        if (a.GetType() != typeof (GameActivity.NotifyItemInfo))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifyItemInfo), a.GetType());
         if (a.nTypeidSpecified)
         {
             int num = a.nTypeid;
@@ -102,8 +102,8 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(GameActivity.NotifyIconPic a, ProtoBuf.ProtoWriter b)
     {
-        if ((object) ((object) a).GetType() != (object) typeof (GameActivity.NotifyIconPic))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifyIconPic), ((object) a).GetType());
+        if (a.GetType() != typeof (GameActivity.NotifyIconPic))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifyIconPic), a.GetType());
         List<GameActivity.IconPic> iconList = a.iconList;
         if (iconList != null)
         {
@@ -119,7 +119,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     // StartSubItem reserves the length prefix and EndSubItem fills it in once the
                     // element's size is known, so the two calls must always be paired. Passing the
                     // instance lets the writer detect an element that contains itself.
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);
                     ModelSerializer.Write(current, b);
                     ProtoBuf.ProtoWriter.EndSubItem(token, b);
                 }
@@ -191,15 +191,15 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(GameActivity.NotifySingleIcon a, ProtoBuf.ProtoWriter b)
     {
-        if ((object) ((object) a).GetType() != (object) typeof (GameActivity.NotifySingleIcon))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifySingleIcon), ((object) a).GetType());
+        if (a.GetType() != typeof (GameActivity.NotifySingleIcon))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.NotifySingleIcon), a.GetType());
         // Written only when non-null. There is no Specified flag for a sub-message; its presence
         // is the flag.
         GameActivity.IconPic freshicon = a.Freshicon;
         if (freshicon != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) freshicon, b);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(freshicon, b);
             ModelSerializer.Write(freshicon, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -258,8 +258,8 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(GameActivity.IconPic a, ProtoBuf.ProtoWriter b)
     {
-        if ((object) ((object) a).GetType() != (object) typeof (GameActivity.IconPic))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.IconPic), ((object) a).GetType());
+        if (a.GetType() != typeof (GameActivity.IconPic))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.IconPic), a.GetType());
         // nID and nPos have no Specified flag and are always written, zero included. nPic is
         // written only when non-null, and nCountDown only when flagged.
         int num1 = a.nID;
@@ -365,13 +365,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GameActivity.LuckWheelInfo a, ProtoBuf.ProtoWriter b)
     {
-        if ((object) ((object) a).GetType() != (object) typeof (GameActivity.LuckWheelInfo))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.LuckWheelInfo), ((object) a).GetType());
+        if (a.GetType() != typeof (GameActivity.LuckWheelInfo))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.LuckWheelInfo), a.GetType());
         GameActivity.UseInfo mNum1 = a.mNum;
         if (mNum1 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) mNum1, b);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(mNum1, b);
             ModelSerializer.Write(mNum1, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -409,7 +409,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                     // The header for field 5 with wire type 2 is the byte 0x2A. Field numbers up
                     // to 15 fit in a one-byte header.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);
                     ModelSerializer.Write(current, b);
                     ProtoBuf.ProtoWriter.EndSubItem(token, b);
                 }
@@ -435,7 +435,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 {
                     GameActivity.RecordInfo current = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);
                     ModelSerializer.Write(current, b);
                     ProtoBuf.ProtoWriter.EndSubItem(token, b);
                 }
@@ -455,7 +455,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                 {
                     GameActivity.RewardInfo current = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, b);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, b);
                     ModelSerializer.Write(current, b);
                     ProtoBuf.ProtoWriter.EndSubItem(token, b);
                 }
@@ -486,7 +486,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         if (rExtraGift != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) rExtraGift, b);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(rExtraGift, b);
             ModelSerializer.Write(rExtraGift, b);
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -730,8 +730,8 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GameActivity.C_S_ClickLuckWheel a, ProtoBuf.ProtoWriter b)
     {
-        if ((object) ((object) a).GetType() != (object) typeof (GameActivity.C_S_ClickLuckWheel))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.C_S_ClickLuckWheel), ((object) a).GetType());
+        if (a.GetType() != typeof (GameActivity.C_S_ClickLuckWheel))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.C_S_ClickLuckWheel), a.GetType());
         int nButtonIndex = a.nButtonIndex;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(nButtonIndex, b);
@@ -799,8 +799,8 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GameActivity.RewardInfo a, ProtoBuf.ProtoWriter b)
     {
-        if ((object) ((object) a).GetType() != (object) typeof (GameActivity.RewardInfo))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.RewardInfo), ((object) a).GetType());
+        if (a.GetType() != typeof (GameActivity.RewardInfo))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.RewardInfo), a.GetType());
         int nRewardId = a.nRewardID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(nRewardId, b);
@@ -862,8 +862,8 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GameActivity.LuckWheelButtonInfo a, ProtoBuf.ProtoWriter b)
     {
-        if ((object) ((object) a).GetType() != (object) typeof (GameActivity.LuckWheelButtonInfo))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.LuckWheelButtonInfo), ((object) a).GetType());
+        if (a.GetType() != typeof (GameActivity.LuckWheelButtonInfo))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.LuckWheelButtonInfo), a.GetType());
         int nTimes = a.nTimes;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(nTimes, b);
@@ -928,8 +928,8 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GameActivity.RecordInfo a, ProtoBuf.ProtoWriter b)
     {
-        if ((object) ((object) a).GetType() != (object) typeof (GameActivity.RecordInfo))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.RecordInfo), ((object) a).GetType());
+        if (a.GetType() != typeof (GameActivity.RecordInfo))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (GameActivity.RecordInfo), a.GetType());
         // A flagged but null name writes nothing, so a reader sees the name as absent.
         if (a.strNameSpecified)
         {

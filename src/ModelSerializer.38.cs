@@ -11,7 +11,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel
 		// Only the exact type is accepted. A subclass would lose any fields it adds, so it throws
 		// instead of writing a partial message. The instance must not be null, because GetType is
 		// called on it first.
-		if ((object)receivedInstance.GetType() != (object)typeof(GuildWar.sGuildWarColumnInfo)) {
+		if (receivedInstance.GetType() != typeof(GuildWar.sGuildWarColumnInfo)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildWar.sGuildWarColumnInfo), receivedInstance.GetType());
 		}
 		// Int fields are written even when zero, so a zero on the wire is explicit. Each header is
@@ -128,7 +128,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel
 	/// kept from an earlier read.
 	/// </summary>
 	private static void Write(GuildWar.sGuildWarColumnPosInfo receivedInstance, ProtoBuf.ProtoWriter dest) {
-		if ((object)receivedInstance.GetType() != (object)typeof(GuildWar.sGuildWarColumnPosInfo)) {
+		if (receivedInstance.GetType() != typeof(GuildWar.sGuildWarColumnPosInfo)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildWar.sGuildWarColumnPosInfo), receivedInstance.GetType());
 		}
 		int field = receivedInstance.nID;
@@ -197,7 +197,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel
 	/// A null guild name omits field 2 entirely, while rank and score are always written.
 	/// </summary>
 	private static void Write(GuildWar.sGuildWarScoreInfo receivedInstance, ProtoBuf.ProtoWriter dest) {
-		if ((object)receivedInstance.GetType() != (object)typeof(GuildWar.sGuildWarScoreInfo)) {
+		if (receivedInstance.GetType() != typeof(GuildWar.sGuildWarScoreInfo)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildWar.sGuildWarScoreInfo), receivedInstance.GetType());
 		}
 		int field = receivedInstance.nRank;
@@ -271,7 +271,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel
 	/// written. Field 8 repeats once per facade entry.
 	/// </summary>
 	private static void Write(GuildWar.Msg_S2C_GuildWar_Answer_Main_Info receivedInstance, ProtoBuf.ProtoWriter dest) {
-		if ((object)receivedInstance.GetType() != (object)typeof(GuildWar.Msg_S2C_GuildWar_Answer_Main_Info)) {
+		if (receivedInstance.GetType() != typeof(GuildWar.Msg_S2C_GuildWar_Answer_Main_Info)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildWar.Msg_S2C_GuildWar_Answer_Main_Info), receivedInstance.GetType());
 		}
 		string text = receivedInstance.strOwnerGuild;
@@ -455,7 +455,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel
 	/// unknown fields.
 	/// </summary>
 	private static void Write(GuildWar.Msg_S2C_GuildWar_Answer_Total_Award_Info receivedInstance, ProtoBuf.ProtoWriter dest) {
-		if ((object)receivedInstance.GetType() != (object)typeof(GuildWar.Msg_S2C_GuildWar_Answer_Total_Award_Info)) {
+		if (receivedInstance.GetType() != typeof(GuildWar.Msg_S2C_GuildWar_Answer_Total_Award_Info)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildWar.Msg_S2C_GuildWar_Answer_Total_Award_Info), receivedInstance.GetType());
 		}
 		List<GuildWar.sGuildWarAwardInfo> list = receivedInstance.awardList;
@@ -522,7 +522,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel
 	/// between the war time string and the two booleans.
 	/// </summary>
 	private static void Write(GuildWar.Msg_S2C_GuildWar_Answer_Join_Info receivedInstance, ProtoBuf.ProtoWriter dest) {
-		if ((object)receivedInstance.GetType() != (object)typeof(GuildWar.Msg_S2C_GuildWar_Answer_Join_Info)) {
+		if (receivedInstance.GetType() != typeof(GuildWar.Msg_S2C_GuildWar_Answer_Join_Info)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildWar.Msg_S2C_GuildWar_Answer_Join_Info), receivedInstance.GetType());
 		}
 		int rank = receivedInstance.nRank;
@@ -655,7 +655,7 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel
 	/// inside a length-delimited sub-item whose header byte is 0x12.
 	/// </summary>
 	private static void Write(GuildWar.Msg_S2C_GuildWar_Update_War_Info receivedInstance, ProtoBuf.ProtoWriter dest) {
-		if ((object)receivedInstance.GetType() != (object)typeof(GuildWar.Msg_S2C_GuildWar_Update_War_Info)) {
+		if (receivedInstance.GetType() != typeof(GuildWar.Msg_S2C_GuildWar_Update_War_Info)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildWar.Msg_S2C_GuildWar_Update_War_Info), receivedInstance.GetType());
 		}
 		int field = receivedInstance.nSelfCamp;

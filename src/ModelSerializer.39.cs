@@ -7,7 +7,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     {
         // Only the exact type is accepted. A subclass of this partial, unsealed class would have
         // members this writer cannot see, so it throws instead of writing part of the object.
-        if ((object)a.GetType() != (object)typeof(GuildWar.Msg_S2C_GuildWar_Answer_Score))
+        if (a.GetType() != typeof(GuildWar.Msg_S2C_GuildWar_Answer_Score))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildWar.Msg_S2C_GuildWar_Answer_Score), a.GetType());
         }
@@ -97,7 +97,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(GuildWar.Msg_S2C_GuildWar_Send_Result a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(GuildWar.Msg_S2C_GuildWar_Send_Result))
+        if (a.GetType() != typeof(GuildWar.Msg_S2C_GuildWar_Send_Result))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildWar.Msg_S2C_GuildWar_Send_Result), a.GetType());
         }
@@ -212,7 +212,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(GuildWar.Msg_S2C_GuildWar_Send_Init a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(GuildWar.Msg_S2C_GuildWar_Send_Init))
+        if (a.GetType() != typeof(GuildWar.Msg_S2C_GuildWar_Send_Init))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildWar.Msg_S2C_GuildWar_Send_Init), a.GetType());
         }
@@ -338,7 +338,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(GuildWar.Msg_S2C_GuildWar_Send_Ready_Info a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(GuildWar.Msg_S2C_GuildWar_Send_Ready_Info))
+        if (a.GetType() != typeof(GuildWar.Msg_S2C_GuildWar_Send_Ready_Info))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildWar.Msg_S2C_GuildWar_Send_Ready_Info), a.GetType());
         }
@@ -407,7 +407,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(GuildWar.Msg_S2C_GuildWar_send_help_info a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(GuildWar.Msg_S2C_GuildWar_send_help_info))
+        if (a.GetType() != typeof(GuildWar.Msg_S2C_GuildWar_send_help_info))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GuildWar.Msg_S2C_GuildWar_send_help_info), a.GetType());
         }
@@ -455,7 +455,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(headIcon.C_S_ReqHeadIcon a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(headIcon.C_S_ReqHeadIcon))
+        if (a.GetType() != typeof(headIcon.C_S_ReqHeadIcon))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(headIcon.C_S_ReqHeadIcon), a.GetType());
         }
@@ -502,7 +502,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(headIcon.S_C_HeadIconActivateList a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(headIcon.S_C_HeadIconActivateList))
+        if (a.GetType() != typeof(headIcon.S_C_HeadIconActivateList))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(headIcon.S_C_HeadIconActivateList), a.GetType());
         }
@@ -587,7 +587,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(headIcon.C_S_DressHeadIcon a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(headIcon.C_S_DressHeadIcon))
+        if (a.GetType() != typeof(headIcon.C_S_DressHeadIcon))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(headIcon.C_S_DressHeadIcon), a.GetType());
         }
@@ -633,7 +633,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(headIcon.S_C_HeadIconRedPoint a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(headIcon.S_C_HeadIconRedPoint))
+        if (a.GetType() != typeof(headIcon.S_C_HeadIconRedPoint))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(headIcon.S_C_HeadIconRedPoint), a.GetType());
         }
@@ -710,7 +710,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(headIcon.C_S_ActHeadIcon a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(headIcon.C_S_ActHeadIcon))
+        if (a.GetType() != typeof(headIcon.C_S_ActHeadIcon))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(headIcon.C_S_ActHeadIcon), a.GetType());
         }
@@ -756,7 +756,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(headIcon.S_C_ActHeadIconResult a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(headIcon.S_C_ActHeadIconResult))
+        if (a.GetType() != typeof(headIcon.S_C_ActHeadIconResult))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(headIcon.S_C_ActHeadIconResult), a.GetType());
         }
@@ -825,7 +825,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(IconOpen.IconWindow a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(IconOpen.IconWindow))
+        if (a.GetType() != typeof(IconOpen.IconWindow))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(IconOpen.IconWindow), a.GetType());
         }

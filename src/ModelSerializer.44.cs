@@ -440,7 +440,7 @@ public sealed partial class ModelSerializer :TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
         // The length prefix is known only once the nested fields are written, and EndSubItem fills
         // it in. The Start/End calls must pair.
-        SubItemToken token = ProtoWriter.StartSubItem((object) instance1, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(instance1, dest);
         ModelSerializer.Write(instance1, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -518,7 +518,7 @@ public sealed partial class ModelSerializer :TypeModel
     if (sOnlineState != null)
     {
       ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) sOnlineState, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(sOnlineState, dest);
       ModelSerializer.Write(sOnlineState, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -526,7 +526,7 @@ public sealed partial class ModelSerializer :TypeModel
     if (playerInfo != null)
     {
       ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) playerInfo, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(playerInfo, dest);
       ModelSerializer.Write(playerInfo, dest);
       ProtoWriter.EndSubItem(token, dest);
     }

@@ -12,7 +12,7 @@ public sealed partial class ModelSerializer : TypeModel
     {
         // Only the exact type is accepted. An instance of a derived class throws here instead of
         // being written with just the base members.
-        if (((object)(a)).GetType() != typeof(global::Plugin.Msg_S2C_Hook_Send_Info)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Plugin.Msg_S2C_Hook_Send_Info), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::Plugin.Msg_S2C_Hook_Send_Info)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Plugin.Msg_S2C_Hook_Send_Info), a.GetType());
         {
             int value = a.nRemainTime;
             // This field is written unconditionally, so 0 is sent too, as 0x08 0x00. A negative
@@ -40,11 +40,11 @@ public sealed partial class ModelSerializer : TypeModel
                     // The instance is created on the first field and registered with NoteObject
                     // before its members are set. An instance passed in by the caller is updated
                     // in place, so reading into an existing object merges into it.
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Info(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Info(), b);
                     b.AppendExtensionData(a);
                     break;
                 case 1:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Info(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Info(), b);
                     {
                         int val = b.ReadInt32();
                         a.nRemainTime = val;
@@ -54,7 +54,7 @@ public sealed partial class ModelSerializer : TypeModel
         }
         // An empty message with no fields still returns a new instance with default values rather
         // than null.
-        if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Info(), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Info(), b);
         return a;
     }
     /// <summary>
@@ -62,7 +62,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(Plugin.Msg_S2C_Hook_Send_Begin_Info a, ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::Plugin.Msg_S2C_Hook_Send_Begin_Info)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Plugin.Msg_S2C_Hook_Send_Begin_Info), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::Plugin.Msg_S2C_Hook_Send_Begin_Info)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Plugin.Msg_S2C_Hook_Send_Begin_Info), a.GetType());
         {
             int value = a.nPlaceID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -78,11 +78,11 @@ public sealed partial class ModelSerializer : TypeModel
             switch (num)
             {
                 default:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Begin_Info(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Begin_Info(), b);
                     b.AppendExtensionData(a);
                     break;
                 case 1:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Begin_Info(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Begin_Info(), b);
                     {
                         int val = b.ReadInt32();
                         a.nPlaceID = val;
@@ -90,7 +90,7 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
             }
         }
-        if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Begin_Info(), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_S2C_Hook_Send_Begin_Info(), b);
         return a;
     }
     /// <summary>
@@ -98,7 +98,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(Plugin.Msg_C2S_Hook_Change_Info a, ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::Plugin.Msg_C2S_Hook_Change_Info)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Plugin.Msg_C2S_Hook_Change_Info), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::Plugin.Msg_C2S_Hook_Change_Info)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Plugin.Msg_C2S_Hook_Change_Info), a.GetType());
         {
             int value = a.nPlaceID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -121,18 +121,18 @@ public sealed partial class ModelSerializer : TypeModel
             switch (num)
             {
                 default:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_C2S_Hook_Change_Info(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_C2S_Hook_Change_Info(), b);
                     b.AppendExtensionData(a);
                     break;
                 case 1:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_C2S_Hook_Change_Info(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_C2S_Hook_Change_Info(), b);
                     {
                         int val = b.ReadInt32();
                         a.nPlaceID = val;
                     }
                     break;
                 case 2:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_C2S_Hook_Change_Info(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_C2S_Hook_Change_Info(), b);
                     {
                         bool val = b.ReadBoolean();
                         a.bChangeLine = val;
@@ -140,7 +140,7 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
             }
         }
-        if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_C2S_Hook_Change_Info(), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::Plugin.Msg_C2S_Hook_Change_Info(), b);
         return a;
     }
     /// <summary>
@@ -148,7 +148,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(global::equippray.praysystem a, ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::equippray.praysystem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::equippray.praysystem), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::equippray.praysystem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::equippray.praysystem), a.GetType());
         {
             int value = a.type;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -174,25 +174,25 @@ public sealed partial class ModelSerializer : TypeModel
             switch (num)
             {
                 default:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.praysystem(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::equippray.praysystem(), b);
                     b.AppendExtensionData(a);
                     break;
                 case 1:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.praysystem(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::equippray.praysystem(), b);
                     {
                         int val = b.ReadInt32();
                         a.type = val;
                     }
                     break;
                 case 2:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.praysystem(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::equippray.praysystem(), b);
                     {
                         int val = b.ReadInt32();
                         a.successrate = val;
                     }
                     break;
                 case 3:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.praysystem(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::equippray.praysystem(), b);
                     {
                         int val = b.ReadInt32();
                         a.level = val;
@@ -200,12 +200,12 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
             }
         }
-        if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.praysystem(), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::equippray.praysystem(), b);
         return a;
     }
     private static void Write(global::equippray.praysystemresult a, ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::equippray.praysystemresult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::equippray.praysystemresult), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::equippray.praysystemresult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::equippray.praysystemresult), a.GetType());
         {
             int value = a.useflag;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -221,11 +221,11 @@ public sealed partial class ModelSerializer : TypeModel
             switch (num)
             {
                 default:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.praysystemresult(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::equippray.praysystemresult(), b);
                     b.AppendExtensionData(a);
                     break;
                 case 1:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.praysystemresult(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::equippray.praysystemresult(), b);
                     {
                         int val = b.ReadInt32();
                         a.useflag = val;
@@ -233,7 +233,7 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
             }
         }
-        if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.praysystemresult(), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::equippray.praysystemresult(), b);
         return a;
     }
     /// <summary>
@@ -242,7 +242,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(global::equippray.Msg_C2S_Pary_Reset a, ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::equippray.Msg_C2S_Pary_Reset)) TypeModel.ThrowUnexpectedSubtype(typeof(global::equippray.Msg_C2S_Pary_Reset), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::equippray.Msg_C2S_Pary_Reset)) TypeModel.ThrowUnexpectedSubtype(typeof(global::equippray.Msg_C2S_Pary_Reset), a.GetType());
         {
             int value = a.nPos;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -281,18 +281,18 @@ public sealed partial class ModelSerializer : TypeModel
             switch (num)
             {
                 default:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_C2S_Pary_Reset(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::equippray.Msg_C2S_Pary_Reset(), b);
                     b.AppendExtensionData(a);
                     break;
                 case 1:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_C2S_Pary_Reset(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::equippray.Msg_C2S_Pary_Reset(), b);
                     {
                         int val = b.ReadInt32();
                         a.nPos = val;
                     }
                     break;
                 case 2:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_C2S_Pary_Reset(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::equippray.Msg_C2S_Pary_Reset(), b);
                     {
                         List<int> list = a.useflagList;
                         if (list == null) a.useflagList = list = new List<int>();
@@ -326,7 +326,7 @@ public sealed partial class ModelSerializer : TypeModel
                     }
                     break;
                 case 3:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_C2S_Pary_Reset(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::equippray.Msg_C2S_Pary_Reset(), b);
                     {
                         bool val = b.ReadBoolean();
                         a.bDiamond = val;
@@ -334,7 +334,7 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
             }
         }
-        if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_C2S_Pary_Reset(), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::equippray.Msg_C2S_Pary_Reset(), b);
         return a;
     }
     /// <summary>
@@ -342,7 +342,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(global::equippray.Msg_S2C_Pary_Reset a, ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::equippray.Msg_S2C_Pary_Reset)) TypeModel.ThrowUnexpectedSubtype(typeof(global::equippray.Msg_S2C_Pary_Reset), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::equippray.Msg_S2C_Pary_Reset)) TypeModel.ThrowUnexpectedSubtype(typeof(global::equippray.Msg_S2C_Pary_Reset), a.GetType());
         {
             List<int> list = a.useflagList;
             if (list != null)
@@ -366,11 +366,11 @@ public sealed partial class ModelSerializer : TypeModel
             switch (num)
             {
                 default:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_S2C_Pary_Reset(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::equippray.Msg_S2C_Pary_Reset(), b);
                     b.AppendExtensionData(a);
                     break;
                 case 1:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_S2C_Pary_Reset(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::equippray.Msg_S2C_Pary_Reset(), b);
                     {
                         List<int> list = a.useflagList;
                         if (list == null) a.useflagList = list = new List<int>();
@@ -399,12 +399,12 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
             }
         }
-        if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::equippray.Msg_S2C_Pary_Reset(), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::equippray.Msg_S2C_Pary_Reset(), b);
         return a;
     }
     private static void Write(global::PublicProtoSpace.OneInt a, ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::PublicProtoSpace.OneInt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PublicProtoSpace.OneInt), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::PublicProtoSpace.OneInt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PublicProtoSpace.OneInt), a.GetType());
         {
             int value = a.nID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -420,11 +420,11 @@ public sealed partial class ModelSerializer : TypeModel
             switch (num)
             {
                 default:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PublicProtoSpace.OneInt(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::PublicProtoSpace.OneInt(), b);
                     b.AppendExtensionData(a);
                     break;
                 case 1:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PublicProtoSpace.OneInt(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::PublicProtoSpace.OneInt(), b);
                     {
                         int val = b.ReadInt32();
                         a.nID = val;
@@ -432,7 +432,7 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
             }
         }
-        if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PublicProtoSpace.OneInt(), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::PublicProtoSpace.OneInt(), b);
         return a;
     }
     /// <summary>
@@ -440,7 +440,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(global::PushPanelNamespace.PushPanel a, ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::PushPanelNamespace.PushPanel)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PushPanelNamespace.PushPanel), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::PushPanelNamespace.PushPanel)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PushPanelNamespace.PushPanel), a.GetType());
         // nId is written only when nIdSpecified is set, so an unset id is absent on the wire
         // rather than sent as 0. A set id of 0 is still written.
         if (a.nIdSpecified)
@@ -459,11 +459,11 @@ public sealed partial class ModelSerializer : TypeModel
             switch (num)
             {
                 default:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushPanel(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushPanel(), b);
                     b.AppendExtensionData(a);
                     break;
                 case 1:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushPanel(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushPanel(), b);
                     {
                         int val = b.ReadInt32();
                         a.nId = val;
@@ -475,7 +475,7 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
             }
         }
-        if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushPanel(), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushPanel(), b);
         return a;
     }
     /// <summary>
@@ -484,7 +484,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(PushPanelNamespace.PushModel a, ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::PushPanelNamespace.PushModel)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PushPanelNamespace.PushModel), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::PushPanelNamespace.PushModel)) TypeModel.ThrowUnexpectedSubtype(typeof(global::PushPanelNamespace.PushModel), a.GetType());
         {
             int value = a.nModelId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -540,32 +540,32 @@ public sealed partial class ModelSerializer : TypeModel
             switch (num)
             {
                 default:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
                     b.AppendExtensionData(a);
                     break;
                 case 1:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
                     {
                         int val = b.ReadInt32();
                         a.nModelId = val;
                     }
                     break;
                 case 2:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
                     {
                         int val = b.ReadInt32();
                         a.nFunc = val;
                     }
                     break;
                 case 3:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
                     {
                         int val = b.ReadInt32();
                         a.nType = val;
                     }
                     break;
                 case 4:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
                     {
                         string value = b.ReadString();
                         if (value != null) a.strTitlePic = value;
@@ -575,7 +575,7 @@ public sealed partial class ModelSerializer : TypeModel
                     }
                     break;
                 case 5:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
                     {
                         string value = b.ReadString();
                         if (value != null) a.strBtnPic = value;
@@ -583,7 +583,7 @@ public sealed partial class ModelSerializer : TypeModel
                     }
                     break;
                 case 6:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
                     {
                         string value = b.ReadString();
                         if (value != null) a.btEvent = value;
@@ -592,7 +592,7 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
             }
         }
-        if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::PushPanelNamespace.PushModel(), b);
         return a;
     }
     /// <summary>
@@ -601,7 +601,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(global::qrhl.SevenStateInfo a, ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::qrhl.SevenStateInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::qrhl.SevenStateInfo), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::qrhl.SevenStateInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::qrhl.SevenStateInfo), a.GetType());
         {
             List<global::qrhl.OneStateInfo> list = a.vecStateInfo;
             if (list != null)
@@ -629,11 +629,11 @@ public sealed partial class ModelSerializer : TypeModel
             switch (num)
             {
                 default:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::qrhl.SevenStateInfo(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::qrhl.SevenStateInfo(), b);
                     b.AppendExtensionData(a);
                     break;
                 case 1:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::qrhl.SevenStateInfo(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::qrhl.SevenStateInfo(), b);
                     {
                         List<global::qrhl.OneStateInfo> list = a.vecStateInfo;
                         if (list == null) a.vecStateInfo = list = new List<global::qrhl.OneStateInfo>();
@@ -657,7 +657,7 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
             }
         }
-        if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::qrhl.SevenStateInfo(), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::qrhl.SevenStateInfo(), b);
         return a;
     }
     /// <summary>
@@ -665,7 +665,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(global::qrhl.OneStateInfo a, ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::qrhl.OneStateInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::qrhl.OneStateInfo), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::qrhl.OneStateInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::qrhl.OneStateInfo), a.GetType());
         {
             int value = a.nID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -686,18 +686,18 @@ public sealed partial class ModelSerializer : TypeModel
             switch (num)
             {
                 default:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::qrhl.OneStateInfo(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::qrhl.OneStateInfo(), b);
                     b.AppendExtensionData(a);
                     break;
                 case 1:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::qrhl.OneStateInfo(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::qrhl.OneStateInfo(), b);
                     {
                         int val = b.ReadInt32();
                         a.nID = val;
                     }
                     break;
                 case 2:
-                    if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::qrhl.OneStateInfo(), b);
+                    if (a == null) ProtoReader.NoteObject(a = new global::qrhl.OneStateInfo(), b);
                     {
                         int val = b.ReadInt32();
                         a.nState = val;
@@ -705,7 +705,7 @@ public sealed partial class ModelSerializer : TypeModel
                     break;
             }
         }
-        if (((object)(a)) == null) ProtoReader.NoteObject(a = new global::qrhl.OneStateInfo(), b);
+        if (a == null) ProtoReader.NoteObject(a = new global::qrhl.OneStateInfo(), b);
         return a;
     }
     /// <summary>
@@ -713,7 +713,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(global::qrhl.TomorrowInfo a, ProtoWriter b)
     {
-        if (((object)(a)).GetType() != typeof(global::qrhl.TomorrowInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::qrhl.TomorrowInfo), ((object)(a)).GetType());
+        if (a.GetType() != typeof(global::qrhl.TomorrowInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::qrhl.TomorrowInfo), a.GetType());
         {
             int value = a.nDay;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);

@@ -95,7 +95,7 @@ public sealed partial class ModelSerializer : TypeModel
     {
         // Only the exact type is accepted. This method writes this class's fields alone, so a
         // derived instance would lose its extra members, and the library throws instead.
-        if (((object)(instance)).GetType() != typeof(sRedPacketMainInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sRedPacketMainInfo), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(sRedPacketMainInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sRedPacketMainInfo), instance.GetType());
         var value11 = instance.nPacketID;
         // Plain ints go out as varints even when zero. For example, nPacketID = 150 encodes as
         // header 0x08 followed by 0x96 0x01. A negative value takes ten bytes on the wire.
@@ -257,7 +257,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(sRedPacketSubInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(sRedPacketSubInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sRedPacketSubInfo), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(sRedPacketSubInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sRedPacketSubInfo), instance.GetType());
         var value21 = instance.nMoney;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value21, dest);
@@ -330,7 +330,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(sRedPacketRankInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(sRedPacketRankInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sRedPacketRankInfo), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(sRedPacketRankInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(sRedPacketRankInfo), instance.GetType());
         var value26 = instance.nType;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value26, dest);
@@ -415,7 +415,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(Msg_S2C_RedPacket_Answer_List instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Msg_S2C_RedPacket_Answer_List)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Msg_S2C_RedPacket_Answer_List), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Msg_S2C_RedPacket_Answer_List)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Msg_S2C_RedPacket_Answer_List), instance.GetType());
         var value33 = instance.nPacketType;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value33, dest);
@@ -525,7 +525,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(Msg_S2C_RedPacket_Answer_Rank_Info instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Msg_S2C_RedPacket_Answer_Rank_Info)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Msg_S2C_RedPacket_Answer_Rank_Info), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Msg_S2C_RedPacket_Answer_Rank_Info)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Msg_S2C_RedPacket_Answer_Rank_Info), instance.GetType());
         var value42 = instance.nPacketType;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value42, dest);
@@ -597,7 +597,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(Msg_C2S_RedPacket_Notify_Add instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Msg_C2S_RedPacket_Notify_Add)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Msg_C2S_RedPacket_Notify_Add), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Msg_C2S_RedPacket_Notify_Add)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Msg_C2S_RedPacket_Notify_Add), instance.GetType());
         var value47 = instance.nPacketType;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value47, dest);
@@ -683,7 +683,7 @@ public sealed partial class ModelSerializer : TypeModel
     /// </summary>
     private static void Write(Msg_C2S_RedPacket_Notify_Get instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)(instance)).GetType() != typeof(Msg_C2S_RedPacket_Notify_Get)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Msg_C2S_RedPacket_Notify_Get), ((object)(instance)).GetType());
+        if (instance.GetType() != typeof(Msg_C2S_RedPacket_Notify_Get)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Msg_C2S_RedPacket_Notify_Get), instance.GetType());
         var value54 = instance.nPacketID;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value54, dest);

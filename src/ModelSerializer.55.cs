@@ -6,7 +6,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     {
         // The exact type is required because only the fields declared on this type are written. A
         // subclass's extra state would be lost without warning, so any subtype throws here.
-        if ((object)a.GetType() != typeof(Shenqi.C_S_AfreshForge_Req))
+        if (a.GetType() != typeof(Shenqi.C_S_AfreshForge_Req))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Shenqi.C_S_AfreshForge_Req), a.GetType());
         }
@@ -79,7 +79,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(shopsystem.C2S_ReqBuyItem a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(shopsystem.C2S_ReqBuyItem))
+        if (a.GetType() != typeof(shopsystem.C2S_ReqBuyItem))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(shopsystem.C2S_ReqBuyItem), a.GetType());
         }
@@ -201,7 +201,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(shopsystem.shopitem a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(shopsystem.shopitem))
+        if (a.GetType() != typeof(shopsystem.shopitem))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(shopsystem.shopitem), a.GetType());
         }
@@ -360,7 +360,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(shopsystem.itemInfo a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(shopsystem.itemInfo))
+        if (a.GetType() != typeof(shopsystem.itemInfo))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(shopsystem.itemInfo), a.GetType());
         }
@@ -438,7 +438,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(shopsystem.shopInfo a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(shopsystem.shopInfo))
+        if (a.GetType() != typeof(shopsystem.shopInfo))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(shopsystem.shopInfo), a.GetType());
         }
@@ -516,7 +516,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Slave.sSlaveInfo a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(Slave.sSlaveInfo))
+        if (a.GetType() != typeof(Slave.sSlaveInfo))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Slave.sSlaveInfo), a.GetType());
         }
@@ -752,7 +752,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Slave.sSlaveExtraData a, ProtoBuf.ProtoWriter b)
     {
-        if ((object)a.GetType() != typeof(Slave.sSlaveExtraData))
+        if (a.GetType() != typeof(Slave.sSlaveExtraData))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Slave.sSlaveExtraData), a.GetType());
         }

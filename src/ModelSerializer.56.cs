@@ -173,8 +173,8 @@ public sealed partial class ModelSerializer : TypeModel
   {
     // Only the exact type is written, because a subclass would lose its extra members;
     // protobuf-net's unexpected-subtype error is raised instead.
-    if (((object) instance).GetType() != typeof (sSlaveAttrInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sSlaveAttrInfo), ((object) instance).GetType());
+    if (instance.GetType() != typeof (sSlaveAttrInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sSlaveAttrInfo), instance.GetType());
     int nAttrKey = instance.nAttrKey;
     // For field 1 with wire type Variant, the header is the single byte (1 << 3) | 0 = 0x08. A
     // value of 300 then takes two bytes, 0xAC 0x02. A negative int32 takes ten bytes because it is
@@ -240,8 +240,8 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(sSlaveSkillInfo instance, ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (sSlaveSkillInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (sSlaveSkillInfo), ((object) instance).GetType());
+    if (instance.GetType() != typeof (sSlaveSkillInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (sSlaveSkillInfo), instance.GetType());
     int nSkillId = instance.nSkillID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nSkillId, dest);
@@ -302,8 +302,8 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(S_C_SendActSlaveInfo instance, ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (S_C_SendActSlaveInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (S_C_SendActSlaveInfo), ((object) instance).GetType());
+    if (instance.GetType() != typeof (S_C_SendActSlaveInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (S_C_SendActSlaveInfo), instance.GetType());
     List<sSlaveInfo> slaveList = instance.slaveList;
     if (slaveList != null)
     {
@@ -317,7 +317,7 @@ public sealed partial class ModelSerializer : TypeModel
           // the length prefix around the nested message, so they must stay paired even for an
           // element with no fields.
           ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, dest);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, dest);
           ModelSerializer.Write(current, dest);
           ProtoWriter.EndSubItem(subItemToken, dest);
         }
@@ -396,8 +396,8 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(C_S_ReqSlaveUpLevel instance, ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (C_S_ReqSlaveUpLevel))
-      TypeModel.ThrowUnexpectedSubtype(typeof (C_S_ReqSlaveUpLevel), ((object) instance).GetType());
+    if (instance.GetType() != typeof (C_S_ReqSlaveUpLevel))
+      TypeModel.ThrowUnexpectedSubtype(typeof (C_S_ReqSlaveUpLevel), instance.GetType());
     int nSlaveId = instance.nSlaveID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nSlaveId, dest);
@@ -458,8 +458,8 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(S_C_ResSlaveUpLevelResult instance, ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (S_C_ResSlaveUpLevelResult))
-      TypeModel.ThrowUnexpectedSubtype(typeof (S_C_ResSlaveUpLevelResult), ((object) instance).GetType());
+    if (instance.GetType() != typeof (S_C_ResSlaveUpLevelResult))
+      TypeModel.ThrowUnexpectedSubtype(typeof (S_C_ResSlaveUpLevelResult), instance.GetType());
     int nSlaveId = instance.nSlaveID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nSlaveId, dest);
@@ -486,7 +486,7 @@ public sealed partial class ModelSerializer : TypeModel
           sSlaveAttrInfo current = enumerator.Current;
           // Field 6 with wire type String gives the header (6 << 3) | 2 = 50, that is 0x32.
           ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, dest);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, dest);
           ModelSerializer.Write(current, dest);
           ProtoWriter.EndSubItem(subItemToken, dest);
         }
@@ -606,8 +606,8 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(C_S_ReqSlaveFeed instance, ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (C_S_ReqSlaveFeed))
-      TypeModel.ThrowUnexpectedSubtype(typeof (C_S_ReqSlaveFeed), ((object) instance).GetType());
+    if (instance.GetType() != typeof (C_S_ReqSlaveFeed))
+      TypeModel.ThrowUnexpectedSubtype(typeof (C_S_ReqSlaveFeed), instance.GetType());
     int nSlaveId = instance.nSlaveID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nSlaveId, dest);
@@ -668,8 +668,8 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(S_C_ResSlaveFeedResult instance, ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (S_C_ResSlaveFeedResult))
-      TypeModel.ThrowUnexpectedSubtype(typeof (S_C_ResSlaveFeedResult), ((object) instance).GetType());
+    if (instance.GetType() != typeof (S_C_ResSlaveFeedResult))
+      TypeModel.ThrowUnexpectedSubtype(typeof (S_C_ResSlaveFeedResult), instance.GetType());
     int nSlaveId = instance.nSlaveID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nSlaveId, dest);
@@ -694,7 +694,7 @@ public sealed partial class ModelSerializer : TypeModel
           // Here addFeedAttrList goes under field 5, while the level-up result uses field 6 for
           // its list. Each Read must use the same number as its Write.
           ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-          SubItemToken subItemToken = ProtoWriter.StartSubItem((object) current, dest);
+          SubItemToken subItemToken = ProtoWriter.StartSubItem(current, dest);
           ModelSerializer.Write(current, dest);
           ProtoWriter.EndSubItem(subItemToken, dest);
         }
@@ -802,8 +802,8 @@ public sealed partial class ModelSerializer : TypeModel
   /// </summary>
   private static void Write(C_S_ReqSlaveFollow instance, ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (C_S_ReqSlaveFollow))
-      TypeModel.ThrowUnexpectedSubtype(typeof (C_S_ReqSlaveFollow), ((object) instance).GetType());
+    if (instance.GetType() != typeof (C_S_ReqSlaveFollow))
+      TypeModel.ThrowUnexpectedSubtype(typeof (C_S_ReqSlaveFollow), instance.GetType());
     int nSlaveId = instance.nSlaveID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nSlaveId, dest);
@@ -848,8 +848,8 @@ public sealed partial class ModelSerializer : TypeModel
 
   private static void Write(C_S_ReqSlaveRegain instance, ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (C_S_ReqSlaveRegain))
-      TypeModel.ThrowUnexpectedSubtype(typeof (C_S_ReqSlaveRegain), ((object) instance).GetType());
+    if (instance.GetType() != typeof (C_S_ReqSlaveRegain))
+      TypeModel.ThrowUnexpectedSubtype(typeof (C_S_ReqSlaveRegain), instance.GetType());
     int nSlaveId = instance.nSlaveID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(nSlaveId, dest);

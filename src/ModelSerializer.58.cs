@@ -476,7 +476,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 					// | 2 = 0x1A. StartSubItem and EndSubItem put the length prefix around the
 					// nested message.
 					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 					ModelSerializer.Write(current, dest);
 					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
@@ -596,7 +596,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 				{
 					global::Slave.FetterStarNode current = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)current, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
 					ModelSerializer.Write(current, dest);
 					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
@@ -722,7 +722,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		if (info != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)info, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(info, dest);
 			ModelSerializer.Write(info, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
@@ -938,7 +938,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 		if (data != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)data, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(data, dest);
 			ModelSerializer.Write(data, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}

@@ -20,7 +20,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         // Every case repeats this lazy creation because any field, including an
                         // unknown one, may come first. A caller-supplied instance is never
                         // replaced.
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::Slave.S_C_Fetter_Upgrade_Res __obj = new global::Slave.S_C_Fetter_Upgrade_Res();
                             // Registers the new instance with the reader before its fields are
                             // filled, so reference tracking in the reader can see it.
@@ -33,7 +33,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.nErrCode = nErrCode;
                         continue;
                     case 2:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::Slave.S_C_Fetter_Upgrade_Res __obj = new global::Slave.S_C_Fetter_Upgrade_Res();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -45,7 +45,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.nRaceTypeSpecified = true;
                         continue;
                     case 3:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::Slave.S_C_Fetter_Upgrade_Res __obj = new global::Slave.S_C_Fetter_Upgrade_Res();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -53,7 +53,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         // The current data node is passed into the nested Read, so a second
                         // occurrence of field 3 merges into the same FetterStarNode instead of
                         // starting over.
-                        global::Slave.FetterStarNode __dataobj1 = (global::Slave.FetterStarNode)(((object)(obj.data)) == null ? null : (global::Slave.FetterStarNode)obj.data);
+                        global::Slave.FetterStarNode __dataobj1 = obj.data;
                         // The StartSubItem/EndSubItem pair limits the nested Read to the
                         // length-prefixed bytes of this field. The nested loop stops at that
                         // boundary, not at the end of the outer message.
@@ -63,19 +63,19 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         global::Slave.FetterStarNode __nulldata2 = (global::Slave.FetterStarNode)__newslot;
                         // obj.data is replaced only when the nested read hands back an instance.
                         // Otherwise the previous value is kept.
-                        if (((object)(__nulldata2)) != null)
+                        if (__nulldata2 != null)
                         {
                             obj.data = __nulldata2;
                         }
                         continue;
                     case 4:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::Slave.S_C_Fetter_Upgrade_Res __obj = new global::Slave.S_C_Fetter_Upgrade_Res();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
                         System.Collections.Generic.List<int> __nRedPointobj1 = obj.nRedPoint;
-                        if (((object)(__nRedPointobj1)) == null)
+                        if (__nRedPointobj1 == null)
                         {
                             obj.nRedPoint = __nRedPointobj1 = new System.Collections.Generic.List<int>();
                         }
@@ -110,7 +110,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         }
                         continue;
                     default:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::Slave.S_C_Fetter_Upgrade_Res __obj = new global::Slave.S_C_Fetter_Upgrade_Res();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -124,7 +124,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             }
             // An empty message has no fields, so nothing was created in the loop. This still
             // returns a default instance, so the method never returns null.
-            if (((object) (obj)) == null) {
+            if (obj == null) {
                 global::Slave.S_C_Fetter_Upgrade_Res __obj = new global::Slave.S_C_Fetter_Upgrade_Res();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                 obj = __obj;
@@ -142,14 +142,14 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             // Only the exact type is accepted. A subclass would carry fields this writer cannot
             // encode, so ThrowUnexpectedSubtype is raised instead of silently writing a partial
             // message.
-            if (((object)(((object)obj)).GetType()) != typeof(global::SpiritEquip.S_C_SpiritEquipAllAttr))
+            if (obj.GetType() != typeof(global::SpiritEquip.S_C_SpiritEquipAllAttr))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.S_C_SpiritEquipAllAttr), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.S_C_SpiritEquipAllAttr), obj.GetType());
             }
             System.Collections.Generic.List<global::SpiritEquip.singleAttribe> __SpiritEquipAttrobj1 = __type.SpiritEquipAttr;
             // A null list writes nothing for field 1, just as an empty list does. On reading, both
             // come back the same way.
-            if (((object)(__SpiritEquipAttrobj1)) != null)
+            if (__SpiritEquipAttrobj1 != null)
             {
                 System.Collections.Generic.List<global::SpiritEquip.singleAttribe> __SpiritEquipAttr1 = (System.Collections.Generic.List<global::SpiritEquip.singleAttribe>)__SpiritEquipAttrobj1;
                 // The count is taken once before the loop. Items added to the list while writing
@@ -184,13 +184,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.S_C_SpiritEquipAllAttr __obj = new global::SpiritEquip.S_C_SpiritEquipAllAttr();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
                         System.Collections.Generic.List<global::SpiritEquip.singleAttribe> __SpiritEquipAttrobj1 = obj.SpiritEquipAttr;
-                        if (((object)(__SpiritEquipAttrobj1)) == null)
+                        if (__SpiritEquipAttrobj1 == null)
                         {
                             obj.SpiritEquipAttr = __SpiritEquipAttrobj1 = new System.Collections.Generic.List<global::SpiritEquip.singleAttribe>();
                         }
@@ -212,7 +212,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         while (reader.TryReadFieldHeader(__SpiritEquipAttr1_token));
                         continue;
                     default:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.S_C_SpiritEquipAllAttr __obj = new global::SpiritEquip.S_C_SpiritEquipAllAttr();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -221,7 +221,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                 }
             }
-            if (((object) (obj)) == null) {
+            if (obj == null) {
                 global::SpiritEquip.S_C_SpiritEquipAllAttr __obj = new global::SpiritEquip.S_C_SpiritEquipAllAttr();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                 obj = __obj;
@@ -236,9 +236,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(global::SpiritEquip.singleAttribe obj, ProtoBuf.ProtoWriter writer)
         {
             global::SpiritEquip.singleAttribe __type = (global::SpiritEquip.singleAttribe)obj;
-            if (((object)(((object)obj)).GetType()) != typeof(global::SpiritEquip.singleAttribe))
+            if (obj.GetType() != typeof(global::SpiritEquip.singleAttribe))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.singleAttribe), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.singleAttribe), obj.GetType());
             }
             int attribeCode = __type.attribeCode;
             // Both fields are written every time, including zeros. For example, code 0 and value 0
@@ -263,7 +263,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.singleAttribe __obj = new global::SpiritEquip.singleAttribe();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -272,7 +272,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.attribeCode = attribeCode;
                         continue;
                     case 2:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.singleAttribe __obj = new global::SpiritEquip.singleAttribe();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -281,7 +281,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.attribeValue = attribeValue;
                         continue;
                     default:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.singleAttribe __obj = new global::SpiritEquip.singleAttribe();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -290,7 +290,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                 }
             }
-            if (((object) (obj)) == null) {
+            if (obj == null) {
                 global::SpiritEquip.singleAttribe __obj = new global::SpiritEquip.singleAttribe();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                 obj = __obj;
@@ -304,9 +304,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(global::SpiritEquip.C_S_ReqPurify obj, ProtoBuf.ProtoWriter writer)
         {
             global::SpiritEquip.C_S_ReqPurify __type = (global::SpiritEquip.C_S_ReqPurify)obj;
-            if (((object)(((object)obj)).GetType()) != typeof(global::SpiritEquip.C_S_ReqPurify))
+            if (obj.GetType() != typeof(global::SpiritEquip.C_S_ReqPurify))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.C_S_ReqPurify), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.C_S_ReqPurify), obj.GetType());
             }
             int position = __type.position;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -322,7 +322,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.C_S_ReqPurify __obj = new global::SpiritEquip.C_S_ReqPurify();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -331,7 +331,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.position = position;
                         continue;
                     default:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.C_S_ReqPurify __obj = new global::SpiritEquip.C_S_ReqPurify();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -340,7 +340,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                 }
             }
-            if (((object) (obj)) == null) {
+            if (obj == null) {
                 global::SpiritEquip.C_S_ReqPurify __obj = new global::SpiritEquip.C_S_ReqPurify();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                 obj = __obj;
@@ -355,9 +355,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(global::SpiritEquip.S_C_PurifySuccessInfo obj, ProtoBuf.ProtoWriter writer)
         {
             global::SpiritEquip.S_C_PurifySuccessInfo __type = (global::SpiritEquip.S_C_PurifySuccessInfo)obj;
-            if (((object)(((object)obj)).GetType()) != typeof(global::SpiritEquip.S_C_PurifySuccessInfo))
+            if (obj.GetType() != typeof(global::SpiritEquip.S_C_PurifySuccessInfo))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.S_C_PurifySuccessInfo), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.S_C_PurifySuccessInfo), obj.GetType());
             }
             int isSuccess = __type.isSuccess;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -374,7 +374,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.S_C_PurifySuccessInfo __obj = new global::SpiritEquip.S_C_PurifySuccessInfo();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -383,7 +383,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.isSuccess = isSuccess;
                         continue;
                     default:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.S_C_PurifySuccessInfo __obj = new global::SpiritEquip.S_C_PurifySuccessInfo();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -392,7 +392,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                 }
             }
-            if (((object) (obj)) == null) {
+            if (obj == null) {
                 global::SpiritEquip.S_C_PurifySuccessInfo __obj = new global::SpiritEquip.S_C_PurifySuccessInfo();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                 obj = __obj;
@@ -407,12 +407,12 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(global::SpiritEquip.S_C_SpiritEquipHoleInfo obj, ProtoBuf.ProtoWriter writer)
         {
             global::SpiritEquip.S_C_SpiritEquipHoleInfo __type = (global::SpiritEquip.S_C_SpiritEquipHoleInfo)obj;
-            if (((object)(((object)obj)).GetType()) != typeof(global::SpiritEquip.S_C_SpiritEquipHoleInfo))
+            if (obj.GetType() != typeof(global::SpiritEquip.S_C_SpiritEquipHoleInfo))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.S_C_SpiritEquipHoleInfo), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.S_C_SpiritEquipHoleInfo), obj.GetType());
             }
             System.Collections.Generic.List<global::SpiritEquip.singleHoleInfo> __holeListobj1 = __type.holeList;
-            if (((object)(__holeListobj1)) != null)
+            if (__holeListobj1 != null)
             {
                 System.Collections.Generic.List<global::SpiritEquip.singleHoleInfo> __holeList1 = (System.Collections.Generic.List<global::SpiritEquip.singleHoleInfo>)__holeListobj1;
                 int i = 0, count = __holeList1.Count;
@@ -438,13 +438,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.S_C_SpiritEquipHoleInfo __obj = new global::SpiritEquip.S_C_SpiritEquipHoleInfo();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
                         System.Collections.Generic.List<global::SpiritEquip.singleHoleInfo> __holeListobj1 = obj.holeList;
-                        if (((object)(__holeListobj1)) == null)
+                        if (__holeListobj1 == null)
                         {
                             obj.holeList = __holeListobj1 = new System.Collections.Generic.List<global::SpiritEquip.singleHoleInfo>();
                         }
@@ -461,7 +461,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         while (reader.TryReadFieldHeader(__holeList1_token));
                         continue;
                     default:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.S_C_SpiritEquipHoleInfo __obj = new global::SpiritEquip.S_C_SpiritEquipHoleInfo();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -470,7 +470,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                 }
             }
-            if (((object) (obj)) == null) {
+            if (obj == null) {
                 global::SpiritEquip.S_C_SpiritEquipHoleInfo __obj = new global::SpiritEquip.S_C_SpiritEquipHoleInfo();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                 obj = __obj;
@@ -484,9 +484,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(global::SpiritEquip.singleHoleInfo obj, ProtoBuf.ProtoWriter writer)
         {
             global::SpiritEquip.singleHoleInfo __type = (global::SpiritEquip.singleHoleInfo)obj;
-            if (((object)(((object)obj)).GetType()) != typeof(global::SpiritEquip.singleHoleInfo))
+            if (obj.GetType() != typeof(global::SpiritEquip.singleHoleInfo))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.singleHoleInfo), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.singleHoleInfo), obj.GetType());
             }
             int position = __type.position;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -506,7 +506,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.singleHoleInfo __obj = new global::SpiritEquip.singleHoleInfo();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -515,7 +515,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.position = position;
                         continue;
                     case 2:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.singleHoleInfo __obj = new global::SpiritEquip.singleHoleInfo();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -524,7 +524,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.state = state;
                         continue;
                     default:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SpiritEquip.singleHoleInfo __obj = new global::SpiritEquip.singleHoleInfo();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -533,7 +533,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                 }
             }
-            if (((object) (obj)) == null) {
+            if (obj == null) {
                 global::SpiritEquip.singleHoleInfo __obj = new global::SpiritEquip.singleHoleInfo();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                 obj = __obj;
@@ -548,12 +548,12 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(global::spiritPet.S_C_ActiveSpiritPetList obj, ProtoBuf.ProtoWriter writer)
         {
             global::spiritPet.S_C_ActiveSpiritPetList __type = (global::spiritPet.S_C_ActiveSpiritPetList)obj;
-            if (((object)(((object)obj)).GetType()) != typeof(global::spiritPet.S_C_ActiveSpiritPetList))
+            if (obj.GetType() != typeof(global::spiritPet.S_C_ActiveSpiritPetList))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.S_C_ActiveSpiritPetList), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.S_C_ActiveSpiritPetList), obj.GetType());
             }
             System.Collections.Generic.List<global::spiritPet.SpiritPetInfo> __spiritPetListobj1 = __type.spiritPetList;
-            if (((object)(__spiritPetListobj1)) != null)
+            if (__spiritPetListobj1 != null)
             {
                 System.Collections.Generic.List<global::spiritPet.SpiritPetInfo> __spiritPetList1 = (System.Collections.Generic.List<global::spiritPet.SpiritPetInfo>)__spiritPetListobj1;
                 int i = 0, count = __spiritPetList1.Count;
@@ -579,13 +579,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::spiritPet.S_C_ActiveSpiritPetList __obj = new global::spiritPet.S_C_ActiveSpiritPetList();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
                         System.Collections.Generic.List<global::spiritPet.SpiritPetInfo> __spiritPetListobj1 = obj.spiritPetList;
-                        if (((object)(__spiritPetListobj1)) == null)
+                        if (__spiritPetListobj1 == null)
                         {
                             obj.spiritPetList = __spiritPetListobj1 = new System.Collections.Generic.List<global::spiritPet.SpiritPetInfo>();
                         }
@@ -603,7 +603,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         while (reader.TryReadFieldHeader(__spiritPetList1_token));
                         continue;
                     default:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::spiritPet.S_C_ActiveSpiritPetList __obj = new global::spiritPet.S_C_ActiveSpiritPetList();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -612,7 +612,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                 }
             }
-            if (((object) (obj)) == null) {
+            if (obj == null) {
                 global::spiritPet.S_C_ActiveSpiritPetList __obj = new global::spiritPet.S_C_ActiveSpiritPetList();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                 obj = __obj;
@@ -626,9 +626,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(global::spiritPet.SpiritPetInfo obj, ProtoBuf.ProtoWriter writer)
         {
             global::spiritPet.SpiritPetInfo __type = (global::spiritPet.SpiritPetInfo)obj;
-            if (((object)(((object)obj)).GetType()) != typeof(global::spiritPet.SpiritPetInfo))
+            if (obj.GetType() != typeof(global::spiritPet.SpiritPetInfo))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.SpiritPetInfo), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.SpiritPetInfo), obj.GetType());
             }
             int typeID = __type.typeID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -657,7 +657,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::spiritPet.SpiritPetInfo __obj = new global::spiritPet.SpiritPetInfo();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -666,7 +666,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.typeID = typeID;
                         continue;
                     case 2:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::spiritPet.SpiritPetInfo __obj = new global::spiritPet.SpiritPetInfo();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -675,7 +675,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.state = state;
                         continue;
                     case 3:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::spiritPet.SpiritPetInfo __obj = new global::spiritPet.SpiritPetInfo();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -687,7 +687,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.nTimeSpecified = true;
                         continue;
                     default:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::spiritPet.SpiritPetInfo __obj = new global::spiritPet.SpiritPetInfo();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -696,7 +696,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                 }
             }
-            if (((object) (obj)) == null) {
+            if (obj == null) {
                 global::spiritPet.SpiritPetInfo __obj = new global::spiritPet.SpiritPetInfo();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                 obj = __obj;
@@ -710,9 +710,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(global::spiritPet.C_S_ReqActivateSpiritPet obj, ProtoBuf.ProtoWriter writer)
         {
             global::spiritPet.C_S_ReqActivateSpiritPet __type = (global::spiritPet.C_S_ReqActivateSpiritPet)obj;
-            if (((object)(((object)obj)).GetType()) != typeof(global::spiritPet.C_S_ReqActivateSpiritPet))
+            if (obj.GetType() != typeof(global::spiritPet.C_S_ReqActivateSpiritPet))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.C_S_ReqActivateSpiritPet), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.C_S_ReqActivateSpiritPet), obj.GetType());
             }
             int typeID = __type.typeID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -728,7 +728,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::spiritPet.C_S_ReqActivateSpiritPet __obj = new global::spiritPet.C_S_ReqActivateSpiritPet();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -737,7 +737,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.typeID = typeID;
                         continue;
                     default:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::spiritPet.C_S_ReqActivateSpiritPet __obj = new global::spiritPet.C_S_ReqActivateSpiritPet();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -746,7 +746,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                 }
             }
-            if (((object) (obj)) == null) {
+            if (obj == null) {
                 global::spiritPet.C_S_ReqActivateSpiritPet __obj = new global::spiritPet.C_S_ReqActivateSpiritPet();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                 obj = __obj;
@@ -760,9 +760,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(global::spiritPet.C_S_ReqChangeSpiritPetAppearance obj, ProtoBuf.ProtoWriter writer)
         {
             global::spiritPet.C_S_ReqChangeSpiritPetAppearance __type = (global::spiritPet.C_S_ReqChangeSpiritPetAppearance)obj;
-            if (((object)(((object)obj)).GetType()) != typeof(global::spiritPet.C_S_ReqChangeSpiritPetAppearance))
+            if (obj.GetType() != typeof(global::spiritPet.C_S_ReqChangeSpiritPetAppearance))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.C_S_ReqChangeSpiritPetAppearance), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.C_S_ReqChangeSpiritPetAppearance), obj.GetType());
             }
             int typeID = __type.typeID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -778,7 +778,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::spiritPet.C_S_ReqChangeSpiritPetAppearance __obj = new global::spiritPet.C_S_ReqChangeSpiritPetAppearance();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -787,7 +787,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.typeID = typeID;
                         continue;
                     default:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::spiritPet.C_S_ReqChangeSpiritPetAppearance __obj = new global::spiritPet.C_S_ReqChangeSpiritPetAppearance();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -796,7 +796,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                 }
             }
-            if (((object) (obj)) == null) {
+            if (obj == null) {
                 global::spiritPet.C_S_ReqChangeSpiritPetAppearance __obj = new global::spiritPet.C_S_ReqChangeSpiritPetAppearance();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                 obj = __obj;
@@ -810,9 +810,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(global::spiritPet.S_C_ExpireWindow obj, ProtoBuf.ProtoWriter writer)
         {
             global::spiritPet.S_C_ExpireWindow __type = (global::spiritPet.S_C_ExpireWindow)obj;
-            if (((object)(((object)obj)).GetType()) != typeof(global::spiritPet.S_C_ExpireWindow))
+            if (obj.GetType() != typeof(global::spiritPet.S_C_ExpireWindow))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.S_C_ExpireWindow), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.S_C_ExpireWindow), obj.GetType());
             }
             int typeID = __type.typeID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -828,7 +828,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::spiritPet.S_C_ExpireWindow __obj = new global::spiritPet.S_C_ExpireWindow();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -837,7 +837,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         obj.typeID = typeID;
                         continue;
                     default:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::spiritPet.S_C_ExpireWindow __obj = new global::spiritPet.S_C_ExpireWindow();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -846,7 +846,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                 }
             }
-            if (((object) (obj)) == null) {
+            if (obj == null) {
                 global::spiritPet.S_C_ExpireWindow __obj = new global::spiritPet.S_C_ExpireWindow();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                 obj = __obj;
@@ -861,12 +861,12 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         private static void Write(global::SServerGiftSpace.ActivitybtList obj, ProtoBuf.ProtoWriter writer)
         {
             global::SServerGiftSpace.ActivitybtList __type = (global::SServerGiftSpace.ActivitybtList)obj;
-            if (((object)(((object)obj)).GetType()) != typeof(global::SServerGiftSpace.ActivitybtList))
+            if (obj.GetType() != typeof(global::SServerGiftSpace.ActivitybtList))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SServerGiftSpace.ActivitybtList), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SServerGiftSpace.ActivitybtList), obj.GetType());
             }
             System.Collections.Generic.List<global::SServerGiftSpace.btState> __btListobj1 = __type.btList;
-            if (((object)(__btListobj1)) != null)
+            if (__btListobj1 != null)
             {
                 System.Collections.Generic.List<global::SServerGiftSpace.btState> __btList1 = (System.Collections.Generic.List<global::SServerGiftSpace.btState>)__btListobj1;
                 int i = 0, count = __btList1.Count;
@@ -892,13 +892,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SServerGiftSpace.ActivitybtList __obj = new global::SServerGiftSpace.ActivitybtList();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
                         System.Collections.Generic.List<global::SServerGiftSpace.btState> __btListobj1 = obj.btList;
-                        if (((object)(__btListobj1)) == null)
+                        if (__btListobj1 == null)
                         {
                             obj.btList = __btListobj1 = new System.Collections.Generic.List<global::SServerGiftSpace.btState>();
                         }
@@ -916,7 +916,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         while (reader.TryReadFieldHeader(__btList1_token));
                         continue;
                     default:
-                        if (((object) (obj)) == null) {
+                        if (obj == null) {
                             global::SServerGiftSpace.ActivitybtList __obj = new global::SServerGiftSpace.ActivitybtList();
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
@@ -925,7 +925,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         continue;
                 }
             }
-            if (((object) (obj)) == null) {
+            if (obj == null) {
                 global::SServerGiftSpace.ActivitybtList __obj = new global::SServerGiftSpace.ActivitybtList();
                 ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                 obj = __obj;

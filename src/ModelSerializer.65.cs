@@ -13,7 +13,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				// an existing obj gets the incoming fields merged into it rather than replaced.
 				// NoteObject registers the new instance with the reader before any field is read
 				// into it.
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TipsPanelSpace.TipsPanelInfo created = new global::TipsPanelSpace.TipsPanelInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -23,7 +23,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.nPanelID = panelId;
 				break;
 			case 2:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TipsPanelSpace.TipsPanelInfo created = new global::TipsPanelSpace.TipsPanelInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -35,7 +35,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				}
 				break;
 			case 3:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TipsPanelSpace.TipsPanelInfo created = new global::TipsPanelSpace.TipsPanelInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -49,7 +49,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.luadataSpecified = true;
 				break;
 			case 4:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TipsPanelSpace.TipsPanelInfo created = new global::TipsPanelSpace.TipsPanelInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -60,7 +60,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.nTipTypeSpecified = true;
 				break;
 			case 5:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TipsPanelSpace.TipsPanelInfo created = new global::TipsPanelSpace.TipsPanelInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -89,7 +89,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				} while (source.TryReadFieldHeader(listField));
 				break;
 			default:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TipsPanelSpace.TipsPanelInfo created = new global::TipsPanelSpace.TipsPanelInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -103,7 +103,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		// An empty message has no fields, so the loop never runs and obj may still be null here.
 		// Creating it now means a zero-length message or sub-item still yields an instance and
 		// this method never returns null.
-		if ((object) obj == null) {
+		if (obj == null) {
 			global::TipsPanelSpace.TipsPanelInfo created = new global::TipsPanelSpace.TipsPanelInfo();
 			ProtoReader.NoteObject(created, source);
 			obj = created;
@@ -135,7 +135,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		switch (fieldNumber) {
 			case 1:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TipsPanelSpace.TipsPanelButton created = new global::TipsPanelSpace.TipsPanelButton();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -144,7 +144,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.nButtonID = buttonId;
 				break;
 			case 2:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TipsPanelSpace.TipsPanelButton created = new global::TipsPanelSpace.TipsPanelButton();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -153,7 +153,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.nTime = time;
 				break;
 			default:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TipsPanelSpace.TipsPanelButton created = new global::TipsPanelSpace.TipsPanelButton();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -161,7 +161,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				source.AppendExtensionData(obj);
 				break;
 		}
-		if ((object) obj == null) {
+		if (obj == null) {
 			global::TipsPanelSpace.TipsPanelButton created = new global::TipsPanelSpace.TipsPanelButton();
 			ProtoReader.NoteObject(created, source);
 			obj = created;
@@ -202,7 +202,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		switch (fieldNumber) {
 			case 1:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TitleSystem.titlestate created = new global::TitleSystem.titlestate();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -221,7 +221,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				} while (source.TryReadFieldHeader(listField));
 				break;
 			default:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TitleSystem.titlestate created = new global::TitleSystem.titlestate();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -229,7 +229,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				source.AppendExtensionData(obj);
 				break;
 		}
-		if ((object) obj == null) {
+		if (obj == null) {
 			global::TitleSystem.titlestate created = new global::TitleSystem.titlestate();
 			ProtoReader.NoteObject(created, source);
 			obj = created;
@@ -260,7 +260,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		switch (fieldNumber) {
 			case 1:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TitleSystem.titleInfo created = new global::TitleSystem.titleInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -269,7 +269,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.id = id;
 				break;
 			case 2:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TitleSystem.titleInfo created = new global::TitleSystem.titleInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -278,7 +278,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.state = state;
 				break;
 			case 3:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TitleSystem.titleInfo created = new global::TitleSystem.titleInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -287,7 +287,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.ostime = osTime;
 				break;
 			case 4:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TitleSystem.titleInfo created = new global::TitleSystem.titleInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -296,7 +296,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.labelType = labelType;
 				break;
 			default:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TitleSystem.titleInfo created = new global::TitleSystem.titleInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -304,7 +304,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				source.AppendExtensionData(obj);
 				break;
 		}
-		if ((object) obj == null) {
+		if (obj == null) {
 			global::TitleSystem.titleInfo created = new global::TitleSystem.titleInfo();
 			ProtoReader.NoteObject(created, source);
 			obj = created;
@@ -336,7 +336,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		switch (fieldNumber) {
 			case 1:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TitleSystem.labelRedPoint created = new global::TitleSystem.labelRedPoint();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -355,7 +355,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				} while (source.TryReadFieldHeader(listField));
 				break;
 			default:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TitleSystem.labelRedPoint created = new global::TitleSystem.labelRedPoint();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -363,7 +363,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				source.AppendExtensionData(obj);
 				break;
 		}
-		if ((object) obj == null) {
+		if (obj == null) {
 			global::TitleSystem.labelRedPoint created = new global::TitleSystem.labelRedPoint();
 			ProtoReader.NoteObject(created, source);
 			obj = created;
@@ -389,7 +389,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		switch (fieldNumber) {
 			case 1:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TitleSystem.labelRedPointInfo created = new global::TitleSystem.labelRedPointInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -398,7 +398,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.id = id;
 				break;
 			case 2:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TitleSystem.labelRedPointInfo created = new global::TitleSystem.labelRedPointInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -407,7 +407,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.num = num;
 				break;
 			default:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::TitleSystem.labelRedPointInfo created = new global::TitleSystem.labelRedPointInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -415,7 +415,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				source.AppendExtensionData(obj);
 				break;
 		}
-		if ((object) obj == null) {
+		if (obj == null) {
 			global::TitleSystem.labelRedPointInfo created = new global::TitleSystem.labelRedPointInfo();
 			ProtoReader.NoteObject(created, source);
 			obj = created;
@@ -448,7 +448,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		switch (fieldNumber) {
 			case 1:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.TreasureDigPanel created = new global::Treasure.TreasureDigPanel();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -467,7 +467,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				} while (source.TryReadFieldHeader(listField));
 				break;
 			default:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.TreasureDigPanel created = new global::Treasure.TreasureDigPanel();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -475,7 +475,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				source.AppendExtensionData(obj);
 				break;
 		}
-		if ((object) obj == null) {
+		if (obj == null) {
 			global::Treasure.TreasureDigPanel created = new global::Treasure.TreasureDigPanel();
 			ProtoReader.NoteObject(created, source);
 			obj = created;
@@ -515,7 +515,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		switch (fieldNumber) {
 			case 1:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.ConsumeInfo created = new global::Treasure.ConsumeInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -527,7 +527,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.nButtonKeySpecified = true;
 				break;
 			case 2:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.ConsumeInfo created = new global::Treasure.ConsumeInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -537,7 +537,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.nTreasureTypeSpecified = true;
 				break;
 			case 3:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.ConsumeInfo created = new global::Treasure.ConsumeInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -547,7 +547,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.nNeedMoneySpecified = true;
 				break;
 			case 4:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.ConsumeInfo created = new global::Treasure.ConsumeInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -557,7 +557,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.nCountDownSpecified = true;
 				break;
 			default:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.ConsumeInfo created = new global::Treasure.ConsumeInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -565,7 +565,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				source.AppendExtensionData(obj);
 				break;
 		}
-		if ((object) obj == null) {
+		if (obj == null) {
 			global::Treasure.ConsumeInfo created = new global::Treasure.ConsumeInfo();
 			ProtoReader.NoteObject(created, source);
 			obj = created;
@@ -594,7 +594,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		switch (fieldNumber) {
 			case 1:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.TreasureResult created = new global::Treasure.TreasureResult();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -613,7 +613,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				} while (source.TryReadFieldHeader(listField));
 				break;
 			default:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.TreasureResult created = new global::Treasure.TreasureResult();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -621,7 +621,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				source.AppendExtensionData(obj);
 				break;
 		}
-		if ((object) obj == null) {
+		if (obj == null) {
 			global::Treasure.TreasureResult created = new global::Treasure.TreasureResult();
 			ProtoReader.NoteObject(created, source);
 			obj = created;
@@ -649,7 +649,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		switch (fieldNumber) {
 			case 1:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.ItemInfo created = new global::Treasure.ItemInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -661,7 +661,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.nItemIdSpecified = true;
 				break;
 			case 2:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.ItemInfo created = new global::Treasure.ItemInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -671,7 +671,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				obj.nNumSpecified = true;
 				break;
 			default:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.ItemInfo created = new global::Treasure.ItemInfo();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -679,7 +679,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				source.AppendExtensionData(obj);
 				break;
 		}
-		if ((object) obj == null) {
+		if (obj == null) {
 			global::Treasure.ItemInfo created = new global::Treasure.ItemInfo();
 			ProtoReader.NoteObject(created, source);
 			obj = created;
@@ -711,7 +711,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		switch (fieldNumber) {
 			case 1:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.TreasureRecode created = new global::Treasure.TreasureRecode();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -730,7 +730,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				} while (source.TryReadFieldHeader(listField));
 				break;
 			default:
-				if ((object) obj == null) {
+				if (obj == null) {
 					global::Treasure.TreasureRecode created = new global::Treasure.TreasureRecode();
 					ProtoReader.NoteObject(created, source);
 					obj = created;
@@ -738,7 +738,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				source.AppendExtensionData(obj);
 				break;
 		}
-		if ((object) obj == null) {
+		if (obj == null) {
 			global::Treasure.TreasureRecode created = new global::Treasure.TreasureRecode();
 			ProtoReader.NoteObject(created, source);
 			obj = created;

@@ -78,8 +78,8 @@ public sealed partial class ModelSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass throws instead of having its extra members
 		// silently dropped.
-		if(((object)obj).GetType()!= typeof(Treasure.CanTreasureDig)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Treasure.CanTreasureDig), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(Treasure.CanTreasureDig)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Treasure.CanTreasureDig), obj.GetType());
 		}
 		// Field 1 is written only when marked as specified. An unset flag is omitted from the
 		// stream entirely, unlike the always-written fields of the other messages.
@@ -135,8 +135,8 @@ public sealed partial class ModelSerializer : TypeModel
 
 	private static void Write(upgrade.upgradesystem obj, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType()!= typeof(upgrade.upgradesystem)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(upgrade.upgradesystem), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(upgrade.upgradesystem)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(upgrade.upgradesystem), obj.GetType());
 		}
 		// A null list writes nothing. Each element gets its own header, so three values produce
 		// three field-1 entries.
@@ -234,8 +234,8 @@ public sealed partial class ModelSerializer : TypeModel
 
 	private static void Write(upgrade.upgraderesult obj, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType()!= typeof(upgrade.upgraderesult)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(upgrade.upgraderesult), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(upgrade.upgraderesult)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(upgrade.upgraderesult), obj.GetType());
 		}
 		// All three results are written unconditionally, so zero values still occupy bytes on the
 		// wire.
@@ -311,8 +311,8 @@ public sealed partial class ModelSerializer : TypeModel
 
 	private static void Write(Vipwindow.VipGradeInfo obj, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType()!= typeof(Vipwindow.VipGradeInfo)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.VipGradeInfo), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(Vipwindow.VipGradeInfo)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.VipGradeInfo), obj.GetType());
 		}
 		// Grade and experience are always written, including zeros.
 		var oval = obj.nGrade;
@@ -373,8 +373,8 @@ public sealed partial class ModelSerializer : TypeModel
 
 	private static void Write(Vipwindow.VipLevelInfo obj, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType()!= typeof(Vipwindow.VipLevelInfo)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.VipLevelInfo), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(Vipwindow.VipLevelInfo)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.VipLevelInfo), obj.GetType());
 		}
 		var obj2 = obj.nType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -486,8 +486,8 @@ public sealed partial class ModelSerializer : TypeModel
 
 	private static void Write(Vipwindow.DailyAwardInfo obj, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType()!= typeof(Vipwindow.DailyAwardInfo)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.DailyAwardInfo), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(Vipwindow.DailyAwardInfo)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.DailyAwardInfo), obj.GetType());
 		}
 		// Both enums are validated in turn. A bad nState throws after nType has already been
 		// written.
@@ -633,8 +633,8 @@ public sealed partial class ModelSerializer : TypeModel
 
 	private static void Write(Vipwindow.GradeAwardInfo obj, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType()!= typeof(Vipwindow.GradeAwardInfo)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.GradeAwardInfo), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(Vipwindow.GradeAwardInfo)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.GradeAwardInfo), obj.GetType());
 		}
 		var oval = obj.nGrade;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -733,8 +733,8 @@ public sealed partial class ModelSerializer : TypeModel
 
 	private static void Write(Vipwindow.viptrytime obj, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType()!= typeof(Vipwindow.viptrytime)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.viptrytime), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(Vipwindow.viptrytime)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.viptrytime), obj.GetType());
 		}
 		// The time is always written, even when zero.
 		var oval = obj.time;
@@ -781,8 +781,8 @@ public sealed partial class ModelSerializer : TypeModel
 
 	private static void Write(Vipwindow.s_c_vip_level_info_res obj, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType()!= typeof(Vipwindow.s_c_vip_level_info_res)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.s_c_vip_level_info_res), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(Vipwindow.s_c_vip_level_info_res)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.s_c_vip_level_info_res), obj.GetType());
 		}
 		var obj2 = obj.commonInfo;
 		// A null commonInfo is omitted. Otherwise it is nested as a length-delimited sub-message
@@ -880,8 +880,8 @@ public sealed partial class ModelSerializer : TypeModel
 
 	private static void Write(Vipwindow.c_s_buy_vip_level_req obj, ProtoBuf.ProtoWriter dest)
 	{
-		if(((object)obj).GetType()!= typeof(Vipwindow.c_s_buy_vip_level_req)) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.c_s_buy_vip_level_req), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(Vipwindow.c_s_buy_vip_level_req)) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Vipwindow.c_s_buy_vip_level_req), obj.GetType());
 		}
 		var obj2 = obj.nType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

@@ -14,7 +14,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     // Only the exact declared type may be written. A subclass would carry members this method
     // never emits, so it throws instead of silently dropping data.
     global::System.Type type = message.GetType();
-    if ((object)type != (object)typeof(global::WeddingParty.S_C_WalkLeftPanel)) {
+    if (type != typeof(global::WeddingParty.S_C_WalkLeftPanel)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::WeddingParty.S_C_WalkLeftPanel), type);
     }
     // Int fields are always written, even when zero, so the reader always sees them. Strings,
@@ -150,7 +150,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(global::WeddingParty.WalkAwardState message, ProtoBuf.ProtoWriter writer) {
     global::System.Type type = message.GetType();
-    if ((object)type != (object)typeof(global::WeddingParty.WalkAwardState)) {
+    if (type != typeof(global::WeddingParty.WalkAwardState)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::WeddingParty.WalkAwardState), type);
     }
     int state = message.nState;
@@ -195,7 +195,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(global::WeddingParty.S_C_WalkPanel message, ProtoBuf.ProtoWriter writer) {
     global::System.Type type = message.GetType();
-    if ((object)type != (object)typeof(global::WeddingParty.S_C_WalkPanel)) {
+    if (type != typeof(global::WeddingParty.S_C_WalkPanel)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::WeddingParty.S_C_WalkPanel), type);
     }
     int weddingType = message.nWeddingType;
@@ -233,7 +233,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         string husbandName = reader.ReadString();
         // A null from ReadString keeps whatever name is already present, so a merge does not clear
         // an existing value. Otherwise the last occurrence of field 2 wins.
-        message.strHusbanName = (((object)(husbandName)) == ((object)(((string)(null)))) ? message.strHusbanName : husbandName);
+        message.strHusbanName = (husbandName == null ? message.strHusbanName : husbandName);
         break;
       case 3:
         if (message == null) {
@@ -242,7 +242,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         }
         string wifeName = reader.ReadString();
         // Same keep-existing-on-null rule for the wife name.
-        message.strWifeName = (((object)(wifeName)) == ((object)(((string)(null)))) ? message.strWifeName : wifeName);
+        message.strWifeName = (wifeName == null ? message.strWifeName : wifeName);
         break;
       default:
         if (message == null) {
@@ -265,7 +265,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(global::WeddingParty.S_C_Wedding_Send_Cruise_Info message, ProtoBuf.ProtoWriter writer) {
     global::System.Type type = message.GetType();
-    if ((object)type != (object)typeof(global::WeddingParty.S_C_Wedding_Send_Cruise_Info)) {
+    if (type != typeof(global::WeddingParty.S_C_Wedding_Send_Cruise_Info)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::WeddingParty.S_C_Wedding_Send_Cruise_Info), type);
     }
     int objId = message.nObjID;
@@ -304,7 +304,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         string mapId = reader.ReadString();
         // If ReadString returns null, the previous map id is kept. Otherwise the latest value
         // replaces it.
-        message.strMapID = (((object)(mapId)) == ((object)(((string)(null)))) ? message.strMapID : mapId);
+        message.strMapID = (mapId == null ? message.strMapID : mapId);
         break;
       case 3:
         if (message == null) {
@@ -343,7 +343,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(global::WeekSignSpace.WeekSignInfo message, ProtoBuf.ProtoWriter writer) {
     global::System.Type type = message.GetType();
-    if ((object)type != (object)typeof(global::WeekSignSpace.WeekSignInfo)) {
+    if (type != typeof(global::WeekSignSpace.WeekSignInfo)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::WeekSignSpace.WeekSignInfo), type);
     }
     int choiceWeek = message.nChoiceWeek;
@@ -453,7 +453,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(global::WeekSignSpace.SignState message, ProtoBuf.ProtoWriter writer) {
     global::System.Type type = message.GetType();
-    if ((object)type != (object)typeof(global::WeekSignSpace.SignState)) {
+    if (type != typeof(global::WeekSignSpace.SignState)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::WeekSignSpace.SignState), type);
     }
     int weekIndex = message.nWeekIndex;
@@ -504,7 +504,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(global::WeekSignSpace.RemedySignDiamond message, ProtoBuf.ProtoWriter writer) {
     global::System.Type type = message.GetType();
-    if ((object)type != (object)typeof(global::WeekSignSpace.RemedySignDiamond)) {
+    if (type != typeof(global::WeekSignSpace.RemedySignDiamond)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::WeekSignSpace.RemedySignDiamond), type);
     }
     int needDiamond = message.nNeedDiamond;
@@ -549,7 +549,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static void Write(global::Zdfb.Teamfuben message, ProtoBuf.ProtoWriter writer) {
     global::System.Type type = message.GetType();
-    if ((object)type != (object)typeof(global::Zdfb.Teamfuben)) {
+    if (type != typeof(global::Zdfb.Teamfuben)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Zdfb.Teamfuben), type);
     }
     global::System.Collections.Generic.List<int> windowParams = message.windowparam;

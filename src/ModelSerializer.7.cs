@@ -74,7 +74,7 @@ private static void Write(global::Arena.Msg_S_C_Arena_Answer_Rank value, ProtoBu
 {
 // Only the exact type is accepted. A subclass would lose its extra members under this fixed field
 // layout, so it is rejected.
-if(((object)value).GetType() != typeof(global::Arena.Msg_S_C_Arena_Answer_Rank)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Answer_Rank), ((object)value).GetType());
+if(value.GetType() != typeof(global::Arena.Msg_S_C_Arena_Answer_Rank)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Answer_Rank), value.GetType());
 // Integers are written even when they are zero. For example, nCurRank 0 is encoded as 08 00 (field
 // 1, varint, value 0). A negative int32 takes 10 bytes as a varint.
 int num = value.nCurRank;
@@ -160,7 +160,7 @@ return value;
 
 private static void Write(global::Arena.Msg_S_C_Arena_Answer_History value, ProtoBuf.ProtoWriter dest)
 {
-if(((object)value).GetType() != typeof(global::Arena.Msg_S_C_Arena_Answer_History)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Answer_History), ((object)value).GetType());
+if(value.GetType() != typeof(global::Arena.Msg_S_C_Arena_Answer_History)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Answer_History), value.GetType());
 // No count is written, so a null list and an empty list both produce no bytes and read back the
 // same way.
 System.Collections.Generic.List<global::Arena.sArenaHisInfo> list = value.hisList;
@@ -227,7 +227,7 @@ return value;
 
 private static void Write(global::Arena.Msg_S_C_Arena_Answer_Enter_Count value, ProtoBuf.ProtoWriter dest)
 {
-if(((object)value).GetType() != typeof(global::Arena.Msg_S_C_Arena_Answer_Enter_Count)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Answer_Enter_Count), ((object)value).GetType());
+if(value.GetType() != typeof(global::Arena.Msg_S_C_Arena_Answer_Enter_Count)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Answer_Enter_Count), value.GetType());
 // Example: nCurCount 3 and nBuyCount 1 encode as 08 03 10 01.
 int num = value.nCurCount;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -281,7 +281,7 @@ return value;
 
 private static void Write(global::Arena.Msg_S_C_Arena_Update_Award_Info value, ProtoBuf.ProtoWriter dest)
 {
-if(((object)value).GetType() != typeof(global::Arena.Msg_S_C_Arena_Update_Award_Info)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Update_Award_Info), ((object)value).GetType());
+if(value.GetType() != typeof(global::Arena.Msg_S_C_Arena_Update_Award_Info)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Update_Award_Info), value.GetType());
 // nAwardState is always written, and awardList follows as repeated field 2 sub-messages.
 int num = value.nAwardState;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -357,7 +357,7 @@ return value;
 
 private static void Write(global::Arena.Msg_S_C_Arena_Update_RedPoint_Info value, ProtoBuf.ProtoWriter dest)
 {
-if(((object)value).GetType() != typeof(global::Arena.Msg_S_C_Arena_Update_RedPoint_Info)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Update_RedPoint_Info), ((object)value).GetType());
+if(value.GetType() != typeof(global::Arena.Msg_S_C_Arena_Update_RedPoint_Info)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Update_RedPoint_Info), value.GetType());
 // Booleans are written as a varint 0 or 1, and false is still written. For example, true and false
 // give 08 01 10 00.
 bool flag = value.bHisPoint;
@@ -411,7 +411,7 @@ return value;
 
 private static void Write(global::Arena.Msg_S_C_Arena_Answer_Battle_Info value, ProtoBuf.ProtoWriter dest)
 {
-if(((object)value).GetType() != typeof(global::Arena.Msg_S_C_Arena_Answer_Battle_Info)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Answer_Battle_Info), ((object)value).GetType());
+if(value.GetType() != typeof(global::Arena.Msg_S_C_Arena_Answer_Battle_Info)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Arena.Msg_S_C_Arena_Answer_Battle_Info), value.GetType());
 // A null name is left out entirely. On read, a missing field 1 leaves strTargetName at whatever
 // the instance already held.
 if(value.strTargetName != null)
@@ -559,7 +559,7 @@ return value;
 
 private static void Write(global::AutoPushFunction.Msg_S2C_Apf_Main_PanelInfo value, ProtoBuf.ProtoWriter dest)
 {
-if(((object)value).GetType() != typeof(global::AutoPushFunction.Msg_S2C_Apf_Main_PanelInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AutoPushFunction.Msg_S2C_Apf_Main_PanelInfo), ((object)value).GetType());
+if(value.GetType() != typeof(global::AutoPushFunction.Msg_S2C_Apf_Main_PanelInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AutoPushFunction.Msg_S2C_Apf_Main_PanelInfo), value.GetType());
 System.Collections.Generic.List<int> list = value.nKey;
 if(list != null)
 {
@@ -694,7 +694,7 @@ private static void Write(global::AwakeSysSpace.AwakeData value, ProtoBuf.ProtoW
 {
 // The exact-type check, the integers always being written and the repeated sub-messages follow the
 // same rules as the Arena messages above.
-if(((object)value).GetType() != typeof(global::AwakeSysSpace.AwakeData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AwakeSysSpace.AwakeData), ((object)value).GetType());
+if(value.GetType() != typeof(global::AwakeSysSpace.AwakeData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AwakeSysSpace.AwakeData), value.GetType());
 int num = value.nLv;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 ProtoBuf.ProtoWriter.WriteInt32(num, dest);

@@ -6,8 +6,8 @@ public sealed partial class ModelSerializer : TypeModel {
   private static void Write(Misc.Msg_S_C_ServerStartDay obj, ProtoBuf.ProtoWriter dest) {
     // The type check is exact, so any subclass is rejected. This writer only knows the listed
     // fields, and a subclass's extra members would be silently lost.
-    if (((object) obj).GetType() != typeof (Misc.Msg_S_C_ServerStartDay))
-      TypeModel.ThrowUnexpectedSubtype(typeof (Misc.Msg_S_C_ServerStartDay), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Misc.Msg_S_C_ServerStartDay))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Misc.Msg_S_C_ServerStartDay), obj.GetType());
     int num1 = obj.nDay;
     // The int field is written even when it is 0, so zero always appears on the wire. Field 1
     // varint gives header byte 08, and nDay = 5 encodes as 08 05.
@@ -55,8 +55,8 @@ public sealed partial class ModelSerializer : TypeModel {
     Misc.Msg_S_C_Send_Finish_Story_ID obj,
     ProtoBuf.ProtoWriter dest)
   {
-    if (((object) obj).GetType() != typeof (Misc.Msg_S_C_Send_Finish_Story_ID))
-      TypeModel.ThrowUnexpectedSubtype(typeof (Misc.Msg_S_C_Send_Finish_Story_ID), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Misc.Msg_S_C_Send_Finish_Story_ID))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Misc.Msg_S_C_Send_Finish_Story_ID), obj.GetType());
     List<int> idList = obj.idList;
     if (idList != null) {
       foreach (int num in idList) {
@@ -115,8 +115,8 @@ public sealed partial class ModelSerializer : TypeModel {
   }
 
   private static void Write(Misc.Msg_C_S_Notify_Story_Process obj, ProtoBuf.ProtoWriter dest) {
-    if (((object) obj).GetType() != typeof (Misc.Msg_C_S_Notify_Story_Process))
-      TypeModel.ThrowUnexpectedSubtype(typeof (Misc.Msg_C_S_Notify_Story_Process), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Misc.Msg_C_S_Notify_Story_Process))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Misc.Msg_C_S_Notify_Story_Process), obj.GetType());
     int num1 = obj.nID;
     // Fields are emitted in ascending field-number order. Read still accepts them in any order,
     // because each header is switched on.
@@ -161,8 +161,8 @@ public sealed partial class ModelSerializer : TypeModel {
   }
 
   private static void Write(Misc.Msg_S_C_Third_Part_Skip_addr obj, ProtoBuf.ProtoWriter dest) {
-    if (((object) obj).GetType() != typeof (Misc.Msg_S_C_Third_Part_Skip_addr))
-      TypeModel.ThrowUnexpectedSubtype(typeof (Misc.Msg_S_C_Third_Part_Skip_addr), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Misc.Msg_S_C_Third_Part_Skip_addr))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Misc.Msg_S_C_Third_Part_Skip_addr), obj.GetType());
     string addr = obj.addr;
     // A null addr is omitted entirely instead of being written as empty. An empty string is still
     // written, as header 0A followed by length 00.
@@ -208,8 +208,8 @@ public sealed partial class ModelSerializer : TypeModel {
     Misc.Msg_S_C_Recharge_Callback_Param obj,
     ProtoBuf.ProtoWriter dest)
   {
-    if (((object) obj).GetType() != typeof (Misc.Msg_S_C_Recharge_Callback_Param))
-      TypeModel.ThrowUnexpectedSubtype(typeof (Misc.Msg_S_C_Recharge_Callback_Param), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Misc.Msg_S_C_Recharge_Callback_Param))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Misc.Msg_S_C_Recharge_Callback_Param), obj.GetType());
     string param = obj.param;
     if (param != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -248,8 +248,8 @@ public sealed partial class ModelSerializer : TypeModel {
   }
 
   private static void Write(Mount.Msg_C2S_Mount_Notify_Love obj, ProtoBuf.ProtoWriter dest) {
-    if (((object) obj).GetType() != typeof (Mount.Msg_C2S_Mount_Notify_Love))
-      TypeModel.ThrowUnexpectedSubtype(typeof (Mount.Msg_C2S_Mount_Notify_Love), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Mount.Msg_C2S_Mount_Notify_Love))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Mount.Msg_C2S_Mount_Notify_Love), obj.GetType());
     // Omitted when null. A reader then keeps whatever strTargetRoleID already held.
     string targetRoleId = obj.strTargetRoleID;
     if (targetRoleId != null) {
@@ -288,8 +288,8 @@ public sealed partial class ModelSerializer : TypeModel {
   }
 
   private static void Write(Mount.Msg_S2C_Mount_Be_Notify_Love obj, ProtoBuf.ProtoWriter dest) {
-    if (((object) obj).GetType() != typeof (Mount.Msg_S2C_Mount_Be_Notify_Love))
-      TypeModel.ThrowUnexpectedSubtype(typeof (Mount.Msg_S2C_Mount_Be_Notify_Love), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Mount.Msg_S2C_Mount_Be_Notify_Love))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Mount.Msg_S2C_Mount_Be_Notify_Love), obj.GetType());
     string roleId1 = obj.strSrcRoleID;
     if (roleId1 != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -343,8 +343,8 @@ public sealed partial class ModelSerializer : TypeModel {
   }
 
   private static void Write(Mount.Msg_C2S_Mount_Agree_Love obj, ProtoBuf.ProtoWriter dest) {
-    if (((object) obj).GetType() != typeof (Mount.Msg_C2S_Mount_Agree_Love))
-      TypeModel.ThrowUnexpectedSubtype(typeof (Mount.Msg_C2S_Mount_Agree_Love), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Mount.Msg_C2S_Mount_Agree_Love))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Mount.Msg_C2S_Mount_Agree_Love), obj.GetType());
     // Same single-string layout as Msg_C2S_Mount_Forbid_Love, so the two messages are only told
     // apart by context outside the bytes.
     string roleId = obj.strInviteRoleID;
@@ -384,8 +384,8 @@ public sealed partial class ModelSerializer : TypeModel {
   }
 
   private static void Write(Mount.Msg_C2S_Mount_Forbid_Love obj, ProtoBuf.ProtoWriter dest) {
-    if (((object) obj).GetType() != typeof (Mount.Msg_C2S_Mount_Forbid_Love))
-      TypeModel.ThrowUnexpectedSubtype(typeof (Mount.Msg_C2S_Mount_Forbid_Love), ((object) obj).GetType());
+    if (obj.GetType() != typeof (Mount.Msg_C2S_Mount_Forbid_Love))
+      TypeModel.ThrowUnexpectedSubtype(typeof (Mount.Msg_C2S_Mount_Forbid_Love), obj.GetType());
     string roleId = obj.strInviteRoleID;
     if (roleId != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -423,8 +423,8 @@ public sealed partial class ModelSerializer : TypeModel {
   }
 
   private static void Write(MountBoss.sMountBossInfo obj, ProtoBuf.ProtoWriter dest) {
-    if (((object) obj).GetType() != typeof (MountBoss.sMountBossInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (MountBoss.sMountBossInfo), ((object) obj).GetType());
+    if (obj.GetType() != typeof (MountBoss.sMountBossInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (MountBoss.sMountBossInfo), obj.GetType());
     int nMountBossId = obj.nMountBossID;
     // All four ints are always written, including zeros. A zeroed sMountBossInfo therefore costs
     // eight bytes: 08 00 10 00 18 00 20 00.
@@ -489,15 +489,15 @@ public sealed partial class ModelSerializer : TypeModel {
     MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo obj,
     ProtoBuf.ProtoWriter dest)
   {
-    if (((object) obj).GetType() != typeof (MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo), ((object) obj).GetType());
+    if (obj.GetType() != typeof (MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (MountBoss.Msg_S2C_MountBoss_Notify_MountBossInfo), obj.GetType());
     List<MountBoss.sMountBossInfo> mountBossInfo = obj.MountBossInfo;
     if (mountBossInfo != null) {
       foreach (MountBoss.sMountBossInfo source in mountBossInfo) {
         // Nested messages use the length-delimited wire type. StartSubItem and EndSubItem wrap the
         // length prefix around whatever the inner Write emits.
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) source, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(source, dest);
         ModelSerializer.Write(source, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -568,8 +568,8 @@ public sealed partial class ModelSerializer : TypeModel {
   }
 
   private static void Write(MountBoss.Msg_C2S_MountBoss_Notify_EnterScene obj, ProtoBuf.ProtoWriter dest) {
-    if (((object) obj).GetType() != typeof (MountBoss.Msg_C2S_MountBoss_Notify_EnterScene))
-      TypeModel.ThrowUnexpectedSubtype(typeof (MountBoss.Msg_C2S_MountBoss_Notify_EnterScene), ((object) obj).GetType());
+    if (obj.GetType() != typeof (MountBoss.Msg_C2S_MountBoss_Notify_EnterScene))
+      TypeModel.ThrowUnexpectedSubtype(typeof (MountBoss.Msg_C2S_MountBoss_Notify_EnterScene), obj.GetType());
     // Written even when 0, so the receiver always sees an explicit boss id.
     int num = obj.nMountBossID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -606,8 +606,8 @@ public sealed partial class ModelSerializer : TypeModel {
     MountBoss.Msg_C2S_MountBoss_Notify_EnterScene_Group obj,
     ProtoBuf.ProtoWriter dest)
   {
-    if (((object) obj).GetType() != typeof (MountBoss.Msg_C2S_MountBoss_Notify_EnterScene_Group))
-      TypeModel.ThrowUnexpectedSubtype(typeof (MountBoss.Msg_C2S_MountBoss_Notify_EnterScene_Group), ((object) obj).GetType());
+    if (obj.GetType() != typeof (MountBoss.Msg_C2S_MountBoss_Notify_EnterScene_Group))
+      TypeModel.ThrowUnexpectedSubtype(typeof (MountBoss.Msg_C2S_MountBoss_Notify_EnterScene_Group), obj.GetType());
     // Same layout as Msg_C2S_MountBoss_Notify_EnterScene, a single always-written field 1, so the
     // bytes alone do not distinguish the two.
     int num = obj.nMountBossID;

@@ -185,9 +185,9 @@
         {
             // Exact type match only. A subclass is rejected with an exception rather than written
             // as its base type. obj must not be null, since GetType is called on it.
-            if (((object)obj).GetType() != typeof(global::ConsignmentAuction.SCMsg_Goods_Ntfy))
+            if (obj.GetType() != typeof(global::ConsignmentAuction.SCMsg_Goods_Ntfy))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ConsignmentAuction.SCMsg_Goods_Ntfy), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ConsignmentAuction.SCMsg_Goods_Ntfy), obj.GetType());
             }
             var tmp4 = obj.goods;
             if (tmp4 != null)
@@ -321,9 +321,9 @@
         /// </summary>
         private static void Write(global::ConsignmentAuction.SCMsg_Event obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::ConsignmentAuction.SCMsg_Event))
+            if (obj.GetType() != typeof(global::ConsignmentAuction.SCMsg_Event))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ConsignmentAuction.SCMsg_Event), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ConsignmentAuction.SCMsg_Event), obj.GetType());
             }
             // iOptFlag is always written. The three params are written only when their Specified
             // flag is set, so an unset param is absent on the wire rather than sent as 0.
@@ -429,9 +429,9 @@
         }
         private static void Write(global::ConsignmentAuction.SCMsg_Events_Ntfy obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::ConsignmentAuction.SCMsg_Events_Ntfy))
+            if (obj.GetType() != typeof(global::ConsignmentAuction.SCMsg_Events_Ntfy))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ConsignmentAuction.SCMsg_Events_Ntfy), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ConsignmentAuction.SCMsg_Events_Ntfy), obj.GetType());
             }
             // Field 1 goes first, then the events. Any order reads back the same, because the
             // reader dispatches on field number.
@@ -519,9 +519,9 @@
         /// </summary>
         private static void Write(global::ConsignmentAuction.GoodsPutawayNumInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::ConsignmentAuction.GoodsPutawayNumInfo))
+            if (obj.GetType() != typeof(global::ConsignmentAuction.GoodsPutawayNumInfo))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ConsignmentAuction.GoodsPutawayNumInfo), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ConsignmentAuction.GoodsPutawayNumInfo), obj.GetType());
             }
             int val = obj.iType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -587,9 +587,9 @@
         /// </summary>
         private static void Write(global::ConsignmentAuction.SCMsg_Goods_Putaway_Num obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::ConsignmentAuction.SCMsg_Goods_Putaway_Num))
+            if (obj.GetType() != typeof(global::ConsignmentAuction.SCMsg_Goods_Putaway_Num))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ConsignmentAuction.SCMsg_Goods_Putaway_Num), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ConsignmentAuction.SCMsg_Goods_Putaway_Num), obj.GetType());
             }
             var tmp4 = obj.putawayInfo;
             if (tmp4 != null)
@@ -659,9 +659,9 @@
         }
         private static void Write(global::ConsignmentAuction.SCMsg_RunBusinessRedPoint obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::ConsignmentAuction.SCMsg_RunBusinessRedPoint))
+            if (obj.GetType() != typeof(global::ConsignmentAuction.SCMsg_RunBusinessRedPoint))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ConsignmentAuction.SCMsg_RunBusinessRedPoint), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ConsignmentAuction.SCMsg_RunBusinessRedPoint), obj.GetType());
             }
             var tmp4 = obj.iType;
             if (tmp4 != null)
@@ -767,9 +767,9 @@
         /// </summary>
         private static void Write(global::copy.RankRoleInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)obj).GetType() != typeof(global::copy.RankRoleInfo))
+            if (obj.GetType() != typeof(global::copy.RankRoleInfo))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::copy.RankRoleInfo), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::copy.RankRoleInfo), obj.GetType());
             }
             // The role ID is written whenever it is non-null, with no Specified flag involved. A
             // null ID leaves field 1 out entirely.
