@@ -7,7 +7,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.ServerInfos obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.ServerInfos typedObj = (ServerInfoProto.ServerInfos)obj;
+        ServerInfoProto.ServerInfos typedObj = obj;
         // Only the exact type is accepted. A subclass throws here instead of being written without
         // the members this method doesn't know about.
         if (typedObj.GetType() != typeof(ServerInfoProto.ServerInfos)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.ServerInfos), typedObj.GetType());
@@ -45,7 +45,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static ServerInfoProto.ServerInfos Read(ServerInfoProto.ServerInfos obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.ServerInfos typedObj = (ServerInfoProto.ServerInfos)obj;
+        ServerInfoProto.ServerInfos typedObj = obj;
         int field;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
         // ends the loop.
@@ -120,7 +120,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.ServerCrossRequest obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.ServerCrossRequest typedObj = (ServerInfoProto.ServerCrossRequest)obj;
+        ServerInfoProto.ServerCrossRequest typedObj = obj;
         if (typedObj.GetType() != typeof(ServerInfoProto.ServerCrossRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.ServerCrossRequest), typedObj.GetType());
         int iOptType_LocalCopy = typedObj.iOptType;
         // All four ints are written even when they are zero, so a reader always sees them
@@ -143,7 +143,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     private static ServerInfoProto.ServerCrossRequest Read(ServerInfoProto.ServerCrossRequest obj, ProtoBuf.ProtoReader reader)
     {
         // When obj is not null, fields absent from the input keep the values they already had.
-        ServerInfoProto.ServerCrossRequest typedObj = (ServerInfoProto.ServerCrossRequest)obj;
+        ServerInfoProto.ServerCrossRequest typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
@@ -202,7 +202,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.SC_GuardInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.SC_GuardInfo typedObj = (ServerInfoProto.SC_GuardInfo)obj;
+        ServerInfoProto.SC_GuardInfo typedObj = obj;
         if (typedObj.GetType() != typeof(ServerInfoProto.SC_GuardInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_GuardInfo), typedObj.GetType());
         int iExp_LocalCopy = typedObj.iExp;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -214,7 +214,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static ServerInfoProto.SC_GuardInfo Read(ServerInfoProto.SC_GuardInfo obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.SC_GuardInfo typedObj = (ServerInfoProto.SC_GuardInfo)obj;
+        ServerInfoProto.SC_GuardInfo typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
@@ -255,7 +255,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.SC_GuardLevelUpInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.SC_GuardLevelUpInfo typedObj = (ServerInfoProto.SC_GuardLevelUpInfo)obj;
+        ServerInfoProto.SC_GuardLevelUpInfo typedObj = obj;
         if (typedObj.GetType() != typeof(ServerInfoProto.SC_GuardLevelUpInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_GuardLevelUpInfo), typedObj.GetType());
         int iPrestige_LocalCopy = typedObj.iPrestige;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -280,7 +280,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static ServerInfoProto.SC_GuardLevelUpInfo Read(ServerInfoProto.SC_GuardLevelUpInfo obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.SC_GuardLevelUpInfo typedObj = (ServerInfoProto.SC_GuardLevelUpInfo)obj;
+        ServerInfoProto.SC_GuardLevelUpInfo typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
@@ -337,7 +337,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.CS_GuardLevelUp obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.CS_GuardLevelUp typedObj = (ServerInfoProto.CS_GuardLevelUp)obj;
+        ServerInfoProto.CS_GuardLevelUp typedObj = obj;
         if (typedObj.GetType() != typeof(ServerInfoProto.CS_GuardLevelUp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.CS_GuardLevelUp), typedObj.GetType());
         int iIndex_LocalCopy = typedObj.iIndex;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -346,7 +346,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static ServerInfoProto.CS_GuardLevelUp Read(ServerInfoProto.CS_GuardLevelUp obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.CS_GuardLevelUp typedObj = (ServerInfoProto.CS_GuardLevelUp)obj;
+        ServerInfoProto.CS_GuardLevelUp typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
@@ -379,7 +379,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.SC_GuardLevelChange obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.SC_GuardLevelChange typedObj = (ServerInfoProto.SC_GuardLevelChange)obj;
+        ServerInfoProto.SC_GuardLevelChange typedObj = obj;
         if (typedObj.GetType() != typeof(ServerInfoProto.SC_GuardLevelChange)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_GuardLevelChange), typedObj.GetType());
         int iGuardIndex_LocalCopy = typedObj.iGuardIndex;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -394,7 +394,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static ServerInfoProto.SC_GuardLevelChange Read(ServerInfoProto.SC_GuardLevelChange obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.SC_GuardLevelChange typedObj = (ServerInfoProto.SC_GuardLevelChange)obj;
+        ServerInfoProto.SC_GuardLevelChange typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
@@ -443,7 +443,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.SC_ServerInfoNodeSimple obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.SC_ServerInfoNodeSimple typedObj = (ServerInfoProto.SC_ServerInfoNodeSimple)obj;
+        ServerInfoProto.SC_ServerInfoNodeSimple typedObj = obj;
         if (typedObj.GetType() != typeof(ServerInfoProto.SC_ServerInfoNodeSimple)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_ServerInfoNodeSimple), typedObj.GetType());
         int iMasterServerID_LocalCopy = typedObj.iMasterServerID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -476,7 +476,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static ServerInfoProto.SC_ServerInfoNodeSimple Read(ServerInfoProto.SC_ServerInfoNodeSimple obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.SC_ServerInfoNodeSimple typedObj = (ServerInfoProto.SC_ServerInfoNodeSimple)obj;
+        ServerInfoProto.SC_ServerInfoNodeSimple typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
@@ -561,7 +561,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.SC_ServerInfos obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.SC_ServerInfos typedObj = (ServerInfoProto.SC_ServerInfos)obj;
+        ServerInfoProto.SC_ServerInfos typedObj = obj;
         if (typedObj.GetType() != typeof(ServerInfoProto.SC_ServerInfos)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_ServerInfos), typedObj.GetType());
         List<ServerInfoProto.SC_ServerInfoNodeSimple> SimpleNodes_Local = typedObj.SimpleNodes;
         if (SimpleNodes_Local != null) {
@@ -576,7 +576,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static ServerInfoProto.SC_ServerInfos Read(ServerInfoProto.SC_ServerInfos obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.SC_ServerInfos typedObj = (ServerInfoProto.SC_ServerInfos)obj;
+        ServerInfoProto.SC_ServerInfos typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
@@ -620,7 +620,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.SC_FortressPrestigeChage obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.SC_FortressPrestigeChage typedObj = (ServerInfoProto.SC_FortressPrestigeChage)obj;
+        ServerInfoProto.SC_FortressPrestigeChage typedObj = obj;
         if (typedObj.GetType() != typeof(ServerInfoProto.SC_FortressPrestigeChage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_FortressPrestigeChage), typedObj.GetType());
         int iPrestige_LocalCopy = typedObj.iPrestige;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -629,7 +629,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static ServerInfoProto.SC_FortressPrestigeChage Read(ServerInfoProto.SC_FortressPrestigeChage obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.SC_FortressPrestigeChage typedObj = (ServerInfoProto.SC_FortressPrestigeChage)obj;
+        ServerInfoProto.SC_FortressPrestigeChage typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {

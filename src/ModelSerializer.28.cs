@@ -157,7 +157,7 @@ public sealed partial class ModelSerializer : TypeModel
                   {
                      // Passing null makes each element a fresh instance rather than merging into
                      // an earlier one, so every field-3 record becomes its own list item.
-                     FundNamespace.FundStateLevelInfo obj = (FundNamespace.FundStateLevelInfo) null;
+                     FundNamespace.FundStateLevelInfo obj = null;
                      // StartSubItem bounds the reader to this element's length-prefixed bytes, and
                      // EndSubItem returns to the enclosing message's bounds.
                      SubItemToken token = ProtoReader.StartSubItem(b);
@@ -320,7 +320,7 @@ public sealed partial class ModelSerializer : TypeModel
             // null so no two entries share an instance.
             do
             {
-               GameActivity.NotifybtInfo obj = (GameActivity.NotifybtInfo) null;
+               GameActivity.NotifybtInfo obj = null;
                SubItemToken token = ProtoReader.StartSubItem(b);
                GameActivity.NotifybtInfo a1 = ModelSerializer.Read(obj, b);
                ProtoReader.EndSubItem(token, b);
@@ -418,7 +418,7 @@ public sealed partial class ModelSerializer : TypeModel
                int fieldNumber = b.FieldNumber;
                do
                {
-                  GameActivity.NotifyRewardInfo obj = (GameActivity.NotifyRewardInfo) null;
+                  GameActivity.NotifyRewardInfo obj = null;
                   token = ProtoReader.StartSubItem(b);
                   GameActivity.NotifyRewardInfo a2 = ModelSerializer.Read(obj, b);
                   ProtoReader.EndSubItem(token, b);

@@ -27,7 +27,7 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     // The instance is only created once a field actually arrives. That keeps a
                     // caller-supplied instance as the merge target.
-                    GodSkill.Msg_C2S_God_Notify_Break instance2 = (GodSkill.Msg_C2S_God_Notify_Break)(instance = new GodSkill.Msg_C2S_God_Notify_Break());
+                    GodSkill.Msg_C2S_God_Notify_Break instance2 = (instance = new GodSkill.Msg_C2S_God_Notify_Break());
                     // Registers the new object with the reader before any field is applied to it,
                     // so the reader's object tracking refers to this same instance.
                     ProtoReader.NoteObject(instance2, source);
@@ -40,7 +40,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GodSkill.Msg_C2S_God_Notify_Break instance3 = (GodSkill.Msg_C2S_God_Notify_Break)(instance = new GodSkill.Msg_C2S_God_Notify_Break());
+                    GodSkill.Msg_C2S_God_Notify_Break instance3 = (instance = new GodSkill.Msg_C2S_God_Notify_Break());
                     ProtoReader.NoteObject(instance3, source);
                 }
                 int num2 = source.ReadInt32();
@@ -52,7 +52,7 @@ public sealed partial class ModelSerializer : TypeModel
         // never returns null; all fields keep their defaults.
         if (instance == null)
         {
-            GodSkill.Msg_C2S_God_Notify_Break instance4 = (GodSkill.Msg_C2S_God_Notify_Break)(instance = new GodSkill.Msg_C2S_God_Notify_Break());
+            GodSkill.Msg_C2S_God_Notify_Break instance4 = (instance = new GodSkill.Msg_C2S_God_Notify_Break());
             ProtoReader.NoteObject(instance4, source);
         }
 
@@ -100,7 +100,7 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GodSkill.Msg_S2C_SendTaskBarActiveNotice instance2 = (GodSkill.Msg_S2C_SendTaskBarActiveNotice)(instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice());
+                        GodSkill.Msg_S2C_SendTaskBarActiveNotice instance2 = (instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice());
                         ProtoReader.NoteObject(instance2, source);
                     }
                     source.AppendExtensionData(instance);
@@ -109,7 +109,7 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GodSkill.Msg_S2C_SendTaskBarActiveNotice instance3 = (GodSkill.Msg_S2C_SendTaskBarActiveNotice)(instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice());
+                        GodSkill.Msg_S2C_SendTaskBarActiveNotice instance3 = (instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice());
                         ProtoReader.NoteObject(instance3, source);
                     }
                     int num2 = source.ReadInt32();
@@ -120,7 +120,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GodSkill.Msg_S2C_SendTaskBarActiveNotice instance4 = (GodSkill.Msg_S2C_SendTaskBarActiveNotice)(instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice());
+                    GodSkill.Msg_S2C_SendTaskBarActiveNotice instance4 = (instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice());
                     ProtoReader.NoteObject(instance4, source);
                 }
                 int num3 = source.ReadInt32();
@@ -130,7 +130,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GodSkill.Msg_S2C_SendTaskBarActiveNotice instance5 = (GodSkill.Msg_S2C_SendTaskBarActiveNotice)(instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice());
+            GodSkill.Msg_S2C_SendTaskBarActiveNotice instance5 = (instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice());
             ProtoReader.NoteObject(instance5, source);
         }
 
@@ -195,7 +195,7 @@ public sealed partial class ModelSerializer : TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    GrabFlagWar.sSignUpPlayerInfo instance2 = (GrabFlagWar.sSignUpPlayerInfo)(instance = new GrabFlagWar.sSignUpPlayerInfo());
+                                    GrabFlagWar.sSignUpPlayerInfo instance2 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
                                     ProtoReader.NoteObject(instance2, source);
                                 }
                                 source.AppendExtensionData(instance);
@@ -204,7 +204,7 @@ public sealed partial class ModelSerializer : TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    GrabFlagWar.sSignUpPlayerInfo instance5 = (GrabFlagWar.sSignUpPlayerInfo)(instance = new GrabFlagWar.sSignUpPlayerInfo());
+                                    GrabFlagWar.sSignUpPlayerInfo instance5 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
                                     ProtoReader.NoteObject(instance5, source);
                                 }
                                 int num5 = source.ReadInt32();
@@ -215,7 +215,7 @@ public sealed partial class ModelSerializer : TypeModel
                         {
                             if (instance == null)
                             {
-                                GrabFlagWar.sSignUpPlayerInfo instance4 = (GrabFlagWar.sSignUpPlayerInfo)(instance = new GrabFlagWar.sSignUpPlayerInfo());
+                                GrabFlagWar.sSignUpPlayerInfo instance4 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
                                 ProtoReader.NoteObject(instance4, source);
                             }
                             int num4 = source.ReadInt32();
@@ -226,7 +226,7 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            GrabFlagWar.sSignUpPlayerInfo instance3 = (GrabFlagWar.sSignUpPlayerInfo)(instance = new GrabFlagWar.sSignUpPlayerInfo());
+                            GrabFlagWar.sSignUpPlayerInfo instance3 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
                             ProtoReader.NoteObject(instance3, source);
                         }
                         int num3 = source.ReadInt32();
@@ -237,7 +237,7 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GrabFlagWar.sSignUpPlayerInfo instance6 = (GrabFlagWar.sSignUpPlayerInfo)(instance = new GrabFlagWar.sSignUpPlayerInfo());
+                        GrabFlagWar.sSignUpPlayerInfo instance6 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
                         ProtoReader.NoteObject(instance6, source);
                     }
                     string text = source.ReadString();
@@ -253,7 +253,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.sSignUpPlayerInfo instance7 = (GrabFlagWar.sSignUpPlayerInfo)(instance = new GrabFlagWar.sSignUpPlayerInfo());
+                    GrabFlagWar.sSignUpPlayerInfo instance7 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
                     ProtoReader.NoteObject(instance7, source);
                 }
                 int num2 = source.ReadInt32();
@@ -263,7 +263,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.sSignUpPlayerInfo instance8 = (GrabFlagWar.sSignUpPlayerInfo)(instance = new GrabFlagWar.sSignUpPlayerInfo());
+            GrabFlagWar.sSignUpPlayerInfo instance8 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
             ProtoReader.NoteObject(instance8, source);
         }
 
@@ -321,7 +321,7 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo instance2 = (GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo)(instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo());
+                        GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo instance2 = (instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo());
                         ProtoReader.NoteObject(instance2, source);
                     }
                     source.AppendExtensionData(instance);
@@ -330,7 +330,7 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo instance3 = (GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo)(instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo());
+                        GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo instance3 = (instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo());
                         ProtoReader.NoteObject(instance3, source);
                     }
                     // Any list already on the instance is appended to rather than replaced, so
@@ -361,7 +361,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo instance4 = (GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo)(instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo());
+                    GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo instance4 = (instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo());
                     ProtoReader.NoteObject(instance4, source);
                 }
                 int num2 = source.ReadInt32();
@@ -371,7 +371,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo instance5 = (GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo)(instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo());
+            GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo instance5 = (instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo());
             ProtoReader.NoteObject(instance5, source);
         }
 
@@ -403,7 +403,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
             if (instance == null)
             {
-                GrabFlagWar.Msg_C2S_SignUp instance2 = (GrabFlagWar.Msg_C2S_SignUp)(instance = new GrabFlagWar.Msg_C2S_SignUp());
+                GrabFlagWar.Msg_C2S_SignUp instance2 = (instance = new GrabFlagWar.Msg_C2S_SignUp());
                 ProtoReader.NoteObject(instance2, source);
             }
             source.AppendExtensionData(instance);
@@ -411,7 +411,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_C2S_SignUp instance3 = (GrabFlagWar.Msg_C2S_SignUp)(instance = new GrabFlagWar.Msg_C2S_SignUp());
+            GrabFlagWar.Msg_C2S_SignUp instance3 = (instance = new GrabFlagWar.Msg_C2S_SignUp());
             ProtoReader.NoteObject(instance3, source);
         }
 
@@ -438,7 +438,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
             if (instance == null)
             {
-                GrabFlagWar.Msg_C2S_CancelSignUp instance2 = (GrabFlagWar.Msg_C2S_CancelSignUp)(instance = new GrabFlagWar.Msg_C2S_CancelSignUp());
+                GrabFlagWar.Msg_C2S_CancelSignUp instance2 = (instance = new GrabFlagWar.Msg_C2S_CancelSignUp());
                 ProtoReader.NoteObject(instance2, source);
             }
             source.AppendExtensionData(instance);
@@ -446,7 +446,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_C2S_CancelSignUp instance3 = (GrabFlagWar.Msg_C2S_CancelSignUp)(instance = new GrabFlagWar.Msg_C2S_CancelSignUp());
+            GrabFlagWar.Msg_C2S_CancelSignUp instance3 = (instance = new GrabFlagWar.Msg_C2S_CancelSignUp());
             ProtoReader.NoteObject(instance3, source);
         }
 
@@ -473,7 +473,7 @@ public sealed partial class ModelSerializer : TypeModel
         {
             if (instance == null)
             {
-                GrabFlagWar.Msg_C2S_Enter instance2 = (GrabFlagWar.Msg_C2S_Enter)(instance = new GrabFlagWar.Msg_C2S_Enter());
+                GrabFlagWar.Msg_C2S_Enter instance2 = (instance = new GrabFlagWar.Msg_C2S_Enter());
                 ProtoReader.NoteObject(instance2, source);
             }
             source.AppendExtensionData(instance);
@@ -481,7 +481,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_C2S_Enter instance3 = (GrabFlagWar.Msg_C2S_Enter)(instance = new GrabFlagWar.Msg_C2S_Enter());
+            GrabFlagWar.Msg_C2S_Enter instance3 = (instance = new GrabFlagWar.Msg_C2S_Enter());
             ProtoReader.NoteObject(instance3, source);
         }
 
@@ -514,7 +514,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_SignUpStatus instance2 = (GrabFlagWar.Msg_S2C_SignUpStatus)(instance = new GrabFlagWar.Msg_S2C_SignUpStatus());
+                    GrabFlagWar.Msg_S2C_SignUpStatus instance2 = (instance = new GrabFlagWar.Msg_S2C_SignUpStatus());
                     ProtoReader.NoteObject(instance2, source);
                 }
                 source.AppendExtensionData(instance);
@@ -523,7 +523,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_SignUpStatus instance3 = (GrabFlagWar.Msg_S2C_SignUpStatus)(instance = new GrabFlagWar.Msg_S2C_SignUpStatus());
+                    GrabFlagWar.Msg_S2C_SignUpStatus instance3 = (instance = new GrabFlagWar.Msg_S2C_SignUpStatus());
                     ProtoReader.NoteObject(instance3, source);
                 }
                 int num2 = source.ReadInt32();
@@ -533,7 +533,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_S2C_SignUpStatus instance4 = (GrabFlagWar.Msg_S2C_SignUpStatus)(instance = new GrabFlagWar.Msg_S2C_SignUpStatus());
+            GrabFlagWar.Msg_S2C_SignUpStatus instance4 = (instance = new GrabFlagWar.Msg_S2C_SignUpStatus());
             ProtoReader.NoteObject(instance4, source);
         }
 
@@ -568,7 +568,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_PeakednessFightStart instance2 = (GrabFlagWar.Msg_S2C_PeakednessFightStart)(instance = new GrabFlagWar.Msg_S2C_PeakednessFightStart());
+                    GrabFlagWar.Msg_S2C_PeakednessFightStart instance2 = (instance = new GrabFlagWar.Msg_S2C_PeakednessFightStart());
                     ProtoReader.NoteObject(instance2, source);
                 }
                 source.AppendExtensionData(instance);
@@ -577,7 +577,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_PeakednessFightStart instance3 = (GrabFlagWar.Msg_S2C_PeakednessFightStart)(instance = new GrabFlagWar.Msg_S2C_PeakednessFightStart());
+                    GrabFlagWar.Msg_S2C_PeakednessFightStart instance3 = (instance = new GrabFlagWar.Msg_S2C_PeakednessFightStart());
                     ProtoReader.NoteObject(instance3, source);
                 }
                 int num2 = source.ReadInt32();
@@ -587,7 +587,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_S2C_PeakednessFightStart instance4 = (GrabFlagWar.Msg_S2C_PeakednessFightStart)(instance = new GrabFlagWar.Msg_S2C_PeakednessFightStart());
+            GrabFlagWar.Msg_S2C_PeakednessFightStart instance4 = (instance = new GrabFlagWar.Msg_S2C_PeakednessFightStart());
             ProtoReader.NoteObject(instance4, source);
         }
 
@@ -667,7 +667,7 @@ public sealed partial class ModelSerializer : TypeModel
                                             {
                                                 if (instance == null)
                                                 {
-                                                    GrabFlagWar.Msg_S2C_FieldInfo instance2 = (GrabFlagWar.Msg_S2C_FieldInfo)(instance = new GrabFlagWar.Msg_S2C_FieldInfo());
+                                                    GrabFlagWar.Msg_S2C_FieldInfo instance2 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
                                                     ProtoReader.NoteObject(instance2, source);
                                                 }
                                                 source.AppendExtensionData(instance);
@@ -676,7 +676,7 @@ public sealed partial class ModelSerializer : TypeModel
                                             {
                                                 if (instance == null)
                                                 {
-                                                    GrabFlagWar.Msg_S2C_FieldInfo instance10 = (GrabFlagWar.Msg_S2C_FieldInfo)(instance = new GrabFlagWar.Msg_S2C_FieldInfo());
+                                                    GrabFlagWar.Msg_S2C_FieldInfo instance10 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
                                                     ProtoReader.NoteObject(instance10, source);
                                                 }
                                                 int num10 = source.ReadInt32();
@@ -687,7 +687,7 @@ public sealed partial class ModelSerializer : TypeModel
                                         {
                                             if (instance == null)
                                             {
-                                                GrabFlagWar.Msg_S2C_FieldInfo instance9 = (GrabFlagWar.Msg_S2C_FieldInfo)(instance = new GrabFlagWar.Msg_S2C_FieldInfo());
+                                                GrabFlagWar.Msg_S2C_FieldInfo instance9 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
                                                 ProtoReader.NoteObject(instance9, source);
                                             }
                                             int num9 = source.ReadInt32();
@@ -698,7 +698,7 @@ public sealed partial class ModelSerializer : TypeModel
                                     {
                                         if (instance == null)
                                         {
-                                            GrabFlagWar.Msg_S2C_FieldInfo instance8 = (GrabFlagWar.Msg_S2C_FieldInfo)(instance = new GrabFlagWar.Msg_S2C_FieldInfo());
+                                            GrabFlagWar.Msg_S2C_FieldInfo instance8 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
                                             ProtoReader.NoteObject(instance8, source);
                                         }
                                         int num8 = source.ReadInt32();
@@ -709,7 +709,7 @@ public sealed partial class ModelSerializer : TypeModel
                                 {
                                     if (instance == null)
                                     {
-                                        GrabFlagWar.Msg_S2C_FieldInfo instance7 = (GrabFlagWar.Msg_S2C_FieldInfo)(instance = new GrabFlagWar.Msg_S2C_FieldInfo());
+                                        GrabFlagWar.Msg_S2C_FieldInfo instance7 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
                                         ProtoReader.NoteObject(instance7, source);
                                     }
                                     int num7 = source.ReadInt32();
@@ -720,7 +720,7 @@ public sealed partial class ModelSerializer : TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    GrabFlagWar.Msg_S2C_FieldInfo instance6 = (GrabFlagWar.Msg_S2C_FieldInfo)(instance = new GrabFlagWar.Msg_S2C_FieldInfo());
+                                    GrabFlagWar.Msg_S2C_FieldInfo instance6 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
                                     ProtoReader.NoteObject(instance6, source);
                                 }
                                 int num6 = source.ReadInt32();
@@ -731,7 +731,7 @@ public sealed partial class ModelSerializer : TypeModel
                         {
                             if (instance == null)
                             {
-                                GrabFlagWar.Msg_S2C_FieldInfo instance5 = (GrabFlagWar.Msg_S2C_FieldInfo)(instance = new GrabFlagWar.Msg_S2C_FieldInfo());
+                                GrabFlagWar.Msg_S2C_FieldInfo instance5 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
                                 ProtoReader.NoteObject(instance5, source);
                             }
                             int num5 = source.ReadInt32();
@@ -742,7 +742,7 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            GrabFlagWar.Msg_S2C_FieldInfo instance4 = (GrabFlagWar.Msg_S2C_FieldInfo)(instance = new GrabFlagWar.Msg_S2C_FieldInfo());
+                            GrabFlagWar.Msg_S2C_FieldInfo instance4 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
                             ProtoReader.NoteObject(instance4, source);
                         }
                         int num4 = source.ReadInt32();
@@ -753,7 +753,7 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GrabFlagWar.Msg_S2C_FieldInfo instance3 = (GrabFlagWar.Msg_S2C_FieldInfo)(instance = new GrabFlagWar.Msg_S2C_FieldInfo());
+                        GrabFlagWar.Msg_S2C_FieldInfo instance3 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
                         ProtoReader.NoteObject(instance3, source);
                     }
                     int num3 = source.ReadInt32();
@@ -764,7 +764,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_FieldInfo instance11 = (GrabFlagWar.Msg_S2C_FieldInfo)(instance = new GrabFlagWar.Msg_S2C_FieldInfo());
+                    GrabFlagWar.Msg_S2C_FieldInfo instance11 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
                     ProtoReader.NoteObject(instance11, source);
                 }
                 int num11 = source.ReadInt32();
@@ -774,7 +774,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_S2C_FieldInfo instance12 = (GrabFlagWar.Msg_S2C_FieldInfo)(instance = new GrabFlagWar.Msg_S2C_FieldInfo());
+            GrabFlagWar.Msg_S2C_FieldInfo instance12 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
             ProtoReader.NoteObject(instance12, source);
         }
 
@@ -821,7 +821,7 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            GrabFlagWar.Msg_S2C_UpdateTeamInfo instance2 = (GrabFlagWar.Msg_S2C_UpdateTeamInfo)(instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
+                            GrabFlagWar.Msg_S2C_UpdateTeamInfo instance2 = (instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
                             ProtoReader.NoteObject(instance2, source);
                         }
                         source.AppendExtensionData(instance);
@@ -830,7 +830,7 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            GrabFlagWar.Msg_S2C_UpdateTeamInfo instance5 = (GrabFlagWar.Msg_S2C_UpdateTeamInfo)(instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
+                            GrabFlagWar.Msg_S2C_UpdateTeamInfo instance5 = (instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
                             ProtoReader.NoteObject(instance5, source);
                         }
                         int num4 = source.ReadInt32();
@@ -841,7 +841,7 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GrabFlagWar.Msg_S2C_UpdateTeamInfo instance4 = (GrabFlagWar.Msg_S2C_UpdateTeamInfo)(instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
+                        GrabFlagWar.Msg_S2C_UpdateTeamInfo instance4 = (instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
                         ProtoReader.NoteObject(instance4, source);
                     }
                     int num3 = source.ReadInt32();
@@ -852,7 +852,7 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_UpdateTeamInfo instance3 = (GrabFlagWar.Msg_S2C_UpdateTeamInfo)(instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
+                    GrabFlagWar.Msg_S2C_UpdateTeamInfo instance3 = (instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
                     ProtoReader.NoteObject(instance3, source);
                 }
                 int num2 = source.ReadInt32();
@@ -862,7 +862,7 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_S2C_UpdateTeamInfo instance6 = (GrabFlagWar.Msg_S2C_UpdateTeamInfo)(instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
+            GrabFlagWar.Msg_S2C_UpdateTeamInfo instance6 = (instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
             ProtoReader.NoteObject(instance6, source);
         }
 

@@ -16,7 +16,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(JingYanFuBen.Jyfb), obj.GetType());
 		}
-		List<int> windowparam = ((JingYanFuBen.Jyfb)obj).windowparam;
+		List<int> windowparam = obj.windowparam;
 		if (windowparam != null)
 		{
 			using (List<int>.Enumerator enumerator = windowparam.GetEnumerator())
@@ -32,7 +32,7 @@ public sealed partial class ModelSerializer : TypeModel
 				}
 			}
 		}
-		JingYanFuBen.AwardRecode mRecode = ((JingYanFuBen.Jyfb)obj).mRecode;
+		JingYanFuBen.AwardRecode mRecode = obj.mRecode;
 		if (mRecode != null)
 		{
 			// The length-delimited header comes first. StartSubItem then reserves the length
@@ -45,16 +45,16 @@ public sealed partial class ModelSerializer : TypeModel
 		}
 		// Field 3 is written only when the Specified flag is set and the string is non-null. A
 		// flagged empty string is still written as a zero-length value.
-		if (((JingYanFuBen.Jyfb)obj).strSaoDangStateSpecified)
+		if (obj.strSaoDangStateSpecified)
 		{
-			string strSaoDangState = ((JingYanFuBen.Jyfb)obj).strSaoDangState;
+			string strSaoDangState = obj.strSaoDangState;
 			if (strSaoDangState != null)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 				ProtoWriter.WriteString(strSaoDangState, dest);
 			}
 		}
-		List<copy.RankRoleInfo> rank = ((JingYanFuBen.Jyfb)obj).rank;
+		List<copy.RankRoleInfo> rank = obj.rank;
 		if (rank != null)
 		{
 			using (List<copy.RankRoleInfo>.Enumerator enumerator2 = rank.GetEnumerator())
@@ -73,7 +73,7 @@ public sealed partial class ModelSerializer : TypeModel
 		}
 		// Field 5 is written every time, so a zero floor is still sent and a reader always gets an
 		// explicit value.
-		int nDailyPassFloor = ((JingYanFuBen.Jyfb)obj).nDailyPassFloor;
+		int nDailyPassFloor = obj.nDailyPassFloor;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nDailyPassFloor, dest);
 		// Writes back fields this type does not declare, which Read stored as extension data, so a
@@ -128,7 +128,7 @@ public sealed partial class ModelSerializer : TypeModel
 									obj = jyfb2;
 								}
 								int nDailyPassFloor = source.ReadInt32();
-								((JingYanFuBen.Jyfb)obj).nDailyPassFloor = nDailyPassFloor;
+								obj.nDailyPassFloor = nDailyPassFloor;
 							}
 						}
 						else
@@ -142,7 +142,7 @@ public sealed partial class ModelSerializer : TypeModel
 							// When the field already holds a list, new elements are appended to
 							// it, so reading into an existing object adds to the list instead of
 							// replacing it.
-							List<copy.RankRoleInfo> list = ((JingYanFuBen.Jyfb)obj).rank ??= new List<copy.RankRoleInfo>();
+							List<copy.RankRoleInfo> list = obj.rank ??= new List<copy.RankRoleInfo>();
 							// Consecutive entries with the same field number are read in one pass.
 							// TryReadFieldHeader consumes the next header only when its number
 							// matches.
@@ -173,9 +173,9 @@ public sealed partial class ModelSerializer : TypeModel
 						// non-null.
 						if (strSaoDangState != null)
 						{
-							((JingYanFuBen.Jyfb)obj).strSaoDangState = strSaoDangState;
+							obj.strSaoDangState = strSaoDangState;
 						}
-						((JingYanFuBen.Jyfb)obj).strSaoDangStateSpecified = true;
+						obj.strSaoDangStateSpecified = true;
 					}
 				}
 				else
@@ -188,13 +188,13 @@ public sealed partial class ModelSerializer : TypeModel
 					}
 					// The existing record is passed in so incoming fields merge into it. Only a
 					// non-null result is stored back.
-					JingYanFuBen.AwardRecode mRecode = ((JingYanFuBen.Jyfb)obj).mRecode;
+					JingYanFuBen.AwardRecode mRecode = obj.mRecode;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					JingYanFuBen.AwardRecode mRecode2 = ModelSerializer.Read(mRecode, source);
 					ProtoReader.EndSubItem(token, source);
 					if (mRecode2 != null)
 					{
-						((JingYanFuBen.Jyfb)obj).mRecode = mRecode2;
+						obj.mRecode = mRecode2;
 					}
 				}
 			}
@@ -206,7 +206,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(jyfb6, source);
 					obj = jyfb6;
 				}
-				List<int> list2 = ((JingYanFuBen.Jyfb)obj).windowparam ??= new List<int>();
+				List<int> list2 = obj.windowparam ??= new List<int>();
 				// Both encodings are accepted: packed, as one length-delimited block of varints,
 				// and unpacked, as one header per value. Write itself only produces the unpacked
 				// form.
@@ -237,7 +237,7 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoReader.NoteObject(jyfb7, source);
 			obj = jyfb7;
 		}
-		return (JingYanFuBen.Jyfb)obj;
+		return obj;
 	}
 
 	/// <summary>
@@ -249,7 +249,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(JingYanFuBen.AwardRecode), obj.GetType());
 		}
-		List<int> recode = ((JingYanFuBen.AwardRecode)obj).recode;
+		List<int> recode = obj.recode;
 		if (recode != null)
 		{
 			using (List<int>.Enumerator enumerator = recode.GetEnumerator())
@@ -292,7 +292,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(awardRecode2, source);
 					obj = awardRecode2;
 				}
-				List<int> list = ((JingYanFuBen.AwardRecode)obj).recode ??= new List<int>();
+				List<int> list = obj.recode ??= new List<int>();
 				// Accepts packed and unpacked input, as for Jyfb field 1.
 				if (source.WireType == WireType.String)
 				{
@@ -320,7 +320,7 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoReader.NoteObject(awardRecode3, source);
 			obj = awardRecode3;
 		}
-		return (JingYanFuBen.AwardRecode)obj;
+		return obj;
 	}
 
 	/// <summary>
@@ -332,7 +332,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(JingYanFuBen.Blessinfo), obj.GetType());
 		}
-		List<int> info = ((JingYanFuBen.Blessinfo)obj).info;
+		List<int> info = obj.info;
 		if (info != null)
 		{
 			using (List<int>.Enumerator enumerator = info.GetEnumerator())
@@ -375,7 +375,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(blessinfo2, source);
 					obj = blessinfo2;
 				}
-				List<int> list = ((JingYanFuBen.Blessinfo)obj).info ??= new List<int>();
+				List<int> list = obj.info ??= new List<int>();
 				if (source.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(source);
@@ -402,7 +402,7 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoReader.NoteObject(blessinfo3, source);
 			obj = blessinfo3;
 		}
-		return (JingYanFuBen.Blessinfo)obj;
+		return obj;
 	}
 
 	/// <summary>
@@ -414,7 +414,7 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(JingYanFuBen.listSaoDangInfo), obj.GetType());
 		}
-		List<JingYanFuBen.SaoDang> listInfo = ((JingYanFuBen.listSaoDangInfo)obj).listInfo;
+		List<JingYanFuBen.SaoDang> listInfo = obj.listInfo;
 		if (listInfo != null)
 		{
 			// Elements must be non-null, because the nested Write calls GetType on each one.
@@ -456,7 +456,7 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(listSaoDangInfo2, source);
 					obj = listSaoDangInfo2;
 				}
-				List<JingYanFuBen.SaoDang> list = ((JingYanFuBen.listSaoDangInfo)obj).listInfo ??= new List<JingYanFuBen.SaoDang>();
+				List<JingYanFuBen.SaoDang> list = obj.listInfo ??= new List<JingYanFuBen.SaoDang>();
 				int fieldNumber = source.FieldNumber;
 				do
 				{
@@ -476,7 +476,7 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoReader.NoteObject(listSaoDangInfo3, source);
 			obj = listSaoDangInfo3;
 		}
-		return (JingYanFuBen.listSaoDangInfo)obj;
+		return obj;
 	}
 
 	/// <summary>
@@ -489,29 +489,29 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(JingYanFuBen.SaoDang), obj.GetType());
 		}
-		if (((JingYanFuBen.SaoDang)obj).nExpSpecified)
+		if (obj.nExpSpecified)
 		{
-			double nExp = ((JingYanFuBen.SaoDang)obj).nExp;
+			double nExp = obj.nExp;
 			// Fixed64 always takes eight bytes whatever the value, and the float at field 3 uses
 			// Fixed32, which takes four. Changing either wire type breaks readers that expect it.
 			ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, dest);
 			ProtoWriter.WriteDouble(nExp, dest);
 		}
-		if (((JingYanFuBen.SaoDang)obj).nPriceSpecified)
+		if (obj.nPriceSpecified)
 		{
-			int nPrice = ((JingYanFuBen.SaoDang)obj).nPrice;
+			int nPrice = obj.nPrice;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(nPrice, dest);
 		}
-		if (((JingYanFuBen.SaoDang)obj).nRateSpecified)
+		if (obj.nRateSpecified)
 		{
-			float nRate = ((JingYanFuBen.SaoDang)obj).nRate;
+			float nRate = obj.nRate;
 			ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
 			ProtoWriter.WriteSingle(nRate, dest);
 		}
-		if (((JingYanFuBen.SaoDang)obj).nVipSpecified)
+		if (obj.nVipSpecified)
 		{
-			int nVip = ((JingYanFuBen.SaoDang)obj).nVip;
+			int nVip = obj.nVip;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(nVip, dest);
 		}
@@ -551,8 +551,8 @@ public sealed partial class ModelSerializer : TypeModel
 								ProtoReader.NoteObject(saoDang2, source);
 								obj = saoDang2;
 							}
-							((JingYanFuBen.SaoDang)obj).nVip = source.ReadInt32();
-							((JingYanFuBen.SaoDang)obj).nVipSpecified = true;
+							obj.nVip = source.ReadInt32();
+							obj.nVipSpecified = true;
 						}
 					}
 					else
@@ -563,8 +563,8 @@ public sealed partial class ModelSerializer : TypeModel
 							ProtoReader.NoteObject(saoDang3, source);
 							obj = saoDang3;
 						}
-						((JingYanFuBen.SaoDang)obj).nRate = source.ReadSingle();
-						((JingYanFuBen.SaoDang)obj).nRateSpecified = true;
+						obj.nRate = source.ReadSingle();
+						obj.nRateSpecified = true;
 					}
 				}
 				else
@@ -575,8 +575,8 @@ public sealed partial class ModelSerializer : TypeModel
 						ProtoReader.NoteObject(saoDang4, source);
 						obj = saoDang4;
 					}
-					((JingYanFuBen.SaoDang)obj).nPrice = source.ReadInt32();
-					((JingYanFuBen.SaoDang)obj).nPriceSpecified = true;
+					obj.nPrice = source.ReadInt32();
+					obj.nPriceSpecified = true;
 				}
 			}
 			else
@@ -589,8 +589,8 @@ public sealed partial class ModelSerializer : TypeModel
 					ProtoReader.NoteObject(saoDang5, source);
 					obj = saoDang5;
 				}
-				((JingYanFuBen.SaoDang)obj).nExp = source.ReadDouble();
-				((JingYanFuBen.SaoDang)obj).nExpSpecified = true;
+				obj.nExp = source.ReadDouble();
+				obj.nExpSpecified = true;
 			}
 		}
 		if (obj == null)
@@ -599,7 +599,7 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoReader.NoteObject(saoDang6, source);
 			obj = saoDang6;
 		}
-		return (JingYanFuBen.SaoDang)obj;
+		return obj;
 	}
 
 	/// <summary>
@@ -612,34 +612,34 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(KingKneelNamespace.KingKneelInfo), obj.GetType());
 		}
-		string sKingID = ((KingKneelNamespace.KingKneelInfo)obj).sKingID;
+		string sKingID = obj.sKingID;
 		if (sKingID != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 			ProtoWriter.WriteString(sKingID, dest);
 		}
-		string sNotice = ((KingKneelNamespace.KingKneelInfo)obj).sNotice;
+		string sNotice = obj.sNotice;
 		if (sNotice != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(sNotice, dest);
 		}
-		string sComItem = ((KingKneelNamespace.KingKneelInfo)obj).sComItem;
+		string sComItem = obj.sComItem;
 		if (sComItem != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 			ProtoWriter.WriteString(sComItem, dest);
 		}
-		string sDimItem = ((KingKneelNamespace.KingKneelInfo)obj).sDimItem;
+		string sDimItem = obj.sDimItem;
 		if (sDimItem != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 			ProtoWriter.WriteString(sDimItem, dest);
 		}
-		int nFreeRemainTms = ((KingKneelNamespace.KingKneelInfo)obj).nFreeRemainTms;
+		int nFreeRemainTms = obj.nFreeRemainTms;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nFreeRemainTms, dest);
-		int nDiamRemainTms = ((KingKneelNamespace.KingKneelInfo)obj).nDiamRemainTms;
+		int nDiamRemainTms = obj.nDiamRemainTms;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nDiamRemainTms, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -683,7 +683,7 @@ public sealed partial class ModelSerializer : TypeModel
 										obj = kingKneelInfo2;
 									}
 									int nDiamRemainTms = source.ReadInt32();
-									((KingKneelNamespace.KingKneelInfo)obj).nDiamRemainTms = nDiamRemainTms;
+									obj.nDiamRemainTms = nDiamRemainTms;
 								}
 							}
 							else
@@ -695,7 +695,7 @@ public sealed partial class ModelSerializer : TypeModel
 									obj = kingKneelInfo3;
 								}
 								int nFreeRemainTms = source.ReadInt32();
-								((KingKneelNamespace.KingKneelInfo)obj).nFreeRemainTms = nFreeRemainTms;
+								obj.nFreeRemainTms = nFreeRemainTms;
 							}
 						}
 						else
@@ -710,7 +710,7 @@ public sealed partial class ModelSerializer : TypeModel
 							// A null result leaves the current value alone.
 							if (sDimItem != null)
 							{
-								((KingKneelNamespace.KingKneelInfo)obj).sDimItem = sDimItem;
+								obj.sDimItem = sDimItem;
 							}
 						}
 					}
@@ -725,7 +725,7 @@ public sealed partial class ModelSerializer : TypeModel
 						string sComItem = source.ReadString();
 						if (sComItem != null)
 						{
-							((KingKneelNamespace.KingKneelInfo)obj).sComItem = sComItem;
+							obj.sComItem = sComItem;
 						}
 					}
 				}
@@ -740,7 +740,7 @@ public sealed partial class ModelSerializer : TypeModel
 					string sNotice = source.ReadString();
 					if (sNotice != null)
 					{
-						((KingKneelNamespace.KingKneelInfo)obj).sNotice = sNotice;
+						obj.sNotice = sNotice;
 					}
 				}
 			}
@@ -755,7 +755,7 @@ public sealed partial class ModelSerializer : TypeModel
 				string sKingID = source.ReadString();
 				if (sKingID != null)
 				{
-					((KingKneelNamespace.KingKneelInfo)obj).sKingID = sKingID;
+					obj.sKingID = sKingID;
 				}
 			}
 		}
@@ -765,7 +765,7 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoReader.NoteObject(kingKneelInfo8, source);
 			obj = kingKneelInfo8;
 		}
-		return (KingKneelNamespace.KingKneelInfo)obj;
+		return obj;
 	}
 
 	/// <summary>
@@ -779,37 +779,37 @@ public sealed partial class ModelSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(lxgj.OffExpInfo), obj.GetType());
 		}
-		int nTotalTime = ((lxgj.OffExpInfo)obj).nTotalTime;
+		int nTotalTime = obj.nTotalTime;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nTotalTime, dest);
-		int nOneTimeExp = ((lxgj.OffExpInfo)obj).nOneTimeExp;
+		int nOneTimeExp = obj.nOneTimeExp;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nOneTimeExp, dest);
-		int nOneTimeState = ((lxgj.OffExpInfo)obj).nOneTimeState;
+		int nOneTimeState = obj.nOneTimeState;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nOneTimeState, dest);
-		int nDVipLevel = ((lxgj.OffExpInfo)obj).nDVipLevel;
+		int nDVipLevel = obj.nDVipLevel;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nDVipLevel, dest);
-		int nTwoTimeExp = ((lxgj.OffExpInfo)obj).nTwoTimeExp;
+		int nTwoTimeExp = obj.nTwoTimeExp;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nTwoTimeExp, dest);
-		int nTwoTimeState = ((lxgj.OffExpInfo)obj).nTwoTimeState;
+		int nTwoTimeState = obj.nTwoTimeState;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nTwoTimeState, dest);
-		int nGoldNum = ((lxgj.OffExpInfo)obj).nGoldNum;
+		int nGoldNum = obj.nGoldNum;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nGoldNum, dest);
-		int nTVipLevel = ((lxgj.OffExpInfo)obj).nTVipLevel;
+		int nTVipLevel = obj.nTVipLevel;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nTVipLevel, dest);
-		int nThreeTimeExp = ((lxgj.OffExpInfo)obj).nThreeTimeExp;
+		int nThreeTimeExp = obj.nThreeTimeExp;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nThreeTimeExp, dest);
-		int nThreeTimeState = ((lxgj.OffExpInfo)obj).nThreeTimeState;
+		int nThreeTimeState = obj.nThreeTimeState;
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nThreeTimeState, dest);
-		int nDiamondNum = ((lxgj.OffExpInfo)obj).nDiamondNum;
+		int nDiamondNum = obj.nDiamondNum;
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(nDiamondNum, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -839,7 +839,7 @@ public sealed partial class ModelSerializer : TypeModel
 						obj = offExpInfo;
 					}
 					int nTotalTime = source.ReadInt32();
-					((lxgj.OffExpInfo)obj).nTotalTime = nTotalTime;
+					obj.nTotalTime = nTotalTime;
 					continue;
 				}
 				case 2:
@@ -851,7 +851,7 @@ public sealed partial class ModelSerializer : TypeModel
 						obj = offExpInfo2;
 					}
 					int nOneTimeExp = source.ReadInt32();
-					((lxgj.OffExpInfo)obj).nOneTimeExp = nOneTimeExp;
+					obj.nOneTimeExp = nOneTimeExp;
 					continue;
 				}
 				case 3:
@@ -863,7 +863,7 @@ public sealed partial class ModelSerializer : TypeModel
 						obj = offExpInfo3;
 					}
 					int nOneTimeState = source.ReadInt32();
-					((lxgj.OffExpInfo)obj).nOneTimeState = nOneTimeState;
+					obj.nOneTimeState = nOneTimeState;
 					continue;
 				}
 				case 4:
@@ -875,7 +875,7 @@ public sealed partial class ModelSerializer : TypeModel
 						obj = offExpInfo4;
 					}
 					int nDVipLevel = source.ReadInt32();
-					((lxgj.OffExpInfo)obj).nDVipLevel = nDVipLevel;
+					obj.nDVipLevel = nDVipLevel;
 					continue;
 				}
 				case 5:
@@ -887,7 +887,7 @@ public sealed partial class ModelSerializer : TypeModel
 						obj = offExpInfo5;
 					}
 					int nTwoTimeExp = source.ReadInt32();
-					((lxgj.OffExpInfo)obj).nTwoTimeExp = nTwoTimeExp;
+					obj.nTwoTimeExp = nTwoTimeExp;
 					continue;
 				}
 				case 6:
@@ -899,7 +899,7 @@ public sealed partial class ModelSerializer : TypeModel
 						obj = offExpInfo6;
 					}
 					int nTwoTimeState = source.ReadInt32();
-					((lxgj.OffExpInfo)obj).nTwoTimeState = nTwoTimeState;
+					obj.nTwoTimeState = nTwoTimeState;
 					continue;
 				}
 				}
@@ -915,7 +915,7 @@ public sealed partial class ModelSerializer : TypeModel
 						obj = offExpInfo7;
 					}
 					int nGoldNum = source.ReadInt32();
-					((lxgj.OffExpInfo)obj).nGoldNum = nGoldNum;
+					obj.nGoldNum = nGoldNum;
 					continue;
 				}
 				if (num == 8)
@@ -927,7 +927,7 @@ public sealed partial class ModelSerializer : TypeModel
 						obj = offExpInfo8;
 					}
 					int nTVipLevel = source.ReadInt32();
-					((lxgj.OffExpInfo)obj).nTVipLevel = nTVipLevel;
+					obj.nTVipLevel = nTVipLevel;
 					continue;
 				}
 				switch (num)
@@ -941,7 +941,7 @@ public sealed partial class ModelSerializer : TypeModel
 						obj = offExpInfo9;
 					}
 					int nThreeTimeExp = source.ReadInt32();
-					((lxgj.OffExpInfo)obj).nThreeTimeExp = nThreeTimeExp;
+					obj.nThreeTimeExp = nThreeTimeExp;
 					continue;
 				}
 				case 10:
@@ -953,7 +953,7 @@ public sealed partial class ModelSerializer : TypeModel
 						obj = offExpInfo10;
 					}
 					int nThreeTimeState = source.ReadInt32();
-					((lxgj.OffExpInfo)obj).nThreeTimeState = nThreeTimeState;
+					obj.nThreeTimeState = nThreeTimeState;
 					continue;
 				}
 				case 11:
@@ -965,7 +965,7 @@ public sealed partial class ModelSerializer : TypeModel
 						obj = offExpInfo11;
 					}
 					int nDiamondNum = source.ReadInt32();
-					((lxgj.OffExpInfo)obj).nDiamondNum = nDiamondNum;
+					obj.nDiamondNum = nDiamondNum;
 					continue;
 				}
 				}
@@ -986,7 +986,7 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoReader.NoteObject(offExpInfo13, source);
 			obj = offExpInfo13;
 		}
-		return (lxgj.OffExpInfo)obj;
+		return obj;
 	}
 
 	private static void Write(lxmk.FloorTips obj, ProtoWriter dest)
@@ -997,9 +997,9 @@ public sealed partial class ModelSerializer : TypeModel
 		}
 		// Field 1 is sent only when flagged, so a flagged zero floor can be told apart from an
 		// absent one.
-		if (((lxmk.FloorTips)obj).nFloorSpecified)
+		if (obj.nFloorSpecified)
 		{
-			int nFloor = ((lxmk.FloorTips)obj).nFloor;
+			int nFloor = obj.nFloor;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(nFloor, dest);
 		}
@@ -1036,8 +1036,8 @@ public sealed partial class ModelSerializer : TypeModel
 				// Reading sets the flag, so a received floor of 0 still counts as present on a
 				// later Write.
 				int nFloor = source.ReadInt32();
-				((lxmk.FloorTips)obj).nFloor = nFloor;
-				((lxmk.FloorTips)obj).nFloorSpecified = true;
+				obj.nFloor = nFloor;
+				obj.nFloorSpecified = true;
 			}
 		}
 		if (obj == null)
@@ -1046,6 +1046,6 @@ public sealed partial class ModelSerializer : TypeModel
 			ProtoReader.NoteObject(floorTips3, source);
 			obj = floorTips3;
 		}
-		return (lxmk.FloorTips)obj;
+		return obj;
 	}
 }

@@ -15,7 +15,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (MarrySystem.S_C_Attention_Somebody), obj.GetType());
 		}
 		ulong val;
-		val = ((MarrySystem.S_C_Attention_Somebody)obj).ullRoleId;
+		val = obj.ullRoleId;
 		// Field numbers and wire types form the wire contract with the other side. Renumbering a
 		// field, or changing it from Varint, breaks decoding of every message already in use.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -23,7 +23,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		// values take ten bytes.
 		ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
 		int val_1;
-		val_1 = ((MarrySystem.S_C_Attention_Somebody)obj).nButtonResult;
+		val_1 = obj.nButtonResult;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_1, dest);
 		// Unknown fields kept from an earlier Read are written back after the known ones, so a
@@ -48,7 +48,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			ulong tmp3 = source.ReadUInt64();
-			((MarrySystem.S_C_Attention_Somebody)obj).ullRoleId = (System.UInt64)tmp3;
+			obj.ullRoleId = tmp3;
 				break;
 			}
 			case 2: {
@@ -57,7 +57,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			int tmp1 = source.ReadInt32();
-			((MarrySystem.S_C_Attention_Somebody)obj).nButtonResult = (System.Int32)tmp1;
+			obj.nButtonResult = tmp1;
 				break;
 			}
 			// Unknown field numbers are stored on the object rather than skipped, which is what
@@ -76,19 +76,19 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new S_C_Attention_Somebody ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (MarrySystem.S_C_Attention_Somebody) obj;
+		return obj;
 	}
 	private static void Write(MarrySystem.C_S_Rem_Relationship obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof (MarrySystem.C_S_Rem_Relationship)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (MarrySystem.C_S_Rem_Relationship), obj.GetType());
 		}
 		int val;
-		val = ((MarrySystem.C_S_Rem_Relationship)obj).nRelationType;
+		val = obj.nRelationType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// nRelationType goes through WriteInt32, so a negative value takes the full ten-byte
 		// varint, while 0 to 127 takes one byte.
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-		var tmp1 = (( MarrySystem.C_S_Rem_Relationship) obj).strTargetRoleId;
+		var tmp1 = obj.strTargetRoleId;
 		// A null string is left out of the wire entirely, so the reader keeps the field's default.
 		// An empty string is still written, as a zero-length field.
 		if (tmp1 != null) {
@@ -106,7 +106,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			int tmp1 = source.ReadInt32();
-			((MarrySystem.C_S_Rem_Relationship)obj).nRelationType = (System.Int32)tmp1;
+			obj.nRelationType = tmp1;
 				break;
 			}
 			case 2: {
@@ -118,7 +118,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				string tmp2 = source.ReadString();
 				// A null result leaves the existing value in place instead of overwriting it.
 				if (tmp2 != null)
-				((MarrySystem.C_S_Rem_Relationship)obj).strTargetRoleId = (System.String)tmp2;
+				obj.strTargetRoleId = tmp2;
 			}
 				break;
 			}
@@ -135,14 +135,14 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new C_S_Rem_Relationship ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (MarrySystem.C_S_Rem_Relationship) obj;
+		return obj;
 	}
 	private static void Write(MarrySystem.C_S_Divorce obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof (MarrySystem.C_S_Divorce)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (MarrySystem.C_S_Divorce), obj.GetType());
 		}
 		bool val;
-		val = ((MarrySystem.C_S_Divorce)obj).bLeave;
+		val = obj.bLeave;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// Booleans go out as a varint of 0 or 1, one byte each.
 		ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
@@ -157,7 +157,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			bool tmp1 = source.ReadBoolean();
-			((MarrySystem.C_S_Divorce)obj).bLeave = (System.Boolean)tmp1;
+			obj.bLeave = tmp1;
 				break;
 			}
 			default: {
@@ -173,14 +173,14 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new C_S_Divorce ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (MarrySystem.C_S_Divorce) obj;
+		return obj;
 	}
 	private static void Write(MarrySystem.sOnlineState obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof (MarrySystem.sOnlineState)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (MarrySystem.sOnlineState), obj.GetType());
 		}
 		bool val;
-		val = ((MarrySystem.sOnlineState)obj).bOnline;
+		val = obj.bOnline;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -194,7 +194,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			bool tmp1 = source.ReadBoolean();
-			((MarrySystem.sOnlineState)obj).bOnline = (System.Boolean)tmp1;
+			obj.bOnline = tmp1;
 				break;
 			}
 			default: {
@@ -210,19 +210,19 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new sOnlineState ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (MarrySystem.sOnlineState) obj;
+		return obj;
 	}
 	private static void Write(MarrySystem.S_C_DisMateTitle obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof (MarrySystem.S_C_DisMateTitle)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (MarrySystem.S_C_DisMateTitle), obj.GetType());
 		}
 		int val;
-		val = ((MarrySystem.S_C_DisMateTitle)obj).nID;
+		val = obj.nID;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		// Null names are not written, so the receiver cannot tell a missing name from one that was
 		// never set.
-		var tmp1 = (( MarrySystem.S_C_DisMateTitle) obj).strMateName;
+		var tmp1 = obj.strMateName;
 		if (tmp1 != null) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 		ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
@@ -238,7 +238,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			int tmp1 = source.ReadInt32();
-			((MarrySystem.S_C_DisMateTitle)obj).nID = (System.Int32)tmp1;
+			obj.nID = tmp1;
 				break;
 			}
 			case 2: {
@@ -249,7 +249,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			{
 				string tmp2 = source.ReadString();
 				if (tmp2 != null)
-				((MarrySystem.S_C_DisMateTitle)obj).strMateName = (System.String)tmp2;
+				obj.strMateName = tmp2;
 			}
 				break;
 			}
@@ -266,7 +266,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new S_C_DisMateTitle ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (MarrySystem.S_C_DisMateTitle) obj;
+		return obj;
 	}
 	private static void Write(MarrySystem.S_C_MateRoleID obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof (MarrySystem.S_C_MateRoleID)) {
@@ -274,13 +274,13 @@ public sealed partial class ModelSerializer : TypeModel {
 		}
 		// This message writes its string first, as field 1. The order in which fields are written
 		// follows the field numbers, not any rule shared with other messages.
-		var tmp1 = (( MarrySystem.S_C_MateRoleID) obj).strMateRoleID;
+		var tmp1 = obj.strMateRoleID;
 		if (tmp1 != null) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 		ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
 		}
 		int val;
-		val = ((MarrySystem.S_C_MateRoleID)obj).nMarryState;
+		val = obj.nMarryState;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -296,7 +296,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			{
 				string tmp2 = source.ReadString();
 				if (tmp2 != null)
-				((MarrySystem.S_C_MateRoleID)obj).strMateRoleID = (System.String)tmp2;
+				obj.strMateRoleID = tmp2;
 			}
 				break;
 			}
@@ -306,7 +306,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			int tmp1 = source.ReadInt32();
-			((MarrySystem.S_C_MateRoleID)obj).nMarryState = (System.Int32)tmp1;
+			obj.nMarryState = tmp1;
 				break;
 			}
 			default: {
@@ -322,14 +322,14 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new S_C_MateRoleID ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (MarrySystem.S_C_MateRoleID) obj;
+		return obj;
 	}
 	private static void Write(MarrySystem.S_C_MarrySeekingResult obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof (MarrySystem.S_C_MarrySeekingResult)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (MarrySystem.S_C_MarrySeekingResult), obj.GetType());
 		}
 		bool val;
-		val = ((MarrySystem.S_C_MarrySeekingResult)obj).bResult;
+		val = obj.bResult;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -343,7 +343,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			bool tmp1 = source.ReadBoolean();
-			((MarrySystem.S_C_MarrySeekingResult)obj).bResult = (System.Boolean)tmp1;
+			obj.bResult = tmp1;
 				break;
 			}
 			default: {
@@ -359,14 +359,14 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new S_C_MarrySeekingResult ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (MarrySystem.S_C_MarrySeekingResult) obj;
+		return obj;
 	}
 	private static void Write(MarrySystem.S_C_SendPropose obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof (MarrySystem.S_C_SendPropose)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (MarrySystem.S_C_SendPropose), obj.GetType());
 		}
 		bool val;
-		val = ((MarrySystem.S_C_SendPropose)obj).bResult;
+		val = obj.bResult;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -380,7 +380,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			bool tmp1 = source.ReadBoolean();
-			((MarrySystem.S_C_SendPropose)obj).bResult = (System.Boolean)tmp1;
+			obj.bResult = tmp1;
 				break;
 			}
 			default: {
@@ -396,7 +396,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new S_C_SendPropose ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (MarrySystem.S_C_SendPropose) obj;
+		return obj;
 	}
 	private static void Write(Msg_S_C_Send_Cur_Time obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof (Misc.Msg_S_C_Send_Cur_Time)) {
@@ -405,7 +405,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		int val;
 		// nCurTime is a signed 32-bit value, so it cannot exceed 2147483647. Widening it to a long
 		// would require WriteInt64 here and ReadInt64 in the reader to match.
-		val = ((Misc.Msg_S_C_Send_Cur_Time)obj).nCurTime;
+		val = obj.nCurTime;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -419,7 +419,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			int tmp1 = source.ReadInt32();
-			((Misc.Msg_S_C_Send_Cur_Time)obj).nCurTime = (System.Int32)tmp1;
+			obj.nCurTime = tmp1;
 				break;
 			}
 			default: {
@@ -435,7 +435,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new Msg_S_C_Send_Cur_Time ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (Misc.Msg_S_C_Send_Cur_Time) obj;
+		return obj;
 	}
 	/// <summary>
 	/// A kill record is written both as a standalone message and as a nested item of
@@ -446,26 +446,26 @@ public sealed partial class ModelSerializer : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (Misc.KillRecord), obj.GetType());
 		}
 		int val;
-		val = ((Misc.KillRecord)obj).nServerID;
+		val = obj.nServerID;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		int val_1;
 		// nTimestamp shares the 32-bit range limit of the other int fields.
-		val_1 = ((Misc.KillRecord)obj).nTimestamp;
+		val_1 = obj.nTimestamp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_1, dest);
-		var tmp1 = (( Misc.KillRecord) obj).strName;
+		var tmp1 = obj.strName;
 		if (tmp1 != null) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
 		ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
 		}
-		var tmp2 = (( Misc.KillRecord) obj).strMapName;
+		var tmp2 = obj.strMapName;
 		if (tmp2 != null) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
 		ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
 		}
 		int val_2;
-		val_2 = ((Misc.KillRecord)obj).nLevel;
+		val_2 = obj.nLevel;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_2, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -482,7 +482,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			int tmp1 = source.ReadInt32();
-			((Misc.KillRecord)obj).nServerID = (System.Int32)tmp1;
+			obj.nServerID = tmp1;
 				break;
 			}
 			case 2: {
@@ -491,7 +491,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			int tmp3 = source.ReadInt32();
-			((Misc.KillRecord)obj).nTimestamp = (System.Int32)tmp3;
+			obj.nTimestamp = tmp3;
 				break;
 			}
 			case 3: {
@@ -502,7 +502,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			{
 				string tmp4 = source.ReadString();
 				if (tmp4 != null)
-				((Misc.KillRecord)obj).strName = (System.String)tmp4;
+				obj.strName = tmp4;
 			}
 				break;
 			}
@@ -514,7 +514,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			{
 				string tmp2 = source.ReadString();
 				if (tmp2 != null)
-				((Misc.KillRecord)obj).strMapName = (System.String)tmp2;
+				obj.strMapName = tmp2;
 			}
 				break;
 			}
@@ -524,7 +524,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			int tmp5 = source.ReadInt32();
-			((Misc.KillRecord)obj).nLevel = (System.Int32)tmp5;
+			obj.nLevel = tmp5;
 				break;
 			}
 			default: {
@@ -540,14 +540,14 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new KillRecord ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (Misc.KillRecord) obj;
+		return obj;
 	}
 	private static void Write(Msg_C_S_Player_Kill_Record obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof (Misc.Msg_C_S_Player_Kill_Record)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (Misc.Msg_C_S_Player_Kill_Record), obj.GetType());
 		}
 		int val;
-		val = ((Misc.Msg_C_S_Player_Kill_Record)obj).nType;
+		val = obj.nType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -561,7 +561,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			int tmp1 = source.ReadInt32();
-			((Misc.Msg_C_S_Player_Kill_Record)obj).nType = (System.Int32)tmp1;
+			obj.nType = tmp1;
 				break;
 			}
 			default: {
@@ -577,7 +577,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new Msg_C_S_Player_Kill_Record ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (Misc.Msg_C_S_Player_Kill_Record) obj;
+		return obj;
 	}
 	/// <summary>
 	/// The list is written as repeated field 3, one length-delimited entry per record, instead of a
@@ -588,14 +588,14 @@ public sealed partial class ModelSerializer : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (Misc.Msg_S_C_Player_Kill_Record), obj.GetType());
 		}
 		int val;
-		val = ((Misc.Msg_S_C_Player_Kill_Record)obj).nType;
+		val = obj.nType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		int val_1;
-		val_1 = ((Misc.Msg_S_C_Player_Kill_Record)obj).nLocalServerID;
+		val_1 = obj.nLocalServerID;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val_1, dest);
-		var tmp2 = (( Misc.Msg_S_C_Player_Kill_Record) obj).dataList;
+		var tmp2 = obj.dataList;
 		// A null list writes nothing. An empty list also writes nothing, so the two look the same
 		// to the receiver.
 		if (tmp2 != null) {
@@ -627,7 +627,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			int tmp2 = source.ReadInt32();
-			((Misc.Msg_S_C_Player_Kill_Record)obj).nType = (System.Int32)tmp2;
+			obj.nType = tmp2;
 				break;
 			}
 			case 2: {
@@ -636,7 +636,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			int tmp1 = source.ReadInt32();
-			((Misc.Msg_S_C_Player_Kill_Record)obj).nLocalServerID = (System.Int32)tmp1;
+			obj.nLocalServerID = tmp1;
 				break;
 			}
 			case 3: {
@@ -645,8 +645,8 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			// Records read here are added after any records the object already held.
-			var tmp3 = ((Misc.Msg_S_C_Player_Kill_Record)obj).dataList;
-			if (tmp3 == null) ((Misc.Msg_S_C_Player_Kill_Record)obj).dataList = tmp3 = new System.Collections.Generic.List<Misc.KillRecord>();
+			var tmp3 = obj.dataList;
+			if (tmp3 == null) obj.dataList = tmp3 = new System.Collections.Generic.List<Misc.KillRecord>();
 			var now_dataList = tmp3;
 				// The current field number is saved so that the loop below takes every following
 				// field-3 entry in one pass.
@@ -676,7 +676,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new Msg_S_C_Player_Kill_Record ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (Misc.Msg_S_C_Player_Kill_Record) obj;
+		return obj;
 	}
 	/// <summary>
 	/// This message has no fields of its own, so only extension data, if any, is written.
@@ -709,7 +709,7 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new Msg_S_C_Notify_Kill_Record ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (Misc.Msg_S_C_Notify_Kill_Record) obj;
+		return obj;
 	}
 	private static void Write(Msg_S_C_PlayerMaxLevel obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof (Misc.Msg_S_C_PlayerMaxLevel)) {
@@ -718,7 +718,7 @@ public sealed partial class ModelSerializer : TypeModel {
 		int val;
 		// nMaxLevel is written as a signed 32-bit varint. Levels from 0 to 127 take one byte, and
 		// 128 to 16383 take two.
-		val = ((Misc.Msg_S_C_PlayerMaxLevel)obj).nMaxLevel;
+		val = obj.nMaxLevel;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -732,7 +732,7 @@ public sealed partial class ModelSerializer : TypeModel {
 				ProtoBuf.ProtoReader.NoteObject(obj, source);
 			}
 			int tmp1 = source.ReadInt32();
-			((Misc.Msg_S_C_PlayerMaxLevel)obj).nMaxLevel = (System.Int32)tmp1;
+			obj.nMaxLevel = tmp1;
 				break;
 			}
 			default: {
@@ -748,6 +748,6 @@ public sealed partial class ModelSerializer : TypeModel {
 			obj = new Msg_S_C_PlayerMaxLevel ();
 			ProtoBuf.ProtoReader.NoteObject(obj, source);
 		}
-		return (Misc.Msg_S_C_PlayerMaxLevel) obj;
+		return obj;
 	}
 }

@@ -124,7 +124,7 @@ public sealed partial class ModelSerializer : TypeModel
         var list6 = instance.playerInfo;
         // A null list writes nothing, and so does an empty one, so a reader cannot tell the two
         // apart.
-        if (list6 != null) { global::System.Collections.Generic.List<sRedPacketPlayerInfo> l2 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)list6;
+        if (list6 != null) { global::System.Collections.Generic.List<sRedPacketPlayerInfo> l2 = list6;
             foreach (sRedPacketPlayerInfo value6 in l2) {
                 // Each entry gets its own header, and repeated messages are never packed. For
                 // field 7 (length-delimited) the header byte is (7 << 3) | 2 = 58 = 0x3A, repeated
@@ -214,13 +214,13 @@ public sealed partial class ModelSerializer : TypeModel
                     }
                     // When the instance already holds a list, decoded entries are appended after
                     // the ones it holds rather than replacing them.
-                    var value17 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)instance.playerInfo;
+                    var value17 = instance.playerInfo;
                     if (value17 == null) instance.playerInfo = value17 = new global::System.Collections.Generic.List<sRedPacketPlayerInfo>();
                     // The field number is captured before the first element is read, because
                     // reading the sub-message moves the reader on to that message's inner headers.
                     int num38 = source.FieldNumber;
                     do {
-                        var value18 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)value17;
+                        var value18 = value17;
 
                         // The token bounds the nested read to this entry's length prefix.
                         // EndSubItem must be paired with it before the next entry, or the outer
@@ -262,7 +262,7 @@ public sealed partial class ModelSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value21, dest);
         var list12 = instance.playerInfo;
-        if (list12 != null) { global::System.Collections.Generic.List<sRedPacketPlayerInfo> l9 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)list12;
+        if (list12 != null) { global::System.Collections.Generic.List<sRedPacketPlayerInfo> l9 = list12;
             foreach (sRedPacketPlayerInfo value6 in l9) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 SubItemToken value7 = ProtoWriter.StartSubItem(value6, dest);
@@ -295,11 +295,11 @@ public sealed partial class ModelSerializer : TypeModel
                         var value = new sRedPacketSubInfo(); ProtoReader.NoteObject(value, source);
                         instance = value;
                     }
-                    var value23 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)instance.playerInfo;
+                    var value23 = instance.playerInfo;
                     if (value23 == null) instance.playerInfo = value23 = new global::System.Collections.Generic.List<sRedPacketPlayerInfo>();
                     int num28 = source.FieldNumber;
                     do {
-                        var value24 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)value23;
+                        var value24 = value23;
 
                         SubItemToken value25 = ProtoBuf.ProtoReader.StartSubItem(source);
                         sRedPacketPlayerInfo value6 = Read((sRedPacketPlayerInfo)null, source);
@@ -338,7 +338,7 @@ public sealed partial class ModelSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value27, dest);
         var list16 = instance.playerInfo;
-        if (list16 != null) { global::System.Collections.Generic.List<sRedPacketPlayerInfo> l12 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)list16;
+        if (list16 != null) { global::System.Collections.Generic.List<sRedPacketPlayerInfo> l12 = list16;
             foreach (sRedPacketPlayerInfo value6 in l12) {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 SubItemToken value7 = ProtoWriter.StartSubItem(value6, dest);
@@ -379,11 +379,11 @@ public sealed partial class ModelSerializer : TypeModel
                         var value = new sRedPacketRankInfo(); ProtoReader.NoteObject(value, source);
                         instance = value;
                     }
-                    var value30 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)instance.playerInfo;
+                    var value30 = instance.playerInfo;
                     if (value30 == null) instance.playerInfo = value30 = new global::System.Collections.Generic.List<sRedPacketPlayerInfo>();
                     int num25 = source.FieldNumber;
                     do {
-                        var value31 = (global::System.Collections.Generic.List<sRedPacketPlayerInfo>)value30;
+                        var value31 = value30;
 
                         SubItemToken value32 = ProtoBuf.ProtoReader.StartSubItem(source);
                         sRedPacketPlayerInfo value6 = Read((sRedPacketPlayerInfo)null, source);
@@ -435,7 +435,7 @@ public sealed partial class ModelSerializer : TypeModel
             ProtoWriter.WriteInt32(value35, dest);
         }
         var list26 = instance.packetList;
-        if (list26 != null) { global::System.Collections.Generic.List<sRedPacketMainInfo> l23 = (global::System.Collections.Generic.List<sRedPacketMainInfo>)list26;
+        if (list26 != null) { global::System.Collections.Generic.List<sRedPacketMainInfo> l23 = list26;
             foreach (sRedPacketMainInfo value10 in l23) {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
                 SubItemToken value7 = ProtoWriter.StartSubItem(value10, dest);
@@ -490,11 +490,11 @@ public sealed partial class ModelSerializer : TypeModel
                         var value = new Msg_S2C_RedPacket_Answer_List(); ProtoReader.NoteObject(value, source);
                         instance = value;
                     }
-                    var value39 = (global::System.Collections.Generic.List<sRedPacketMainInfo>)instance.packetList;
+                    var value39 = instance.packetList;
                     if (value39 == null) instance.packetList = value39 = new global::System.Collections.Generic.List<sRedPacketMainInfo>();
                     int num36 = source.FieldNumber;
                     do {
-                        var value40 = (global::System.Collections.Generic.List<sRedPacketMainInfo>)value39;
+                        var value40 = value39;
 
                         SubItemToken value41 = ProtoBuf.ProtoReader.StartSubItem(source);
                         sRedPacketMainInfo value10 = Read((sRedPacketMainInfo)null, source);
@@ -530,7 +530,7 @@ public sealed partial class ModelSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value42, dest);
         var list34 = instance.rankList;
-        if (list34 != null) { global::System.Collections.Generic.List<sRedPacketRankInfo> l31 = (global::System.Collections.Generic.List<sRedPacketRankInfo>)list34;
+        if (list34 != null) { global::System.Collections.Generic.List<sRedPacketRankInfo> l31 = list34;
             foreach (sRedPacketRankInfo value9 in l31) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 SubItemToken value7 = ProtoWriter.StartSubItem(value9, dest);
@@ -562,11 +562,11 @@ public sealed partial class ModelSerializer : TypeModel
                         var value = new Msg_S2C_RedPacket_Answer_Rank_Info(); ProtoReader.NoteObject(value, source);
                         instance = value;
                     }
-                    var value44 = (global::System.Collections.Generic.List<sRedPacketRankInfo>)instance.rankList;
+                    var value44 = instance.rankList;
                     if (value44 == null) instance.rankList = value44 = new global::System.Collections.Generic.List<sRedPacketRankInfo>();
                     int num33 = source.FieldNumber;
                     do {
-                        var value45 = (global::System.Collections.Generic.List<sRedPacketRankInfo>)value44;
+                        var value45 = value44;
 
                         SubItemToken value46 = ProtoBuf.ProtoReader.StartSubItem(source);
                         sRedPacketRankInfo value9 = Read((sRedPacketRankInfo)null, source);

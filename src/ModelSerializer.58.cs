@@ -71,9 +71,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// The field layout here covers only this exact type. A derived instance would lose
 		// whatever members it adds, so it is rejected.
-		if (((global::Slave.C_S_ReqSlaveEquipLockOrUnlock)obj).GetType() != typeof(global::Slave.C_S_ReqSlaveEquipLockOrUnlock))
+		if (obj.GetType() != typeof(global::Slave.C_S_ReqSlaveEquipLockOrUnlock))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.C_S_ReqSlaveEquipLockOrUnlock), ((global::Slave.C_S_ReqSlaveEquipLockOrUnlock)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.C_S_ReqSlaveEquipLockOrUnlock), obj.GetType());
 		}
 		int nPosition = obj.nPosition;
 		// The field is written even when it is zero. The tag for field 1 as a varint is (1 << 3) |
@@ -127,9 +127,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Slave.S_C_SlaveCEChange obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::Slave.S_C_SlaveCEChange)obj).GetType() != typeof(global::Slave.S_C_SlaveCEChange))
+		if (obj.GetType() != typeof(global::Slave.S_C_SlaveCEChange))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.S_C_SlaveCEChange), ((global::Slave.S_C_SlaveCEChange)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.S_C_SlaveCEChange), obj.GetType());
 		}
 		int nSlaveID = obj.nSlaveID;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -201,9 +201,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Slave.C_S_ReqChangeBattleSkillState obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::Slave.C_S_ReqChangeBattleSkillState)obj).GetType() != typeof(global::Slave.C_S_ReqChangeBattleSkillState))
+		if (obj.GetType() != typeof(global::Slave.C_S_ReqChangeBattleSkillState))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.C_S_ReqChangeBattleSkillState), ((global::Slave.C_S_ReqChangeBattleSkillState)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.C_S_ReqChangeBattleSkillState), obj.GetType());
 		}
 		int nSlaveID = obj.nSlaveID;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -274,9 +274,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Slave.S_C_SlaveBattleSkillState obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::Slave.S_C_SlaveBattleSkillState)obj).GetType() != typeof(global::Slave.S_C_SlaveBattleSkillState))
+		if (obj.GetType() != typeof(global::Slave.S_C_SlaveBattleSkillState))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.S_C_SlaveBattleSkillState), ((global::Slave.S_C_SlaveBattleSkillState)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.S_C_SlaveBattleSkillState), obj.GetType());
 		}
 		int nSlaveID = obj.nSlaveID;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -364,9 +364,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Slave.FetterSlaveNode obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::Slave.FetterSlaveNode)obj).GetType() != typeof(global::Slave.FetterSlaveNode))
+		if (obj.GetType() != typeof(global::Slave.FetterSlaveNode))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.FetterSlaveNode), ((global::Slave.FetterSlaveNode)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.FetterSlaveNode), obj.GetType());
 		}
 		int nID = obj.nID;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -451,9 +451,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Slave.FetterStarNode obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::Slave.FetterStarNode)obj).GetType() != typeof(global::Slave.FetterStarNode))
+		if (obj.GetType() != typeof(global::Slave.FetterStarNode))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.FetterStarNode), ((global::Slave.FetterStarNode)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.FetterStarNode), obj.GetType());
 		}
 		int nStar = obj.nStar;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -582,9 +582,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Slave.RaceNode obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::Slave.RaceNode)obj).GetType() != typeof(global::Slave.RaceNode))
+		if (obj.GetType() != typeof(global::Slave.RaceNode))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.RaceNode), ((global::Slave.RaceNode)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.RaceNode), obj.GetType());
 		}
 		global::System.Collections.Generic.List<global::Slave.FetterStarNode> starList = obj.starList;
 		if (starList != null)
@@ -663,9 +663,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Slave.C_S_Get_Fetter_Race_Data obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::Slave.C_S_Get_Fetter_Race_Data)obj).GetType() != typeof(global::Slave.C_S_Get_Fetter_Race_Data))
+		if (obj.GetType() != typeof(global::Slave.C_S_Get_Fetter_Race_Data))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.C_S_Get_Fetter_Race_Data), ((global::Slave.C_S_Get_Fetter_Race_Data)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.C_S_Get_Fetter_Race_Data), obj.GetType());
 		}
 		int nRaceType = obj.nRaceType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -713,9 +713,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Slave.S_C_Fetter_Race_Data_Res obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::Slave.S_C_Fetter_Race_Data_Res)obj).GetType() != typeof(global::Slave.S_C_Fetter_Race_Data_Res))
+		if (obj.GetType() != typeof(global::Slave.S_C_Fetter_Race_Data_Res))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.S_C_Fetter_Race_Data_Res), ((global::Slave.S_C_Fetter_Race_Data_Res)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.S_C_Fetter_Race_Data_Res), obj.GetType());
 		}
 		// A null info leaves field 1 out entirely, rather than writing an empty nested message.
 		global::Slave.RaceNode info = obj.info;
@@ -842,9 +842,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Slave.C_S_Fetter_Upgrade obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::Slave.C_S_Fetter_Upgrade)obj).GetType() != typeof(global::Slave.C_S_Fetter_Upgrade))
+		if (obj.GetType() != typeof(global::Slave.C_S_Fetter_Upgrade))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.C_S_Fetter_Upgrade), ((global::Slave.C_S_Fetter_Upgrade)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.C_S_Fetter_Upgrade), obj.GetType());
 		}
 		int nRaceType = obj.nRaceType;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -916,9 +916,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Slave.S_C_Fetter_Upgrade_Res obj, ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::Slave.S_C_Fetter_Upgrade_Res)obj).GetType() != typeof(global::Slave.S_C_Fetter_Upgrade_Res))
+		if (obj.GetType() != typeof(global::Slave.S_C_Fetter_Upgrade_Res))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.S_C_Fetter_Upgrade_Res), ((global::Slave.S_C_Fetter_Upgrade_Res)obj).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Slave.S_C_Fetter_Upgrade_Res), obj.GetType());
 		}
 		// nErrCode is always written, so a zero code is still present on the wire.
 		int nErrCode = obj.nErrCode;

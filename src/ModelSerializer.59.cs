@@ -40,7 +40,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         }
                         // The Specified flag is set whenever field 2 is present, even when its
                         // value is 0. This lets the object tell "sent as 0" apart from "not sent".
-                        int __nRaceType1 = (int)(int)reader.ReadInt32();
+                        int __nRaceType1 = reader.ReadInt32();
                         obj.nRaceType = __nRaceType1;
                         obj.nRaceTypeSpecified = true;
                         continue;
@@ -58,9 +58,9 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                         // length-prefixed bytes of this field. The nested loop stops at that
                         // boundary, not at the end of the outer message.
                         ProtoBuf.SubItemToken __dataobj1_token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::Slave.FetterStarNode __newslot = Read((global::Slave.FetterStarNode)__dataobj1, reader);
+                        global::Slave.FetterStarNode __newslot = Read(__dataobj1, reader);
                         ProtoBuf.ProtoReader.EndSubItem(__dataobj1_token, reader);
-                        global::Slave.FetterStarNode __nulldata2 = (global::Slave.FetterStarNode)__newslot;
+                        global::Slave.FetterStarNode __nulldata2 = __newslot;
                         // obj.data is replaced only when the nested read hands back an instance.
                         // Otherwise the previous value is kept.
                         if (__nulldata2 != null)
@@ -138,7 +138,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(global::SpiritEquip.S_C_SpiritEquipAllAttr obj, ProtoBuf.ProtoWriter writer)
         {
-            global::SpiritEquip.S_C_SpiritEquipAllAttr __type = (global::SpiritEquip.S_C_SpiritEquipAllAttr)obj;
+            global::SpiritEquip.S_C_SpiritEquipAllAttr __type = obj;
             // Only the exact type is accepted. A subclass would carry fields this writer cannot
             // encode, so ThrowUnexpectedSubtype is raised instead of silently writing a partial
             // message.
@@ -151,13 +151,13 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             // come back the same way.
             if (__SpiritEquipAttrobj1 != null)
             {
-                System.Collections.Generic.List<global::SpiritEquip.singleAttribe> __SpiritEquipAttr1 = (System.Collections.Generic.List<global::SpiritEquip.singleAttribe>)__SpiritEquipAttrobj1;
+                System.Collections.Generic.List<global::SpiritEquip.singleAttribe> __SpiritEquipAttr1 = __SpiritEquipAttrobj1;
                 // The count is taken once before the loop. Items added to the list while writing
                 // are not written.
                 int i = 0, count = __SpiritEquipAttr1.Count;
                 while (i < count)
                 {
-                    global::SpiritEquip.singleAttribe item = (global::SpiritEquip.singleAttribe)__SpiritEquipAttr1[i];
+                    global::SpiritEquip.singleAttribe item = __SpiritEquipAttr1[i];
                     // Each element is written with its own field-1 header as a length-delimited
                     // sub-message. Message elements are never packed.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -207,7 +207,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             // therefore never share an object.
                             global::SpiritEquip.singleAttribe __datanewSlot1 = Read((global::SpiritEquip.singleAttribe)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(__SpiritEquipAttr1_token2, reader);
-                            __SpiritEquipAttrobj1_collectionData.Add((global::SpiritEquip.singleAttribe)__datanewSlot1);
+                            __SpiritEquipAttrobj1_collectionData.Add(__datanewSlot1);
                         }
                         while (reader.TryReadFieldHeader(__SpiritEquipAttr1_token));
                         continue;
@@ -235,7 +235,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(global::SpiritEquip.singleAttribe obj, ProtoBuf.ProtoWriter writer)
         {
-            global::SpiritEquip.singleAttribe __type = (global::SpiritEquip.singleAttribe)obj;
+            global::SpiritEquip.singleAttribe __type = obj;
             if (obj.GetType() != typeof(global::SpiritEquip.singleAttribe))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.singleAttribe), obj.GetType());
@@ -303,7 +303,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(global::SpiritEquip.C_S_ReqPurify obj, ProtoBuf.ProtoWriter writer)
         {
-            global::SpiritEquip.C_S_ReqPurify __type = (global::SpiritEquip.C_S_ReqPurify)obj;
+            global::SpiritEquip.C_S_ReqPurify __type = obj;
             if (obj.GetType() != typeof(global::SpiritEquip.C_S_ReqPurify))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.C_S_ReqPurify), obj.GetType());
@@ -354,7 +354,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(global::SpiritEquip.S_C_PurifySuccessInfo obj, ProtoBuf.ProtoWriter writer)
         {
-            global::SpiritEquip.S_C_PurifySuccessInfo __type = (global::SpiritEquip.S_C_PurifySuccessInfo)obj;
+            global::SpiritEquip.S_C_PurifySuccessInfo __type = obj;
             if (obj.GetType() != typeof(global::SpiritEquip.S_C_PurifySuccessInfo))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.S_C_PurifySuccessInfo), obj.GetType());
@@ -406,7 +406,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(global::SpiritEquip.S_C_SpiritEquipHoleInfo obj, ProtoBuf.ProtoWriter writer)
         {
-            global::SpiritEquip.S_C_SpiritEquipHoleInfo __type = (global::SpiritEquip.S_C_SpiritEquipHoleInfo)obj;
+            global::SpiritEquip.S_C_SpiritEquipHoleInfo __type = obj;
             if (obj.GetType() != typeof(global::SpiritEquip.S_C_SpiritEquipHoleInfo))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.S_C_SpiritEquipHoleInfo), obj.GetType());
@@ -414,11 +414,11 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<global::SpiritEquip.singleHoleInfo> __holeListobj1 = __type.holeList;
             if (__holeListobj1 != null)
             {
-                System.Collections.Generic.List<global::SpiritEquip.singleHoleInfo> __holeList1 = (System.Collections.Generic.List<global::SpiritEquip.singleHoleInfo>)__holeListobj1;
+                System.Collections.Generic.List<global::SpiritEquip.singleHoleInfo> __holeList1 = __holeListobj1;
                 int i = 0, count = __holeList1.Count;
                 while (i < count)
                 {
-                    global::SpiritEquip.singleHoleInfo item = (global::SpiritEquip.singleHoleInfo)__holeList1[i];
+                    global::SpiritEquip.singleHoleInfo item = __holeList1[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
@@ -456,7 +456,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             // Each hole entry is decoded into its own new singleHoleInfo.
                             global::SpiritEquip.singleHoleInfo __datanewSlot1 = Read((global::SpiritEquip.singleHoleInfo)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(__holeList1_token2, reader);
-                            __holeListobj1_collectionData.Add((global::SpiritEquip.singleHoleInfo)__datanewSlot1);
+                            __holeListobj1_collectionData.Add(__datanewSlot1);
                         }
                         while (reader.TryReadFieldHeader(__holeList1_token));
                         continue;
@@ -483,7 +483,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(global::SpiritEquip.singleHoleInfo obj, ProtoBuf.ProtoWriter writer)
         {
-            global::SpiritEquip.singleHoleInfo __type = (global::SpiritEquip.singleHoleInfo)obj;
+            global::SpiritEquip.singleHoleInfo __type = obj;
             if (obj.GetType() != typeof(global::SpiritEquip.singleHoleInfo))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpiritEquip.singleHoleInfo), obj.GetType());
@@ -547,7 +547,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(global::spiritPet.S_C_ActiveSpiritPetList obj, ProtoBuf.ProtoWriter writer)
         {
-            global::spiritPet.S_C_ActiveSpiritPetList __type = (global::spiritPet.S_C_ActiveSpiritPetList)obj;
+            global::spiritPet.S_C_ActiveSpiritPetList __type = obj;
             if (obj.GetType() != typeof(global::spiritPet.S_C_ActiveSpiritPetList))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.S_C_ActiveSpiritPetList), obj.GetType());
@@ -555,11 +555,11 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<global::spiritPet.SpiritPetInfo> __spiritPetListobj1 = __type.spiritPetList;
             if (__spiritPetListobj1 != null)
             {
-                System.Collections.Generic.List<global::spiritPet.SpiritPetInfo> __spiritPetList1 = (System.Collections.Generic.List<global::spiritPet.SpiritPetInfo>)__spiritPetListobj1;
+                System.Collections.Generic.List<global::spiritPet.SpiritPetInfo> __spiritPetList1 = __spiritPetListobj1;
                 int i = 0, count = __spiritPetList1.Count;
                 while (i < count)
                 {
-                    global::spiritPet.SpiritPetInfo item = (global::spiritPet.SpiritPetInfo)__spiritPetList1[i];
+                    global::spiritPet.SpiritPetInfo item = __spiritPetList1[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
@@ -598,7 +598,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             // are kept on that element.
                             global::spiritPet.SpiritPetInfo __datanewSlot1 = Read((global::spiritPet.SpiritPetInfo)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(__spiritPetList1_token2, reader);
-                            __spiritPetListobj1_collectionData.Add((global::spiritPet.SpiritPetInfo)__datanewSlot1);
+                            __spiritPetListobj1_collectionData.Add(__datanewSlot1);
                         }
                         while (reader.TryReadFieldHeader(__spiritPetList1_token));
                         continue;
@@ -625,7 +625,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(global::spiritPet.SpiritPetInfo obj, ProtoBuf.ProtoWriter writer)
         {
-            global::spiritPet.SpiritPetInfo __type = (global::spiritPet.SpiritPetInfo)obj;
+            global::spiritPet.SpiritPetInfo __type = obj;
             if (obj.GetType() != typeof(global::spiritPet.SpiritPetInfo))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.SpiritPetInfo), obj.GetType());
@@ -639,7 +639,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             // nTime is written only when nTimeSpecified is true. For example, nTime 0 with the
             // flag set writes field 3 with value 0. With the flag clear, nothing is written for
             // field 3, whatever nTime holds.
-            if ((bool)__type.nTimeSpecified)
+            if (__type.nTimeSpecified)
             {
                 int nTime = __type.nTime;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
@@ -680,7 +680,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__obj, reader);
                             obj = __obj;
                         }
-                        int __nTime1 = (int)reader.ReadInt32();
+                        int __nTime1 = reader.ReadInt32();
                         obj.nTime = __nTime1;
                         // The flag is set even when the value read is 0, matching the write side
                         // so a zero expiry is still reported as present.
@@ -709,7 +709,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(global::spiritPet.C_S_ReqActivateSpiritPet obj, ProtoBuf.ProtoWriter writer)
         {
-            global::spiritPet.C_S_ReqActivateSpiritPet __type = (global::spiritPet.C_S_ReqActivateSpiritPet)obj;
+            global::spiritPet.C_S_ReqActivateSpiritPet __type = obj;
             if (obj.GetType() != typeof(global::spiritPet.C_S_ReqActivateSpiritPet))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.C_S_ReqActivateSpiritPet), obj.GetType());
@@ -759,7 +759,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(global::spiritPet.C_S_ReqChangeSpiritPetAppearance obj, ProtoBuf.ProtoWriter writer)
         {
-            global::spiritPet.C_S_ReqChangeSpiritPetAppearance __type = (global::spiritPet.C_S_ReqChangeSpiritPetAppearance)obj;
+            global::spiritPet.C_S_ReqChangeSpiritPetAppearance __type = obj;
             if (obj.GetType() != typeof(global::spiritPet.C_S_ReqChangeSpiritPetAppearance))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.C_S_ReqChangeSpiritPetAppearance), obj.GetType());
@@ -809,7 +809,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(global::spiritPet.S_C_ExpireWindow obj, ProtoBuf.ProtoWriter writer)
         {
-            global::spiritPet.S_C_ExpireWindow __type = (global::spiritPet.S_C_ExpireWindow)obj;
+            global::spiritPet.S_C_ExpireWindow __type = obj;
             if (obj.GetType() != typeof(global::spiritPet.S_C_ExpireWindow))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::spiritPet.S_C_ExpireWindow), obj.GetType());
@@ -860,7 +860,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
         /// </summary>
         private static void Write(global::SServerGiftSpace.ActivitybtList obj, ProtoBuf.ProtoWriter writer)
         {
-            global::SServerGiftSpace.ActivitybtList __type = (global::SServerGiftSpace.ActivitybtList)obj;
+            global::SServerGiftSpace.ActivitybtList __type = obj;
             if (obj.GetType() != typeof(global::SServerGiftSpace.ActivitybtList))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SServerGiftSpace.ActivitybtList), obj.GetType());
@@ -868,11 +868,11 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<global::SServerGiftSpace.btState> __btListobj1 = __type.btList;
             if (__btListobj1 != null)
             {
-                System.Collections.Generic.List<global::SServerGiftSpace.btState> __btList1 = (System.Collections.Generic.List<global::SServerGiftSpace.btState>)__btListobj1;
+                System.Collections.Generic.List<global::SServerGiftSpace.btState> __btList1 = __btListobj1;
                 int i = 0, count = __btList1.Count;
                 while (i < count)
                 {
-                    global::SServerGiftSpace.btState item = (global::SServerGiftSpace.btState)__btList1[i];
+                    global::SServerGiftSpace.btState item = __btList1[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
@@ -911,7 +911,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel
                             // own length prefix.
                             global::SServerGiftSpace.btState __datanewSlot1 = Read((global::SServerGiftSpace.btState)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(__btList1_token2, reader);
-                            __btListobj1_collectionData.Add((global::SServerGiftSpace.btState)__datanewSlot1);
+                            __btListobj1_collectionData.Add(__datanewSlot1);
                         }
                         while (reader.TryReadFieldHeader(__btList1_token));
                         continue;

@@ -94,9 +94,9 @@ public sealed partial class ModelSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // A negative Int32 goes out sign-extended as a 10-byte varint, so -1 costs eleven bytes
         // including its tag.
-        ProtoWriter.WriteInt32((global::System.Int32)obj.OperateType, writer);
+        ProtoWriter.WriteInt32(obj.OperateType, writer);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((global::System.Int32)obj.id, writer);
+        ProtoWriter.WriteInt32(obj.id, writer);
         // Kept unknown fields go last, after the known ones. Readers accept fields in any order,
         // so this placement does not change decoding.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -161,7 +161,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (obj.GetType() != typeof(global::alchemy.S_C_UpdateAlchemyInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::alchemy.S_C_UpdateAlchemyInfo), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((global::System.Int32)obj.nId, writer);
+        ProtoWriter.WriteInt32(obj.nId, writer);
         // A null list writes nothing, and so does an empty one, so the reader cannot tell the two
         // apart.
         var list = obj.YaoHunInfo;
@@ -257,9 +257,9 @@ public sealed partial class ModelSerializer : TypeModel
         if (obj.GetType() != typeof(global::alchemy.S_C_UpdateLeachInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::alchemy.S_C_UpdateLeachInfo), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((global::System.Int32)obj.nId, writer);
+        ProtoWriter.WriteInt32(obj.nId, writer);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((global::System.Int32)obj.nLeachLv, writer);
+        ProtoWriter.WriteInt32(obj.nLeachLv, writer);
         var list = obj.NeiDanInfo;
         if (list != null)
         {
@@ -275,7 +275,7 @@ public sealed partial class ModelSerializer : TypeModel
             }
         }
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((global::System.Int32)obj.nLeachCountSum, writer);
+        ProtoWriter.WriteInt32(obj.nLeachCountSum, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -375,27 +375,27 @@ public sealed partial class ModelSerializer : TypeModel
         if (obj.nGemLvSpecified)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32((global::System.Int32)obj.nGemLv, writer);
+            ProtoWriter.WriteInt32(obj.nGemLv, writer);
         }
         if (obj.nPolishLvSpecified)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32((global::System.Int32)obj.nPolishLv, writer);
+            ProtoWriter.WriteInt32(obj.nPolishLv, writer);
         }
         if (obj.nStrengLvSpecified)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32((global::System.Int32)obj.nStrengLv, writer);
+            ProtoWriter.WriteInt32(obj.nStrengLv, writer);
         }
         if (obj.nUpStepLvSpecified)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32((global::System.Int32)obj.nUpStepLv, writer);
+            ProtoWriter.WriteInt32(obj.nUpStepLv, writer);
         }
         if (obj.nGodSkillLvSpecified)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32((global::System.Int32)obj.nGodSkillLv, writer);
+            ProtoWriter.WriteInt32(obj.nGodSkillLv, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -574,22 +574,22 @@ public sealed partial class ModelSerializer : TypeModel
         if (obj.nTypeSpecified)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32((global::System.Int32)obj.nType, writer);
+            ProtoWriter.WriteInt32(obj.nType, writer);
         }
         if (obj.nLvSpecified)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32((global::System.Int32)obj.nLv, writer);
+            ProtoWriter.WriteInt32(obj.nLv, writer);
         }
         if (obj.nIDSpecified)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32((global::System.Int32)obj.nID, writer);
+            ProtoWriter.WriteInt32(obj.nID, writer);
         }
         if (obj.nActLvSpecified)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32((global::System.Int32)obj.nActLv, writer);
+            ProtoWriter.WriteInt32(obj.nActLv, writer);
         }
         // The string is written only when the flag is set and the value is non-null. A set flag
         // with a null string writes nothing.
@@ -601,7 +601,7 @@ public sealed partial class ModelSerializer : TypeModel
                 // Field 5 length-delimited gives the tag (5 << 3) | 2 = 0x2A, followed by the
                 // UTF-8 byte count and the bytes.
                 ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-                ProtoWriter.WriteString((global::System.String)value, writer);
+                ProtoWriter.WriteString(value, writer);
             }
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -704,7 +704,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (obj.GetType() != typeof(global::AllTargetSpace.Msg_C2S_AllTarget_Notify_Active))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::AllTargetSpace.Msg_C2S_AllTarget_Notify_Active), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((global::System.Int32)obj.nType, writer);
+        ProtoWriter.WriteInt32(obj.nType, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -757,9 +757,9 @@ public sealed partial class ModelSerializer : TypeModel
         if (obj.GetType() != typeof(global::amulet.S_C_Amuletpreview))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::amulet.S_C_Amuletpreview), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((global::System.Int32)obj.achAmuletLvl, writer);
+        ProtoWriter.WriteInt32(obj.achAmuletLvl, writer);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((global::System.Int32)obj.ownedAchPoint, writer);
+        ProtoWriter.WriteInt32(obj.ownedAchPoint, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -821,9 +821,9 @@ public sealed partial class ModelSerializer : TypeModel
         if (obj.GetType() != typeof(global::amulet.C_S_BuyAchievePoint))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::amulet.C_S_BuyAchievePoint), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((global::System.Int32)obj.index, writer);
+        ProtoWriter.WriteInt32(obj.index, writer);
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((global::System.Int32)obj.num, writer);
+        ProtoWriter.WriteInt32(obj.num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -886,7 +886,7 @@ public sealed partial class ModelSerializer : TypeModel
         if (obj.GetType() != typeof(global::amulet.S_C_SendAmuletLevel))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::amulet.S_C_SendAmuletLevel), obj.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32((global::System.Int32)obj.achAmuletLvl, writer);
+        ProtoWriter.WriteInt32(obj.achAmuletLvl, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 

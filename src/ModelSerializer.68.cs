@@ -23,14 +23,14 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     // Variant encoding keeps small non-negative values short: 0 to 127 takes one byte. A negative
     // int32 is sign-extended and always takes ten bytes.
-    ProtoBuf.ProtoWriter.WriteInt32((int)(weddingType), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(weddingType, writer);
     int myWalkTime = message.nMyWalkTime;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32((int)(myWalkTime), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(myWalkTime, writer);
     // A null list writes nothing. An empty list also writes nothing, so after a round trip null
     // and empty cannot be told apart.
     global::System.Collections.Generic.List<global::WeddingParty.WalkAwardState> awardStates = message.listAwardState;
-    if (awardStates != (global::System.Collections.Generic.List<global::WeddingParty.WalkAwardState>)null) {
+    if (awardStates != null) {
       global::System.Collections.Generic.List<global::WeddingParty.WalkAwardState> items = awardStates;
       {
         global::System.Collections.Generic.List<global::WeddingParty.WalkAwardState>.Enumerator enumerator = items.GetEnumerator();
@@ -49,14 +49,14 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     int expNum = message.nExpNum;
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32((int)(expNum), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(expNum, writer);
     int countDown = message.nCountDown;
     ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32((int)(countDown), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(countDown, writer);
     // Fields the reader did not recognise were kept as extension data and are re-emitted here,
     // after the known fields, so a round trip keeps them. The cast needs the message to implement
     // IExtensible.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)), writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
   }
   
   /// <summary>
@@ -65,7 +65,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static global::WeddingParty.S_C_WalkLeftPanel Read(global::WeddingParty.S_C_WalkLeftPanel message, ProtoBuf.ProtoReader reader) {
     int field;
-    while ((field = reader.ReadFieldHeader()) > 0) switch ((int)(field)) {
+    while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
       case 1:
         // The instance is created lazily on the first field. NoteObject registers it with the
         // reader's reference tracking, so it must be called right after construction, before any
@@ -133,7 +133,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
           global::WeddingParty.S_C_WalkLeftPanel created = message = new global::WeddingParty.S_C_WalkLeftPanel();
           ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)));
+        reader.AppendExtensionData(message);
         break;
     }
     // An empty payload has no fields, so no case ran. Creating the instance here means the method
@@ -155,8 +155,8 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     int state = message.nState;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32((int)(state), writer);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(state, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
   }
   
   /// <summary>
@@ -165,7 +165,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static global::WeddingParty.WalkAwardState Read(global::WeddingParty.WalkAwardState message, ProtoBuf.ProtoReader reader) {
     int field;
-    while ((field = reader.ReadFieldHeader()) > 0) switch ((int)(field)) {
+    while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
       case 1:
         if (message == null) {
           global::WeddingParty.WalkAwardState created = message = new global::WeddingParty.WalkAwardState();
@@ -179,7 +179,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
           global::WeddingParty.WalkAwardState created = message = new global::WeddingParty.WalkAwardState();
           ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)));
+        reader.AppendExtensionData(message);
         break;
     }
     if (message == null) {
@@ -200,7 +200,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     int weddingType = message.nWeddingType;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32((int)(weddingType), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(weddingType, writer);
     string husbandName = message.strHusbanName;
     if (husbandName != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
@@ -211,12 +211,12 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteString(wifeName, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)), writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
   }
   
   private static global::WeddingParty.S_C_WalkPanel Read(global::WeddingParty.S_C_WalkPanel message, ProtoBuf.ProtoReader reader) {
     int field;
-    while ((field = reader.ReadFieldHeader()) > 0) switch ((int)(field)) {
+    while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
       case 1:
         if (message == null) {
           global::WeddingParty.S_C_WalkPanel created = message = new global::WeddingParty.S_C_WalkPanel();
@@ -249,7 +249,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
           global::WeddingParty.S_C_WalkPanel created = message = new global::WeddingParty.S_C_WalkPanel();
           ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)));
+        reader.AppendExtensionData(message);
         break;
     }
     if (message == null) {
@@ -270,7 +270,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     int objId = message.nObjID;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32((int)(objId), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(objId, writer);
     string mapId = message.strMapID;
     if (mapId != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
@@ -278,16 +278,16 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     int posX = message.nPosX;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32((int)(posX), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(posX, writer);
     int posY = message.nPosY;
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32((int)(posY), writer);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(posY, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
   }
   
   private static global::WeddingParty.S_C_Wedding_Send_Cruise_Info Read(global::WeddingParty.S_C_Wedding_Send_Cruise_Info message, ProtoBuf.ProtoReader reader) {
     int field;
-    while ((field = reader.ReadFieldHeader()) > 0) switch ((int)(field)) {
+    while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
       case 1:
         if (message == null) {
           global::WeddingParty.S_C_Wedding_Send_Cruise_Info created = message = new global::WeddingParty.S_C_Wedding_Send_Cruise_Info();
@@ -327,7 +327,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
           global::WeddingParty.S_C_Wedding_Send_Cruise_Info created = message = new global::WeddingParty.S_C_Wedding_Send_Cruise_Info();
           ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)));
+        reader.AppendExtensionData(message);
         break;
     }
     if (message == null) {
@@ -348,12 +348,12 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     int choiceWeek = message.nChoiceWeek;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32((int)(choiceWeek), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(choiceWeek, writer);
     int signWeek = message.nSignWeek;
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32((int)(signWeek), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(signWeek, writer);
     global::System.Collections.Generic.List<global::WeekSignSpace.SignState> weekInfo = message.vecWeekInfo;
-    if (weekInfo != (global::System.Collections.Generic.List<global::WeekSignSpace.SignState>)null) {
+    if (weekInfo != null) {
       global::System.Collections.Generic.List<global::WeekSignSpace.SignState> items = weekInfo;
       {
         global::System.Collections.Generic.List<global::WeekSignSpace.SignState>.Enumerator enumerator = items.GetEnumerator();
@@ -370,18 +370,18 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     // The make-up cost sub-message is optional. A null one writes no field 5 at all.
     global::WeekSignSpace.RemedySignDiamond need = message.tabNeed;
-    if (need != (global::WeekSignSpace.RemedySignDiamond)null) {
+    if (need != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
       ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(need, writer);
       Write(need, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)), writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
   }
   
   private static global::WeekSignSpace.WeekSignInfo Read(global::WeekSignSpace.WeekSignInfo message, ProtoBuf.ProtoReader reader) {
     int field;
-    while ((field = reader.ReadFieldHeader()) > 0) switch ((int)(field)) {
+    while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
       case 1:
         if (message == null) {
           global::WeekSignSpace.WeekSignInfo created = message = new global::WeekSignSpace.WeekSignInfo();
@@ -437,7 +437,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
           global::WeekSignSpace.WeekSignInfo created = message = new global::WeekSignSpace.WeekSignInfo();
           ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)));
+        reader.AppendExtensionData(message);
         break;
     }
     if (message == null) {
@@ -458,16 +458,16 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     int weekIndex = message.nWeekIndex;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32((int)(weekIndex), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(weekIndex, writer);
     int state = message.nState;
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32((int)(state), writer);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(state, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
   }
   
   private static global::WeekSignSpace.SignState Read(global::WeekSignSpace.SignState message, ProtoBuf.ProtoReader reader) {
     int field;
-    while ((field = reader.ReadFieldHeader()) > 0) switch ((int)(field)) {
+    while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
       case 1:
         if (message == null) {
           global::WeekSignSpace.SignState created = message = new global::WeekSignSpace.SignState();
@@ -489,7 +489,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
           global::WeekSignSpace.SignState created = message = new global::WeekSignSpace.SignState();
           ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)));
+        reader.AppendExtensionData(message);
         break;
     }
     if (message == null) {
@@ -509,8 +509,8 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     }
     int needDiamond = message.nNeedDiamond;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    ProtoBuf.ProtoWriter.WriteInt32((int)(needDiamond), writer);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)), writer);
+    ProtoBuf.ProtoWriter.WriteInt32(needDiamond, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
   }
   
   /// <summary>
@@ -518,7 +518,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static global::WeekSignSpace.RemedySignDiamond Read(global::WeekSignSpace.RemedySignDiamond message, ProtoBuf.ProtoReader reader) {
     int field;
-    while ((field = reader.ReadFieldHeader()) > 0) switch ((int)(field)) {
+    while ((field = reader.ReadFieldHeader()) > 0) switch (field) {
       case 1:
         if (message == null) {
           global::WeekSignSpace.RemedySignDiamond created = message = new global::WeekSignSpace.RemedySignDiamond();
@@ -532,7 +532,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
           global::WeekSignSpace.RemedySignDiamond created = message = new global::WeekSignSpace.RemedySignDiamond();
           ProtoBuf.ProtoReader.NoteObject(created, reader);
         }
-        reader.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)));
+        reader.AppendExtensionData(message);
         break;
     }
     if (message == null) {
@@ -553,7 +553,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Zdfb.Teamfuben), type);
     }
     global::System.Collections.Generic.List<int> windowParams = message.windowparam;
-    if (windowParams != (global::System.Collections.Generic.List<int>)null) {
+    if (windowParams != null) {
       global::System.Collections.Generic.List<int> items = windowParams;
       {
         global::System.Collections.Generic.List<int>.Enumerator enumerator = items.GetEnumerator();
@@ -562,75 +562,75 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
           // Every element repeats the field 1 header. For small values each element takes about
           // two bytes on the wire.
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-          ProtoBuf.ProtoWriter.WriteInt32((int)(value), writer);
+          ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
       }
     }
     // The lists are independent. Nothing here makes them the same length, so any pairing of
     // elements by index relies on the sender.
     global::System.Collections.Generic.List<int> free = message.mFree;
-    if (free != (global::System.Collections.Generic.List<int>)null) {
+    if (free != null) {
       global::System.Collections.Generic.List<int> items = free;
       {
         global::System.Collections.Generic.List<int>.Enumerator enumerator = items.GetEnumerator();
         while (enumerator.MoveNext()) {
           int value = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-          ProtoBuf.ProtoWriter.WriteInt32((int)(value), writer);
+          ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
       }
     }
     global::System.Collections.Generic.List<int> buy = message.mBuy;
-    if (buy != (global::System.Collections.Generic.List<int>)null) {
+    if (buy != null) {
       global::System.Collections.Generic.List<int> items = buy;
       {
         global::System.Collections.Generic.List<int>.Enumerator enumerator = items.GetEnumerator();
         while (enumerator.MoveNext()) {
           int value = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-          ProtoBuf.ProtoWriter.WriteInt32((int)(value), writer);
+          ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
       }
     }
     global::System.Collections.Generic.List<int> states = message.state;
-    if (states != (global::System.Collections.Generic.List<int>)null) {
+    if (states != null) {
       global::System.Collections.Generic.List<int> items = states;
       {
         global::System.Collections.Generic.List<int>.Enumerator enumerator = items.GetEnumerator();
         while (enumerator.MoveNext()) {
           int value = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-          ProtoBuf.ProtoWriter.WriteInt32((int)(value), writer);
+          ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
       }
     }
     global::System.Collections.Generic.List<int> prices = message.mPrice;
-    if (prices != (global::System.Collections.Generic.List<int>)null) {
+    if (prices != null) {
       global::System.Collections.Generic.List<int> items = prices;
       {
         global::System.Collections.Generic.List<int>.Enumerator enumerator = items.GetEnumerator();
         while (enumerator.MoveNext()) {
           int value = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-          ProtoBuf.ProtoWriter.WriteInt32((int)(value), writer);
+          ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
       }
     }
     // Booleans are written as variants 0 or 1, one field 6 header per flag.
     global::System.Collections.Generic.List<bool> passes = message.bPass;
-    if (passes != (global::System.Collections.Generic.List<bool>)null) {
+    if (passes != null) {
       global::System.Collections.Generic.List<bool> flags = passes;
       {
         global::System.Collections.Generic.List<bool>.Enumerator enumerator = flags.GetEnumerator();
         while (enumerator.MoveNext()) {
           bool passed = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-          ProtoBuf.ProtoWriter.WriteBoolean((bool)(passed), writer);
+          ProtoBuf.ProtoWriter.WriteBoolean(passed, writer);
         }
       }
     }
     // Unknown fields are re-emitted last, after all six lists.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(message)), writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
   }
 
   private static global::Zdfb.Teamfuben Read(global::Zdfb.Teamfuben message, ProtoBuf.ProtoReader reader)

@@ -57,7 +57,7 @@ public sealed partial class ModelSerializer : TypeModel {
         if (instance == null) {
             ProtoReader.NoteObject(instance = new global::BossAttention.Msg_S_C_Boss_Attention_Action_Res(), source);
         }
-        return (global::BossAttention.Msg_S_C_Boss_Attention_Action_Res)instance;
+        return instance;
     }
 
 
@@ -118,7 +118,7 @@ public sealed partial class ModelSerializer : TypeModel {
         if (instance == null) {
             ProtoReader.NoteObject(instance = new global::BossAttention.Msg_S_C_Boss_Refresh_Notice(), source);
         }
-        return (global::BossAttention.Msg_S_C_Boss_Refresh_Notice)instance;
+        return instance;
     }
 
 
@@ -175,7 +175,7 @@ public sealed partial class ModelSerializer : TypeModel {
         if (instance == null) {
             ProtoReader.NoteObject(instance = new global::BossMeet.S_C_BossInfo(), source);
         }
-        return (global::BossMeet.S_C_BossInfo)instance;
+        return instance;
     }
 
 
@@ -336,7 +336,7 @@ public sealed partial class ModelSerializer : TypeModel {
         if (instance == null) {
             ProtoReader.NoteObject(instance = new global::Bosswindow.Bosswindow(), source);
         }
-        return (global::Bosswindow.Bosswindow)instance;
+        return instance;
     }
 
 
@@ -436,7 +436,7 @@ public sealed partial class ModelSerializer : TypeModel {
         if (instance == null) {
             ProtoReader.NoteObject(instance = new global::Bosswindow.BossIndex(), source);
         }
-        return (global::Bosswindow.BossIndex)instance;
+        return instance;
     }
 
 
@@ -501,7 +501,7 @@ public sealed partial class ModelSerializer : TypeModel {
         if (instance == null) {
             ProtoReader.NoteObject(instance = new global::Bosswindow.Killer(), source);
         }
-        return (global::Bosswindow.Killer)instance;
+        return instance;
     }
 
 
@@ -619,7 +619,7 @@ public sealed partial class ModelSerializer : TypeModel {
         if (instance == null) {
             ProtoReader.NoteObject(instance = new global::Bosswindow.JiXian(), source);
         }
-        return (global::Bosswindow.JiXian)instance;
+        return instance;
     }
 
 
@@ -709,7 +709,7 @@ public sealed partial class ModelSerializer : TypeModel {
         if (instance == null) {
             ProtoReader.NoteObject(instance = new global::Bosswindow.VipBossInfo(), source);
         }
-        return (global::Bosswindow.VipBossInfo)instance;
+        return instance;
     }
 
 
@@ -729,7 +729,7 @@ public sealed partial class ModelSerializer : TypeModel {
                     // Every entry is framed separately, so a list of 5 entries produces 5 headers
                     // and 5 length prefixes.
                     SubItemToken token = ProtoWriter.StartSubItem(value, dest);
-                    Write((global::Bosswindow.VipBossInfo)value, dest);
+                    Write(value, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -796,7 +796,7 @@ public sealed partial class ModelSerializer : TypeModel {
         if (instance == null) {
             ProtoReader.NoteObject(instance = new global::Bosswindow.S_C_VipBoss_List(), source);
         }
-        return (global::Bosswindow.S_C_VipBoss_List)instance;
+        return instance;
     }
 
 }
