@@ -4,43 +4,42 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 	/// earlier read.
 	/// </summary>
 	private static void Write(Bosswindow.BossHurtRank obj, ProtoBuf.ProtoWriter writer) {
-	  Bosswindow.BossHurtRank typedObj = obj;
 	  // Exact type match required: subclasses are rejected, because this writer knows only this
 	  // type's fields.
-	  if(typedObj.GetType() != typeof(Bosswindow.BossHurtRank)) {
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.BossHurtRank), typedObj.GetType());
+	  if(obj.GetType() != typeof(Bosswindow.BossHurtRank)) {
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.BossHurtRank), obj.GetType());
 	  }
-	  if(typedObj.nIndex != null) {
-		foreach(int item in typedObj.nIndex) {
+	  if(obj.nIndex != null) {
+		foreach(int item in obj.nIndex) {
 		  // Unpacked encoding: each element gets its own header. The reader also accepts the
 		  // packed form.
 		  ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		  ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 		}
 	  }
-	  if(typedObj.strName != null) {
-		foreach(string item2 in typedObj.strName) {
+	  if(obj.strName != null) {
+		foreach(string item2 in obj.strName) {
 		  ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 		  ProtoBuf.ProtoWriter.WriteString(item2, writer);
 		}
 	  }
-	  if(typedObj.nHurt != null) {
-		foreach(int item3 in typedObj.nHurt) {
+	  if(obj.nHurt != null) {
+		foreach(int item3 in obj.nHurt) {
 		  ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		  ProtoBuf.ProtoWriter.WriteInt32(item3, writer);
 		}
 	  }
 	  // Both checks are needed. The flag can be set while the value is null only if the flag is
 	  // assigned directly.
-	  if(typedObj.strSelfRankSpecified) {
-		if(typedObj.strSelfRank != null) {
+	  if(obj.strSelfRankSpecified) {
+		if(obj.strSelfRank != null) {
 		  ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-		  ProtoBuf.ProtoWriter.WriteString(typedObj.strSelfRank, writer);
+		  ProtoBuf.ProtoWriter.WriteString(obj.strSelfRank, writer);
 		}
 	  }
 	  // Re-emits bytes for field numbers this class does not know, so a message that is read and
 	  // then written again keeps them.
-	  ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+	  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// When result is null, the object is created lazily on the first field. The trailing check
@@ -129,30 +128,29 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(Bosswindow.BossCopyInfo obj, ProtoBuf.ProtoWriter writer) {
-	  Bosswindow.BossCopyInfo typedObj = obj;
-	  if(typedObj.GetType() != typeof(Bosswindow.BossCopyInfo)) {
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.BossCopyInfo), typedObj.GetType());
+	  if(obj.GetType() != typeof(Bosswindow.BossCopyInfo)) {
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.BossCopyInfo), obj.GetType());
 	  }
-	  int typed_nCopyTypeID = typedObj.nCopyTypeID;
+	  int typed_nCopyTypeID = obj.nCopyTypeID;
 	  // Field 1 has no presence flag, so it is written even when it is 0.
 	  ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	  ProtoBuf.ProtoWriter.WriteInt32(typed_nCopyTypeID, writer);
-	  if(typedObj.nEnterCountSumSpecified) {
-		int typed_nEnterCountSum = typedObj.nEnterCountSum;
+	  if(obj.nEnterCountSumSpecified) {
+		int typed_nEnterCountSum = obj.nEnterCountSum;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(typed_nEnterCountSum, writer);
 	  }
-	  if(typedObj.nEnterCountSpecified) {
-		int typed_nEnterCount = typedObj.nEnterCount;
+	  if(obj.nEnterCountSpecified) {
+		int typed_nEnterCount = obj.nEnterCount;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(typed_nEnterCount, writer);
 	  }
-	  if(typedObj.nBossIDSpecified) {
-		int typed_nBossID = typedObj.nBossID;
+	  if(obj.nBossIDSpecified) {
+		int typed_nBossID = obj.nBossID;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(typed_nBossID, writer);
 	  }
-	  ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+	  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static Bosswindow.BossCopyInfo Read(Bosswindow.BossCopyInfo result, ProtoBuf.ProtoReader reader) {
 	  int num;
@@ -199,17 +197,16 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(Bosswindow.ItemInfo obj, ProtoBuf.ProtoWriter writer) {
-	  Bosswindow.ItemInfo typedObj = obj;
-	  if(typedObj.GetType() != typeof(Bosswindow.ItemInfo)) {
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.ItemInfo), typedObj.GetType());
+	  if(obj.GetType() != typeof(Bosswindow.ItemInfo)) {
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.ItemInfo), obj.GetType());
 	  }
-	  int typed_nItemID = typedObj.nItemID;
+	  int typed_nItemID = obj.nItemID;
 	  ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	  ProtoBuf.ProtoWriter.WriteInt32(typed_nItemID, writer);
-	  int typed_nItemNum = typedObj.nItemNum;
+	  int typed_nItemNum = obj.nItemNum;
 	  ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 	  ProtoBuf.ProtoWriter.WriteInt32(typed_nItemNum, writer);
-	  ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+	  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static Bosswindow.ItemInfo Read(Bosswindow.ItemInfo result, ProtoBuf.ProtoReader reader) {
 	  int num;
@@ -239,14 +236,13 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(Bosswindow.S_C_Private_Boss_List obj, ProtoBuf.ProtoWriter writer) {
-	  Bosswindow.S_C_Private_Boss_List typedObj = obj;
-	  if(typedObj.GetType() != typeof(Bosswindow.S_C_Private_Boss_List)) {
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.S_C_Private_Boss_List), typedObj.GetType());
+	  if(obj.GetType() != typeof(Bosswindow.S_C_Private_Boss_List)) {
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.S_C_Private_Boss_List), obj.GetType());
 	  }
 	  // Each element is written through a length-prefixed sub-item. StartSubItem and EndSubItem
 	  // must pair up, or the length prefix will be wrong.
-	  if(typedObj.list != null) {
-		foreach(Bosswindow.BossCopyInfo item in typedObj.list) {
+	  if(obj.list != null) {
+		foreach(Bosswindow.BossCopyInfo item in obj.list) {
 		  ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 		  ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 		  // Calls the BossCopyInfo overload, which rejects a subclass element. A null element
@@ -255,19 +251,19 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 		  ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 	  }
-	  if(typedObj.sweepLimitSpecified) {
-		if(typedObj.sweepLimit != null) {
+	  if(obj.sweepLimitSpecified) {
+		if(obj.sweepLimit != null) {
 		  ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-		  ProtoBuf.ProtoWriter.WriteString(typedObj.sweepLimit, writer);
+		  ProtoBuf.ProtoWriter.WriteString(obj.sweepLimit, writer);
 		}
 	  }
-	  if(typedObj.sweepParamSpecified) {
-		if(typedObj.sweepParam != null) {
+	  if(obj.sweepParamSpecified) {
+		if(obj.sweepParam != null) {
 		  ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-		  ProtoBuf.ProtoWriter.WriteString(typedObj.sweepParam, writer);
+		  ProtoBuf.ProtoWriter.WriteString(obj.sweepParam, writer);
 		}
 	  }
-	  ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+	  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static Bosswindow.S_C_Private_Boss_List Read(Bosswindow.S_C_Private_Boss_List result, ProtoBuf.ProtoReader reader) {
 	  int num;
@@ -315,16 +311,15 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(Bosswindow.Msg_S2C_WorldBoss_PanelListInfo obj, ProtoBuf.ProtoWriter writer) {
-	  Bosswindow.Msg_S2C_WorldBoss_PanelListInfo typedObj = obj;
-	  if(typedObj.GetType() != typeof(Bosswindow.Msg_S2C_WorldBoss_PanelListInfo)) {
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.Msg_S2C_WorldBoss_PanelListInfo), typedObj.GetType());
+	  if(obj.GetType() != typeof(Bosswindow.Msg_S2C_WorldBoss_PanelListInfo)) {
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bosswindow.Msg_S2C_WorldBoss_PanelListInfo), obj.GetType());
 	  }
 	  // Only null skips the field; an empty string is still written.
-	  if(typedObj.nWearyValue != null) {
+	  if(obj.nWearyValue != null) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-		ProtoBuf.ProtoWriter.WriteString(typedObj.nWearyValue, writer);
+		ProtoBuf.ProtoWriter.WriteString(obj.nWearyValue, writer);
 	  }
-	  ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+	  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static Bosswindow.Msg_S2C_WorldBoss_PanelListInfo Read(Bosswindow.Msg_S2C_WorldBoss_PanelListInfo result, ProtoBuf.ProtoReader reader) {
 	  int num;
@@ -348,21 +343,20 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(Bulletin.Msg_S2C_Bulletin_SendBulletinInfo obj, ProtoBuf.ProtoWriter writer) {
-	  Bulletin.Msg_S2C_Bulletin_SendBulletinInfo typedObj = obj;
-	  if(typedObj.GetType() != typeof(Bulletin.Msg_S2C_Bulletin_SendBulletinInfo)) {
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bulletin.Msg_S2C_Bulletin_SendBulletinInfo), typedObj.GetType());
+	  if(obj.GetType() != typeof(Bulletin.Msg_S2C_Bulletin_SendBulletinInfo)) {
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bulletin.Msg_S2C_Bulletin_SendBulletinInfo), obj.GetType());
 	  }
 	  // Written without a presence check, so a default instance still produces three fields.
-	  int typed_nHaveBulletin = typedObj.nHaveBulletin;
+	  int typed_nHaveBulletin = obj.nHaveBulletin;
 	  ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	  ProtoBuf.ProtoWriter.WriteInt32(typed_nHaveBulletin, writer);
-	  int typed_nIsGetAward = typedObj.nIsGetAward;
+	  int typed_nIsGetAward = obj.nIsGetAward;
 	  ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 	  ProtoBuf.ProtoWriter.WriteInt32(typed_nIsGetAward, writer);
-	  int typed_nBulletinid = typedObj.nBulletinid;
+	  int typed_nBulletinid = obj.nBulletinid;
 	  ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 	  ProtoBuf.ProtoWriter.WriteInt32(typed_nBulletinid, writer);
-	  ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+	  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static Bulletin.Msg_S2C_Bulletin_SendBulletinInfo Read(Bulletin.Msg_S2C_Bulletin_SendBulletinInfo result, ProtoBuf.ProtoReader reader) {
 	  int num;
@@ -398,14 +392,13 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(Bulletin.Msg_C2S_Bulletin_getaward obj, ProtoBuf.ProtoWriter writer) {
-	  Bulletin.Msg_C2S_Bulletin_getaward typedObj = obj;
-	  if(typedObj.GetType() != typeof(Bulletin.Msg_C2S_Bulletin_getaward)) {
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bulletin.Msg_C2S_Bulletin_getaward), typedObj.GetType());
+	  if(obj.GetType() != typeof(Bulletin.Msg_C2S_Bulletin_getaward)) {
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Bulletin.Msg_C2S_Bulletin_getaward), obj.GetType());
 	  }
-	  int typed_nBulletinid = typedObj.nBulletinid;
+	  int typed_nBulletinid = obj.nBulletinid;
 	  ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	  ProtoBuf.ProtoWriter.WriteInt32(typed_nBulletinid, writer);
-	  ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+	  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static Bulletin.Msg_C2S_Bulletin_getaward Read(Bulletin.Msg_C2S_Bulletin_getaward result, ProtoBuf.ProtoReader reader) {
 	  int num;
@@ -429,25 +422,24 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(CareerFirstRecharge.DisplayInfo obj, ProtoBuf.ProtoWriter writer) {
-	  CareerFirstRecharge.DisplayInfo typedObj = obj;
-	  if(typedObj.GetType() != typeof(CareerFirstRecharge.DisplayInfo)) {
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CareerFirstRecharge.DisplayInfo), typedObj.GetType());
+	  if(obj.GetType() != typeof(CareerFirstRecharge.DisplayInfo)) {
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CareerFirstRecharge.DisplayInfo), obj.GetType());
 	  }
-	  if(typedObj.listAwardInfo != null) {
+	  if(obj.listAwardInfo != null) {
 		// Elements are framed the same way as in S_C_Private_Boss_List.
-		foreach(CareerFirstRecharge.AwardInfo item in typedObj.listAwardInfo) {
+		foreach(CareerFirstRecharge.AwardInfo item in obj.listAwardInfo) {
 		  ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 		  ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
 		  Write(item, writer);
 		  ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 	  }
-	  if(typedObj.nButtonSpecified) {
-		int typed_nButton = typedObj.nButton;
+	  if(obj.nButtonSpecified) {
+		int typed_nButton = obj.nButton;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(typed_nButton, writer);
 	  }
-	  ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+	  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static CareerFirstRecharge.DisplayInfo Read(CareerFirstRecharge.DisplayInfo result, ProtoBuf.ProtoReader reader) {
 	  int num;
@@ -486,22 +478,21 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(CareerFirstRecharge.AwardInfo obj, ProtoBuf.ProtoWriter writer) {
-	  CareerFirstRecharge.AwardInfo typedObj = obj;
-	  if(typedObj.GetType() != typeof(CareerFirstRecharge.AwardInfo)) {
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CareerFirstRecharge.AwardInfo), typedObj.GetType());
+	  if(obj.GetType() != typeof(CareerFirstRecharge.AwardInfo)) {
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CareerFirstRecharge.AwardInfo), obj.GetType());
 	  }
 	  // A field cleared by assigning 0 is omitted here.
-	  if(typedObj.nItemSpecified) {
-		int typed_nItem = typedObj.nItem;
+	  if(obj.nItemSpecified) {
+		int typed_nItem = obj.nItem;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(typed_nItem, writer);
 	  }
-	  if(typedObj.nNumSpecified) {
-		int typed_nNum = typedObj.nNum;
+	  if(obj.nNumSpecified) {
+		int typed_nNum = obj.nNum;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(typed_nNum, writer);
 	  }
-	  ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+	  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static CareerFirstRecharge.AwardInfo Read(CareerFirstRecharge.AwardInfo result, ProtoBuf.ProtoReader reader) {
 	  int num;
@@ -533,18 +524,17 @@ public sealed partial class ModelSerializer:ProtoBuf.Meta.TypeModel {
 	}
 
 	private static void Write(ChangeStronger.ChangeStrongerInfo obj, ProtoBuf.ProtoWriter writer) {
-	  ChangeStronger.ChangeStrongerInfo typedObj = obj;
-	  if(typedObj.GetType() != typeof(ChangeStronger.ChangeStrongerInfo)) {
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeStronger.ChangeStrongerInfo), typedObj.GetType());
+	  if(obj.GetType() != typeof(ChangeStronger.ChangeStrongerInfo)) {
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChangeStronger.ChangeStrongerInfo), obj.GetType());
 	  }
 	  // Both fields are always sent, matching the class, which has no Specified flags.
-	  int typed_nType = typedObj.nType;
+	  int typed_nType = obj.nType;
 	  ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	  ProtoBuf.ProtoWriter.WriteInt32(typed_nType, writer);
-	  int typed_nValue = typedObj.nValue;
+	  int typed_nValue = obj.nValue;
 	  ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 	  ProtoBuf.ProtoWriter.WriteInt32(typed_nValue, writer);
-	  ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+	  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static ChangeStronger.ChangeStrongerInfo Read(ChangeStronger.ChangeStrongerInfo result, ProtoBuf.ProtoReader reader) {
 	  int num;

@@ -7,11 +7,10 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.ServerInfos obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.ServerInfos typedObj = obj;
         // Only the exact type is accepted. A subclass throws here instead of being written without
         // the members this method doesn't know about.
-        if (typedObj.GetType() != typeof(ServerInfoProto.ServerInfos)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.ServerInfos), typedObj.GetType());
-        List<ServerInfoProto.ServerInfoNode> ServerInfoNodes_Local = typedObj.ServerInfoNodes;
+        if (obj.GetType() != typeof(ServerInfoProto.ServerInfos)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.ServerInfos), obj.GetType());
+        List<ServerInfoProto.ServerInfoNode> ServerInfoNodes_Local = obj.ServerInfoNodes;
         // A null list writes nothing, so after a round trip it cannot be told apart from an empty
         // list.
         if (ServerInfoNodes_Local != null) {
@@ -26,7 +25,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         }
         // The player list follows the whole server list. Read accepts the two lists in either
         // order or interleaved.
-        List<ServerInfoProto.PlayInfoNode> PlayInfoNodes_Local = typedObj.PlayInfoNodes;
+        List<ServerInfoProto.PlayInfoNode> PlayInfoNodes_Local = obj.PlayInfoNodes;
         if (PlayInfoNodes_Local != null) {
             foreach (ServerInfoProto.PlayInfoNode obj_Ref in PlayInfoNodes_Local) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
@@ -37,7 +36,7 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Fields kept from an earlier read are written after the known ones. A message passed
         // through this code therefore keeps fields that only the peer understands.
-        ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a ServerInfos message into obj when it is not null, otherwise into a new instance.
@@ -45,7 +44,6 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static ServerInfoProto.ServerInfos Read(ServerInfoProto.ServerInfos obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.ServerInfos typedObj = obj;
         int field;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
         // ends the loop.
@@ -55,12 +53,12 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     // The instance is created only when the first header arrives, so a
                     // caller-supplied obj is filled in rather than replaced. NoteObject registers
                     // it with the reader before any of its fields or nested items are read.
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.ServerInfos();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.ServerInfos();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    List<ServerInfoProto.ServerInfoNode> ServerInfoNodes_Local = typedObj.ServerInfoNodes;
-                    if (ServerInfoNodes_Local == null) typedObj.ServerInfoNodes = ServerInfoNodes_Local = new List<ServerInfoProto.ServerInfoNode>();
+                    List<ServerInfoProto.ServerInfoNode> ServerInfoNodes_Local = obj.ServerInfoNodes;
+                    if (ServerInfoNodes_Local == null) obj.ServerInfoNodes = ServerInfoNodes_Local = new List<ServerInfoProto.ServerInfoNode>();
                     // The field number is captured once because TryReadFieldHeader compares every
                     // following header against it.
                     int ServerInfoNodesFieldNumber = reader.FieldNumber;
@@ -81,12 +79,12 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     } while (reader.TryReadFieldHeader(ServerInfoNodesFieldNumber));
                     break;
                 case 2:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.ServerInfos();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.ServerInfos();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    List<ServerInfoProto.PlayInfoNode> PlayInfoNodes_Local = typedObj.PlayInfoNodes;
-                    if (PlayInfoNodes_Local == null) typedObj.PlayInfoNodes = PlayInfoNodes_Local = new List<ServerInfoProto.PlayInfoNode>();
+                    List<ServerInfoProto.PlayInfoNode> PlayInfoNodes_Local = obj.PlayInfoNodes;
+                    if (PlayInfoNodes_Local == null) obj.PlayInfoNodes = PlayInfoNodes_Local = new List<ServerInfoProto.PlayInfoNode>();
                     int PlayInfoNodesFieldNumber = reader.FieldNumber;
                     do {
                         ProtoBuf.SubItemToken PlayInfoNodes_Token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -96,23 +94,23 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     } while (reader.TryReadFieldHeader(PlayInfoNodesFieldNumber));
                     break;
                 default:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.ServerInfos();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.ServerInfos();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // Unrecognised field numbers are kept as extension data instead of being
                     // skipped, so Write can emit them again.
-                    reader.AppendExtensionData(typedObj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
         // An input with no headers at all still yields a registered default instance, so this
         // method never returns null.
-        if (typedObj == null) {
-            typedObj = new ServerInfoProto.ServerInfos();
-            ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+        if (obj == null) {
+            obj = new ServerInfoProto.ServerInfos();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return typedObj;
+        return obj;
     }
     /// <summary>
     /// Writes the four request ints as fields 1 to 4, in that order, followed by retained unknown
@@ -120,81 +118,79 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.ServerCrossRequest obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.ServerCrossRequest typedObj = obj;
-        if (typedObj.GetType() != typeof(ServerInfoProto.ServerCrossRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.ServerCrossRequest), typedObj.GetType());
-        int iOptType_LocalCopy = typedObj.iOptType;
+        if (obj.GetType() != typeof(ServerInfoProto.ServerCrossRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.ServerCrossRequest), obj.GetType());
+        int iOptType_LocalCopy = obj.iOptType;
         // All four ints are written even when they are zero, so a reader always sees them
         // explicitly. Field 1 as a varint has the tag byte (1 << 3) | 0 = 0x08.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // A negative value such as -1 is sign-extended to 64 bits and takes ten bytes on the wire,
         // while 300 takes two.
         ProtoBuf.ProtoWriter.WriteInt32(iOptType_LocalCopy, writer);
-        int iMasterServerID_LocalCopy = typedObj.iMasterServerID;
+        int iMasterServerID_LocalCopy = obj.iMasterServerID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iMasterServerID_LocalCopy, writer);
-        int iToServerID_LocalCopy = typedObj.iToServerID;
+        int iToServerID_LocalCopy = obj.iToServerID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iToServerID_LocalCopy, writer);
-        int iRequestEventID_LocalCopy = typedObj.iRequestEventID;
+        int iRequestEventID_LocalCopy = obj.iRequestEventID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iRequestEventID_LocalCopy, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerInfoProto.ServerCrossRequest Read(ServerInfoProto.ServerCrossRequest obj, ProtoBuf.ProtoReader reader)
     {
         // When obj is not null, fields absent from the input keep the values they already had.
-        ServerInfoProto.ServerCrossRequest typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
                 case 1:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.ServerCrossRequest();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.ServerCrossRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iOptType_LocalRead = reader.ReadInt32();
                     // If field 1 appears more than once, the last value read wins. The same holds
                     // for every scalar field in this file.
-                    typedObj.iOptType = iOptType_LocalRead;
+                    obj.iOptType = iOptType_LocalRead;
                     break;
                 case 2:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.ServerCrossRequest();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.ServerCrossRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iMasterServerID_LocalRead = reader.ReadInt32();
-                    typedObj.iMasterServerID = iMasterServerID_LocalRead;
+                    obj.iMasterServerID = iMasterServerID_LocalRead;
                     break;
                 case 3:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.ServerCrossRequest();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.ServerCrossRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iToServerID_LocalRead = reader.ReadInt32();
-                    typedObj.iToServerID = iToServerID_LocalRead;
+                    obj.iToServerID = iToServerID_LocalRead;
                     break;
                 case 4:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.ServerCrossRequest();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.ServerCrossRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iRequestEventID_LocalRead = reader.ReadInt32();
-                    typedObj.iRequestEventID = iRequestEventID_LocalRead;
+                    obj.iRequestEventID = iRequestEventID_LocalRead;
                     break;
                 default:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.ServerCrossRequest();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.ServerCrossRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData(typedObj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (typedObj == null) {
-            typedObj = new ServerInfoProto.ServerCrossRequest();
-            ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+        if (obj == null) {
+            obj = new ServerInfoProto.ServerCrossRequest();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return typedObj;
+        return obj;
     }
     /// <summary>
     /// Writes experience as field 1 and level as field 2. The same layout is used when an entry is
@@ -202,52 +198,50 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.SC_GuardInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.SC_GuardInfo typedObj = obj;
-        if (typedObj.GetType() != typeof(ServerInfoProto.SC_GuardInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_GuardInfo), typedObj.GetType());
-        int iExp_LocalCopy = typedObj.iExp;
+        if (obj.GetType() != typeof(ServerInfoProto.SC_GuardInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_GuardInfo), obj.GetType());
+        int iExp_LocalCopy = obj.iExp;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iExp_LocalCopy, writer);
-        int iLevel_LocalCopy = typedObj.iLevel;
+        int iLevel_LocalCopy = obj.iLevel;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iLevel_LocalCopy, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerInfoProto.SC_GuardInfo Read(ServerInfoProto.SC_GuardInfo obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.SC_GuardInfo typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
                 case 1:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_GuardInfo();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_GuardInfo();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iExp_LocalRead = reader.ReadInt32();
-                    typedObj.iExp = iExp_LocalRead;
+                    obj.iExp = iExp_LocalRead;
                     break;
                 case 2:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_GuardInfo();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_GuardInfo();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iLevel_LocalRead = reader.ReadInt32();
-                    typedObj.iLevel = iLevel_LocalRead;
+                    obj.iLevel = iLevel_LocalRead;
                     break;
                 default:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_GuardInfo();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_GuardInfo();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData(typedObj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (typedObj == null) {
-            typedObj = new ServerInfoProto.SC_GuardInfo();
-            ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+        if (obj == null) {
+            obj = new ServerInfoProto.SC_GuardInfo();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return typedObj;
+        return obj;
     }
     /// <summary>
     /// Writes the two prestige ints, then every guard entry as its own field-3 occurrence in list
@@ -255,17 +249,16 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.SC_GuardLevelUpInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.SC_GuardLevelUpInfo typedObj = obj;
-        if (typedObj.GetType() != typeof(ServerInfoProto.SC_GuardLevelUpInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_GuardLevelUpInfo), typedObj.GetType());
-        int iPrestige_LocalCopy = typedObj.iPrestige;
+        if (obj.GetType() != typeof(ServerInfoProto.SC_GuardLevelUpInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_GuardLevelUpInfo), obj.GetType());
+        int iPrestige_LocalCopy = obj.iPrestige;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iPrestige_LocalCopy, writer);
-        int iMyPrestige_LocalCopy = typedObj.iMyPrestige;
+        int iMyPrestige_LocalCopy = obj.iMyPrestige;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iMyPrestige_LocalCopy, writer);
         // Read appends the entries in the order they arrive, so list position on the receiving
         // side follows this write order.
-        List<ServerInfoProto.SC_GuardInfo> aGuardInfos_Local = typedObj.aGuardInfos;
+        List<ServerInfoProto.SC_GuardInfo> aGuardInfos_Local = obj.aGuardInfos;
         if (aGuardInfos_Local != null) {
             foreach (ServerInfoProto.SC_GuardInfo obj_Ref in aGuardInfos_Local) {
                 // Field 3 with wire type String gives the tag byte (3 << 3) | 2 = 0x1A before each
@@ -276,37 +269,36 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(aGuardInfos_Token, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerInfoProto.SC_GuardLevelUpInfo Read(ServerInfoProto.SC_GuardLevelUpInfo obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.SC_GuardLevelUpInfo typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
                 case 1:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_GuardLevelUpInfo();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_GuardLevelUpInfo();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iPrestige_LocalRead = reader.ReadInt32();
-                    typedObj.iPrestige = iPrestige_LocalRead;
+                    obj.iPrestige = iPrestige_LocalRead;
                     break;
                 case 2:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_GuardLevelUpInfo();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_GuardLevelUpInfo();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iMyPrestige_LocalRead = reader.ReadInt32();
-                    typedObj.iMyPrestige = iMyPrestige_LocalRead;
+                    obj.iMyPrestige = iMyPrestige_LocalRead;
                     break;
                 case 3:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_GuardLevelUpInfo();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_GuardLevelUpInfo();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    List<ServerInfoProto.SC_GuardInfo> aGuardInfos_Local = typedObj.aGuardInfos;
-                    if (aGuardInfos_Local == null) typedObj.aGuardInfos = aGuardInfos_Local = new List<ServerInfoProto.SC_GuardInfo>();
+                    List<ServerInfoProto.SC_GuardInfo> aGuardInfos_Local = obj.aGuardInfos;
+                    if (aGuardInfos_Local == null) obj.aGuardInfos = aGuardInfos_Local = new List<ServerInfoProto.SC_GuardInfo>();
                     // Guard entries are read one at a time through the nested Read, the same way
                     // as the server and player lists above.
                     int aGuardInfosFieldNumber = reader.FieldNumber;
@@ -318,60 +310,58 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     } while (reader.TryReadFieldHeader(aGuardInfosFieldNumber));
                     break;
                 default:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_GuardLevelUpInfo();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_GuardLevelUpInfo();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData(typedObj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (typedObj == null) {
-            typedObj = new ServerInfoProto.SC_GuardLevelUpInfo();
-            ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+        if (obj == null) {
+            obj = new ServerInfoProto.SC_GuardLevelUpInfo();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return typedObj;
+        return obj;
     }
     /// <summary>
     /// The request carries a single int, written as field 1 even when it is zero.
     /// </summary>
     private static void Write(ServerInfoProto.CS_GuardLevelUp obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.CS_GuardLevelUp typedObj = obj;
-        if (typedObj.GetType() != typeof(ServerInfoProto.CS_GuardLevelUp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.CS_GuardLevelUp), typedObj.GetType());
-        int iIndex_LocalCopy = typedObj.iIndex;
+        if (obj.GetType() != typeof(ServerInfoProto.CS_GuardLevelUp)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.CS_GuardLevelUp), obj.GetType());
+        int iIndex_LocalCopy = obj.iIndex;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iIndex_LocalCopy, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerInfoProto.CS_GuardLevelUp Read(ServerInfoProto.CS_GuardLevelUp obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.CS_GuardLevelUp typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
                 case 1:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.CS_GuardLevelUp();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.CS_GuardLevelUp();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iIndex_LocalRead = reader.ReadInt32();
-                    typedObj.iIndex = iIndex_LocalRead;
+                    obj.iIndex = iIndex_LocalRead;
                     break;
                 default:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.CS_GuardLevelUp();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.CS_GuardLevelUp();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData(typedObj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (typedObj == null) {
-            typedObj = new ServerInfoProto.CS_GuardLevelUp();
-            ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+        if (obj == null) {
+            obj = new ServerInfoProto.CS_GuardLevelUp();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return typedObj;
+        return obj;
     }
     /// <summary>
     /// Writes index, level and experience as fields 1, 2 and 3. Level and experience use different
@@ -379,63 +369,61 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.SC_GuardLevelChange obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.SC_GuardLevelChange typedObj = obj;
-        if (typedObj.GetType() != typeof(ServerInfoProto.SC_GuardLevelChange)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_GuardLevelChange), typedObj.GetType());
-        int iGuardIndex_LocalCopy = typedObj.iGuardIndex;
+        if (obj.GetType() != typeof(ServerInfoProto.SC_GuardLevelChange)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_GuardLevelChange), obj.GetType());
+        int iGuardIndex_LocalCopy = obj.iGuardIndex;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iGuardIndex_LocalCopy, writer);
-        int iGuardLevel_LocalCopy = typedObj.iGuardLevel;
+        int iGuardLevel_LocalCopy = obj.iGuardLevel;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iGuardLevel_LocalCopy, writer);
-        int iGuardExp_LocalCopy = typedObj.iGuardExp;
+        int iGuardExp_LocalCopy = obj.iGuardExp;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iGuardExp_LocalCopy, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerInfoProto.SC_GuardLevelChange Read(ServerInfoProto.SC_GuardLevelChange obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.SC_GuardLevelChange typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
                 case 1:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_GuardLevelChange();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_GuardLevelChange();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iGuardIndex_LocalRead = reader.ReadInt32();
-                    typedObj.iGuardIndex = iGuardIndex_LocalRead;
+                    obj.iGuardIndex = iGuardIndex_LocalRead;
                     break;
                 case 2:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_GuardLevelChange();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_GuardLevelChange();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iGuardLevel_LocalRead = reader.ReadInt32();
-                    typedObj.iGuardLevel = iGuardLevel_LocalRead;
+                    obj.iGuardLevel = iGuardLevel_LocalRead;
                     break;
                 case 3:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_GuardLevelChange();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_GuardLevelChange();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iGuardExp_LocalRead = reader.ReadInt32();
-                    typedObj.iGuardExp = iGuardExp_LocalRead;
+                    obj.iGuardExp = iGuardExp_LocalRead;
                     break;
                 default:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_GuardLevelChange();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_GuardLevelChange();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData(typedObj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (typedObj == null) {
-            typedObj = new ServerInfoProto.SC_GuardLevelChange();
-            ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+        if (obj == null) {
+            obj = new ServerInfoProto.SC_GuardLevelChange();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return typedObj;
+        return obj;
     }
     /// <summary>
     /// Field numbers 1 to 7 are the wire contract with the peer. Renumbering or reusing one makes
@@ -443,15 +431,14 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.SC_ServerInfoNodeSimple obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.SC_ServerInfoNodeSimple typedObj = obj;
-        if (typedObj.GetType() != typeof(ServerInfoProto.SC_ServerInfoNodeSimple)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_ServerInfoNodeSimple), typedObj.GetType());
-        int iMasterServerID_LocalCopy = typedObj.iMasterServerID;
+        if (obj.GetType() != typeof(ServerInfoProto.SC_ServerInfoNodeSimple)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_ServerInfoNodeSimple), obj.GetType());
+        int iMasterServerID_LocalCopy = obj.iMasterServerID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iMasterServerID_LocalCopy, writer);
-        int iServerID_LocalCopy = typedObj.iServerID;
+        int iServerID_LocalCopy = obj.iServerID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iServerID_LocalCopy, writer);
-        string strServerName_LocalCopy = typedObj.strServerName;
+        string strServerName_LocalCopy = obj.strServerName;
         // A null name writes no field 3. An empty string still writes the header with a zero
         // length, so the two cases differ on the wire.
         if (strServerName_LocalCopy != null) {
@@ -460,100 +447,99 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(strServerName_LocalCopy, writer);
         }
-        int iInFlag_LocalCopy = typedObj.iInFlag;
+        int iInFlag_LocalCopy = obj.iInFlag;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iInFlag_LocalCopy, writer);
-        int iBelongFlag_LocalCopy = typedObj.iBelongFlag;
+        int iBelongFlag_LocalCopy = obj.iBelongFlag;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iBelongFlag_LocalCopy, writer);
-        int iIndex_LocalCopy = typedObj.iIndex;
+        int iIndex_LocalCopy = obj.iIndex;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iIndex_LocalCopy, writer);
-        int iStartDay_LocalCopy = typedObj.iStartDay;
+        int iStartDay_LocalCopy = obj.iStartDay;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iStartDay_LocalCopy, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerInfoProto.SC_ServerInfoNodeSimple Read(ServerInfoProto.SC_ServerInfoNodeSimple obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.SC_ServerInfoNodeSimple typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
                 case 1:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_ServerInfoNodeSimple();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_ServerInfoNodeSimple();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iMasterServerID_LocalRead = reader.ReadInt32();
-                    typedObj.iMasterServerID = iMasterServerID_LocalRead;
+                    obj.iMasterServerID = iMasterServerID_LocalRead;
                     break;
                 case 2:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_ServerInfoNodeSimple();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_ServerInfoNodeSimple();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iServerID_LocalRead = reader.ReadInt32();
-                    typedObj.iServerID = iServerID_LocalRead;
+                    obj.iServerID = iServerID_LocalRead;
                     break;
                 case 3:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_ServerInfoNodeSimple();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_ServerInfoNodeSimple();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     string strServerName_LocalRead = reader.ReadString();
                     // The name is replaced only on a non-null result, so an instance passed in
                     // keeps its previous name unless field 3 is present.
                     if (strServerName_LocalRead != null) {
-                        typedObj.strServerName = strServerName_LocalRead;
+                        obj.strServerName = strServerName_LocalRead;
                     }
                     break;
                 case 4:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_ServerInfoNodeSimple();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_ServerInfoNodeSimple();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iInFlag_LocalRead = reader.ReadInt32();
-                    typedObj.iInFlag = iInFlag_LocalRead;
+                    obj.iInFlag = iInFlag_LocalRead;
                     break;
                 case 5:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_ServerInfoNodeSimple();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_ServerInfoNodeSimple();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iBelongFlag_LocalRead = reader.ReadInt32();
-                    typedObj.iBelongFlag = iBelongFlag_LocalRead;
+                    obj.iBelongFlag = iBelongFlag_LocalRead;
                     break;
                 case 6:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_ServerInfoNodeSimple();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_ServerInfoNodeSimple();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iIndex_LocalRead = reader.ReadInt32();
-                    typedObj.iIndex = iIndex_LocalRead;
+                    obj.iIndex = iIndex_LocalRead;
                     break;
                 case 7:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_ServerInfoNodeSimple();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_ServerInfoNodeSimple();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     int iStartDay_LocalRead = reader.ReadInt32();
-                    typedObj.iStartDay = iStartDay_LocalRead;
+                    obj.iStartDay = iStartDay_LocalRead;
                     break;
                 default:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_ServerInfoNodeSimple();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_ServerInfoNodeSimple();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData(typedObj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (typedObj == null) {
-            typedObj = new ServerInfoProto.SC_ServerInfoNodeSimple();
-            ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+        if (obj == null) {
+            obj = new ServerInfoProto.SC_ServerInfoNodeSimple();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return typedObj;
+        return obj;
     }
     /// <summary>
     /// The simplified server list is the only known field. Each entry is written with the
@@ -561,9 +547,8 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.SC_ServerInfos obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.SC_ServerInfos typedObj = obj;
-        if (typedObj.GetType() != typeof(ServerInfoProto.SC_ServerInfos)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_ServerInfos), typedObj.GetType());
-        List<ServerInfoProto.SC_ServerInfoNodeSimple> SimpleNodes_Local = typedObj.SimpleNodes;
+        if (obj.GetType() != typeof(ServerInfoProto.SC_ServerInfos)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_ServerInfos), obj.GetType());
+        List<ServerInfoProto.SC_ServerInfoNodeSimple> SimpleNodes_Local = obj.SimpleNodes;
         if (SimpleNodes_Local != null) {
             foreach (ServerInfoProto.SC_ServerInfoNodeSimple obj_Ref in SimpleNodes_Local) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -572,21 +557,20 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(SimpleNodes_Token, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerInfoProto.SC_ServerInfos Read(ServerInfoProto.SC_ServerInfos obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.SC_ServerInfos typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
                 case 1:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_ServerInfos();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_ServerInfos();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    List<ServerInfoProto.SC_ServerInfoNodeSimple> SimpleNodes_Local = typedObj.SimpleNodes;
-                    if (SimpleNodes_Local == null) typedObj.SimpleNodes = SimpleNodes_Local = new List<ServerInfoProto.SC_ServerInfoNodeSimple>();
+                    List<ServerInfoProto.SC_ServerInfoNodeSimple> SimpleNodes_Local = obj.SimpleNodes;
+                    if (SimpleNodes_Local == null) obj.SimpleNodes = SimpleNodes_Local = new List<ServerInfoProto.SC_ServerInfoNodeSimple>();
                     // The field number is captured for the run of consecutive field-1 entries that
                     // follows.
                     int SimpleNodesFieldNumber = reader.FieldNumber;
@@ -600,19 +584,19 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
                     } while (reader.TryReadFieldHeader(SimpleNodesFieldNumber));
                     break;
                 default:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_ServerInfos();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_ServerInfos();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData(typedObj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (typedObj == null) {
-            typedObj = new ServerInfoProto.SC_ServerInfos();
-            ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+        if (obj == null) {
+            obj = new ServerInfoProto.SC_ServerInfos();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return typedObj;
+        return obj;
     }
     /// <summary>
     /// Writes prestige as field 1 even when it is zero, so a receiver can tell an explicit 0 from a
@@ -620,41 +604,39 @@ public sealed partial class ModelSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(ServerInfoProto.SC_FortressPrestigeChage obj, ProtoBuf.ProtoWriter writer)
     {
-        ServerInfoProto.SC_FortressPrestigeChage typedObj = obj;
-        if (typedObj.GetType() != typeof(ServerInfoProto.SC_FortressPrestigeChage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_FortressPrestigeChage), typedObj.GetType());
-        int iPrestige_LocalCopy = typedObj.iPrestige;
+        if (obj.GetType() != typeof(ServerInfoProto.SC_FortressPrestigeChage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ServerInfoProto.SC_FortressPrestigeChage), obj.GetType());
+        int iPrestige_LocalCopy = obj.iPrestige;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(iPrestige_LocalCopy, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerInfoProto.SC_FortressPrestigeChage Read(ServerInfoProto.SC_FortressPrestigeChage obj, ProtoBuf.ProtoReader reader)
     {
-        ServerInfoProto.SC_FortressPrestigeChage typedObj = obj;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             switch(field) {
                 case 1:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_FortressPrestigeChage();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_FortressPrestigeChage();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // A later field-1 occurrence overwrites an earlier one.
                     int iPrestige_LocalRead = reader.ReadInt32();
-                    typedObj.iPrestige = iPrestige_LocalRead;
+                    obj.iPrestige = iPrestige_LocalRead;
                     break;
                 default:
-                    if (typedObj == null) {
-                        typedObj = new ServerInfoProto.SC_FortressPrestigeChage();
-                        ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+                    if (obj == null) {
+                        obj = new ServerInfoProto.SC_FortressPrestigeChage();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData(typedObj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (typedObj == null) {
-            typedObj = new ServerInfoProto.SC_FortressPrestigeChage();
-            ProtoBuf.ProtoReader.NoteObject(typedObj, reader);
+        if (obj == null) {
+            obj = new ServerInfoProto.SC_FortressPrestigeChage();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return typedObj;
+        return obj;
     }
 }
