@@ -27,10 +27,10 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     // The instance is only created once a field actually arrives. That keeps a
                     // caller-supplied instance as the merge target.
-                    GodSkill.Msg_C2S_God_Notify_Break instance2 = (instance = new GodSkill.Msg_C2S_God_Notify_Break());
+                    instance = new GodSkill.Msg_C2S_God_Notify_Break();
                     // Registers the new object with the reader before any field is applied to it,
                     // so the reader's object tracking refers to this same instance.
-                    ProtoReader.NoteObject(instance2, source);
+                    ProtoReader.NoteObject(instance, source);
                 }
                 // Stores the unknown field's raw bytes on the instance. A later Write appends them
                 // again, so fields this client does not know survive a read-then-write round trip.
@@ -40,8 +40,8 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GodSkill.Msg_C2S_God_Notify_Break instance3 = (instance = new GodSkill.Msg_C2S_God_Notify_Break());
-                    ProtoReader.NoteObject(instance3, source);
+                    instance = new GodSkill.Msg_C2S_God_Notify_Break();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 int num2 = source.ReadInt32();
                 instance.nGodSkillID = num2;
@@ -52,8 +52,8 @@ public sealed partial class ModelSerializer : TypeModel
         // never returns null; all fields keep their defaults.
         if (instance == null)
         {
-            GodSkill.Msg_C2S_God_Notify_Break instance4 = (instance = new GodSkill.Msg_C2S_God_Notify_Break());
-            ProtoReader.NoteObject(instance4, source);
+            instance = new GodSkill.Msg_C2S_God_Notify_Break();
+            ProtoReader.NoteObject(instance, source);
         }
 
         return instance;
@@ -100,8 +100,8 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GodSkill.Msg_S2C_SendTaskBarActiveNotice instance2 = (instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice());
-                        ProtoReader.NoteObject(instance2, source);
+                        instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData(instance);
                 }
@@ -109,8 +109,8 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GodSkill.Msg_S2C_SendTaskBarActiveNotice instance3 = (instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice());
-                        ProtoReader.NoteObject(instance3, source);
+                        instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     int num2 = source.ReadInt32();
                     instance.nNeedBubble = num2;
@@ -120,8 +120,8 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GodSkill.Msg_S2C_SendTaskBarActiveNotice instance4 = (instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice());
-                    ProtoReader.NoteObject(instance4, source);
+                    instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 int num3 = source.ReadInt32();
                 instance.nNeedHide = num3;
@@ -130,8 +130,8 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GodSkill.Msg_S2C_SendTaskBarActiveNotice instance5 = (instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice());
-            ProtoReader.NoteObject(instance5, source);
+            instance = new GodSkill.Msg_S2C_SendTaskBarActiveNotice();
+            ProtoReader.NoteObject(instance, source);
         }
 
         return instance;
@@ -195,8 +195,8 @@ public sealed partial class ModelSerializer : TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    GrabFlagWar.sSignUpPlayerInfo instance2 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
-                                    ProtoReader.NoteObject(instance2, source);
+                                    instance = new GrabFlagWar.sSignUpPlayerInfo();
+                                    ProtoReader.NoteObject(instance, source);
                                 }
                                 source.AppendExtensionData(instance);
                             }
@@ -204,8 +204,8 @@ public sealed partial class ModelSerializer : TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    GrabFlagWar.sSignUpPlayerInfo instance5 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
-                                    ProtoReader.NoteObject(instance5, source);
+                                    instance = new GrabFlagWar.sSignUpPlayerInfo();
+                                    ProtoReader.NoteObject(instance, source);
                                 }
                                 int num5 = source.ReadInt32();
                                 instance.nHeadBackground = num5;
@@ -215,8 +215,8 @@ public sealed partial class ModelSerializer : TypeModel
                         {
                             if (instance == null)
                             {
-                                GrabFlagWar.sSignUpPlayerInfo instance4 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
-                                ProtoReader.NoteObject(instance4, source);
+                                instance = new GrabFlagWar.sSignUpPlayerInfo();
+                                ProtoReader.NoteObject(instance, source);
                             }
                             int num4 = source.ReadInt32();
                             instance.nHeadIcon = num4;
@@ -226,8 +226,8 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            GrabFlagWar.sSignUpPlayerInfo instance3 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
-                            ProtoReader.NoteObject(instance3, source);
+                            instance = new GrabFlagWar.sSignUpPlayerInfo();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int num3 = source.ReadInt32();
                         instance.gender = num3;
@@ -237,8 +237,8 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GrabFlagWar.sSignUpPlayerInfo instance6 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
-                        ProtoReader.NoteObject(instance6, source);
+                        instance = new GrabFlagWar.sSignUpPlayerInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     string text = source.ReadString();
                     // A string is only assigned when the reader returns one; otherwise any
@@ -253,8 +253,8 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.sSignUpPlayerInfo instance7 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
-                    ProtoReader.NoteObject(instance7, source);
+                    instance = new GrabFlagWar.sSignUpPlayerInfo();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 int num2 = source.ReadInt32();
                 instance.nJob = num2;
@@ -263,8 +263,8 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.sSignUpPlayerInfo instance8 = (instance = new GrabFlagWar.sSignUpPlayerInfo());
-            ProtoReader.NoteObject(instance8, source);
+            instance = new GrabFlagWar.sSignUpPlayerInfo();
+            ProtoReader.NoteObject(instance, source);
         }
 
         return instance;
@@ -321,8 +321,8 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo instance2 = (instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo());
-                        ProtoReader.NoteObject(instance2, source);
+                        instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData(instance);
                 }
@@ -330,8 +330,8 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo instance3 = (instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo());
-                        ProtoReader.NoteObject(instance3, source);
+                        instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // Any list already on the instance is appended to rather than replaced, so
                     // reading into an existing object adds players after the ones it holds.
@@ -361,8 +361,8 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo instance4 = (instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo());
-                    ProtoReader.NoteObject(instance4, source);
+                    instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 int num2 = source.ReadInt32();
                 instance.nStatus = num2;
@@ -371,8 +371,8 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo instance5 = (instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo());
-            ProtoReader.NoteObject(instance5, source);
+            instance = new GrabFlagWar.Msg_S2C_GetSignUpPlayerInfo();
+            ProtoReader.NoteObject(instance, source);
         }
 
         return instance;
@@ -403,16 +403,16 @@ public sealed partial class ModelSerializer : TypeModel
         {
             if (instance == null)
             {
-                GrabFlagWar.Msg_C2S_SignUp instance2 = (instance = new GrabFlagWar.Msg_C2S_SignUp());
-                ProtoReader.NoteObject(instance2, source);
+                instance = new GrabFlagWar.Msg_C2S_SignUp();
+                ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData(instance);
         }
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_C2S_SignUp instance3 = (instance = new GrabFlagWar.Msg_C2S_SignUp());
-            ProtoReader.NoteObject(instance3, source);
+            instance = new GrabFlagWar.Msg_C2S_SignUp();
+            ProtoReader.NoteObject(instance, source);
         }
 
         return instance;
@@ -438,16 +438,16 @@ public sealed partial class ModelSerializer : TypeModel
         {
             if (instance == null)
             {
-                GrabFlagWar.Msg_C2S_CancelSignUp instance2 = (instance = new GrabFlagWar.Msg_C2S_CancelSignUp());
-                ProtoReader.NoteObject(instance2, source);
+                instance = new GrabFlagWar.Msg_C2S_CancelSignUp();
+                ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData(instance);
         }
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_C2S_CancelSignUp instance3 = (instance = new GrabFlagWar.Msg_C2S_CancelSignUp());
-            ProtoReader.NoteObject(instance3, source);
+            instance = new GrabFlagWar.Msg_C2S_CancelSignUp();
+            ProtoReader.NoteObject(instance, source);
         }
 
         return instance;
@@ -473,16 +473,16 @@ public sealed partial class ModelSerializer : TypeModel
         {
             if (instance == null)
             {
-                GrabFlagWar.Msg_C2S_Enter instance2 = (instance = new GrabFlagWar.Msg_C2S_Enter());
-                ProtoReader.NoteObject(instance2, source);
+                instance = new GrabFlagWar.Msg_C2S_Enter();
+                ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData(instance);
         }
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_C2S_Enter instance3 = (instance = new GrabFlagWar.Msg_C2S_Enter());
-            ProtoReader.NoteObject(instance3, source);
+            instance = new GrabFlagWar.Msg_C2S_Enter();
+            ProtoReader.NoteObject(instance, source);
         }
 
         return instance;
@@ -514,8 +514,8 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_SignUpStatus instance2 = (instance = new GrabFlagWar.Msg_S2C_SignUpStatus());
-                    ProtoReader.NoteObject(instance2, source);
+                    instance = new GrabFlagWar.Msg_S2C_SignUpStatus();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
             }
@@ -523,8 +523,8 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_SignUpStatus instance3 = (instance = new GrabFlagWar.Msg_S2C_SignUpStatus());
-                    ProtoReader.NoteObject(instance3, source);
+                    instance = new GrabFlagWar.Msg_S2C_SignUpStatus();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 int num2 = source.ReadInt32();
                 instance.nStatus = num2;
@@ -533,8 +533,8 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_S2C_SignUpStatus instance4 = (instance = new GrabFlagWar.Msg_S2C_SignUpStatus());
-            ProtoReader.NoteObject(instance4, source);
+            instance = new GrabFlagWar.Msg_S2C_SignUpStatus();
+            ProtoReader.NoteObject(instance, source);
         }
 
         return instance;
@@ -568,8 +568,8 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_PeakednessFightStart instance2 = (instance = new GrabFlagWar.Msg_S2C_PeakednessFightStart());
-                    ProtoReader.NoteObject(instance2, source);
+                    instance = new GrabFlagWar.Msg_S2C_PeakednessFightStart();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
             }
@@ -577,8 +577,8 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_PeakednessFightStart instance3 = (instance = new GrabFlagWar.Msg_S2C_PeakednessFightStart());
-                    ProtoReader.NoteObject(instance3, source);
+                    instance = new GrabFlagWar.Msg_S2C_PeakednessFightStart();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 int num2 = source.ReadInt32();
                 instance.nLeftTime = num2;
@@ -587,8 +587,8 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_S2C_PeakednessFightStart instance4 = (instance = new GrabFlagWar.Msg_S2C_PeakednessFightStart());
-            ProtoReader.NoteObject(instance4, source);
+            instance = new GrabFlagWar.Msg_S2C_PeakednessFightStart();
+            ProtoReader.NoteObject(instance, source);
         }
 
         return instance;
@@ -667,8 +667,8 @@ public sealed partial class ModelSerializer : TypeModel
                                             {
                                                 if (instance == null)
                                                 {
-                                                    GrabFlagWar.Msg_S2C_FieldInfo instance2 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
-                                                    ProtoReader.NoteObject(instance2, source);
+                                                    instance = new GrabFlagWar.Msg_S2C_FieldInfo();
+                                                    ProtoReader.NoteObject(instance, source);
                                                 }
                                                 source.AppendExtensionData(instance);
                                             }
@@ -676,8 +676,8 @@ public sealed partial class ModelSerializer : TypeModel
                                             {
                                                 if (instance == null)
                                                 {
-                                                    GrabFlagWar.Msg_S2C_FieldInfo instance10 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
-                                                    ProtoReader.NoteObject(instance10, source);
+                                                    instance = new GrabFlagWar.Msg_S2C_FieldInfo();
+                                                    ProtoReader.NoteObject(instance, source);
                                                 }
                                                 int num10 = source.ReadInt32();
                                                 instance.nMyKillMonCount = num10;
@@ -687,8 +687,8 @@ public sealed partial class ModelSerializer : TypeModel
                                         {
                                             if (instance == null)
                                             {
-                                                GrabFlagWar.Msg_S2C_FieldInfo instance9 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
-                                                ProtoReader.NoteObject(instance9, source);
+                                                instance = new GrabFlagWar.Msg_S2C_FieldInfo();
+                                                ProtoReader.NoteObject(instance, source);
                                             }
                                             int num9 = source.ReadInt32();
                                             instance.nMyKillPlayerCount = num9;
@@ -698,8 +698,8 @@ public sealed partial class ModelSerializer : TypeModel
                                     {
                                         if (instance == null)
                                         {
-                                            GrabFlagWar.Msg_S2C_FieldInfo instance8 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
-                                            ProtoReader.NoteObject(instance8, source);
+                                            instance = new GrabFlagWar.Msg_S2C_FieldInfo();
+                                            ProtoReader.NoteObject(instance, source);
                                         }
                                         int num8 = source.ReadInt32();
                                         instance.nMyCredit = num8;
@@ -709,8 +709,8 @@ public sealed partial class ModelSerializer : TypeModel
                                 {
                                     if (instance == null)
                                     {
-                                        GrabFlagWar.Msg_S2C_FieldInfo instance7 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
-                                        ProtoReader.NoteObject(instance7, source);
+                                        instance = new GrabFlagWar.Msg_S2C_FieldInfo();
+                                        ProtoReader.NoteObject(instance, source);
                                     }
                                     int num7 = source.ReadInt32();
                                     instance.nYellowCredit = num7;
@@ -720,8 +720,8 @@ public sealed partial class ModelSerializer : TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    GrabFlagWar.Msg_S2C_FieldInfo instance6 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
-                                    ProtoReader.NoteObject(instance6, source);
+                                    instance = new GrabFlagWar.Msg_S2C_FieldInfo();
+                                    ProtoReader.NoteObject(instance, source);
                                 }
                                 int num6 = source.ReadInt32();
                                 instance.nBlueCredit = num6;
@@ -731,8 +731,8 @@ public sealed partial class ModelSerializer : TypeModel
                         {
                             if (instance == null)
                             {
-                                GrabFlagWar.Msg_S2C_FieldInfo instance5 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
-                                ProtoReader.NoteObject(instance5, source);
+                                instance = new GrabFlagWar.Msg_S2C_FieldInfo();
+                                ProtoReader.NoteObject(instance, source);
                             }
                             int num5 = source.ReadInt32();
                             instance.nRedCredit = num5;
@@ -742,8 +742,8 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            GrabFlagWar.Msg_S2C_FieldInfo instance4 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
-                            ProtoReader.NoteObject(instance4, source);
+                            instance = new GrabFlagWar.Msg_S2C_FieldInfo();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int num4 = source.ReadInt32();
                         instance.nCreditMax = num4;
@@ -753,8 +753,8 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GrabFlagWar.Msg_S2C_FieldInfo instance3 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
-                        ProtoReader.NoteObject(instance3, source);
+                        instance = new GrabFlagWar.Msg_S2C_FieldInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     int num3 = source.ReadInt32();
                     instance.nLeftTime = num3;
@@ -764,8 +764,8 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_FieldInfo instance11 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
-                    ProtoReader.NoteObject(instance11, source);
+                    instance = new GrabFlagWar.Msg_S2C_FieldInfo();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 int num11 = source.ReadInt32();
                 instance.nMyTeamId = num11;
@@ -774,8 +774,8 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_S2C_FieldInfo instance12 = (instance = new GrabFlagWar.Msg_S2C_FieldInfo());
-            ProtoReader.NoteObject(instance12, source);
+            instance = new GrabFlagWar.Msg_S2C_FieldInfo();
+            ProtoReader.NoteObject(instance, source);
         }
 
         return instance;
@@ -821,8 +821,8 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            GrabFlagWar.Msg_S2C_UpdateTeamInfo instance2 = (instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
-                            ProtoReader.NoteObject(instance2, source);
+                            instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
                     }
@@ -830,8 +830,8 @@ public sealed partial class ModelSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            GrabFlagWar.Msg_S2C_UpdateTeamInfo instance5 = (instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
-                            ProtoReader.NoteObject(instance5, source);
+                            instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int num4 = source.ReadInt32();
                         instance.nYellowCredit = num4;
@@ -841,8 +841,8 @@ public sealed partial class ModelSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        GrabFlagWar.Msg_S2C_UpdateTeamInfo instance4 = (instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
-                        ProtoReader.NoteObject(instance4, source);
+                        instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     int num3 = source.ReadInt32();
                     instance.nBlueCredit = num3;
@@ -852,8 +852,8 @@ public sealed partial class ModelSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    GrabFlagWar.Msg_S2C_UpdateTeamInfo instance3 = (instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
-                    ProtoReader.NoteObject(instance3, source);
+                    instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 int num2 = source.ReadInt32();
                 instance.nRedCredit = num2;
@@ -862,8 +862,8 @@ public sealed partial class ModelSerializer : TypeModel
 
         if (instance == null)
         {
-            GrabFlagWar.Msg_S2C_UpdateTeamInfo instance6 = (instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo());
-            ProtoReader.NoteObject(instance6, source);
+            instance = new GrabFlagWar.Msg_S2C_UpdateTeamInfo();
+            ProtoReader.NoteObject(instance, source);
         }
 
         return instance;
